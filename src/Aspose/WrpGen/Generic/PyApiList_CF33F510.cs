@@ -1,0 +1,43 @@
+namespace Aspose.WrpGen.Generic
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using System.Runtime.Versioning;
+    using Aspose.Html.Toolkit.Markdown.Syntax.Block;
+    using Aspose.Html.Toolkit.Markdown.Syntax.Inline;
+    using Aspose.WrpGen.Interop;
+
+    /// <summary>
+    /// Reads one sbyte element from a host list at type slot 18.
+    /// </summary>
+    internal static class PyApiList_CF33F510
+    {
+        private const int mTypePyApiOffset = 18;
+
+        private const int GetItemOffset = 0;
+
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        private unsafe delegate int GetItemDelegate(IntPtr listId, int index, sbyte* argOut_0);
+
+        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() =>
+        {
+            return ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset);
+        });
+
+        internal static unsafe int GetItem(nint listId, int index, out sbyte value)
+        {
+            sbyte argOut_0;
+            int rval = GetItemField.Value(listId, index, &argOut_0);
+            // Zero means success; on any other code value stays 0 and rval is handed back
+            // unchanged.
+            if (rval == 0)
+            {
+                value = argOut_0;
+                return rval;
+            }
+            value = 0;
+            return rval;
+        }
+    }
+}

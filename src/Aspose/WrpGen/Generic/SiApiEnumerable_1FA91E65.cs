@@ -1,0 +1,29 @@
+using System;
+using System.Runtime.InteropServices;
+using Aspose.WrpGen.Interop;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Hands Python a fresh enumerator over ITechniqueResult items. Returns 0 on success and -1
+    /// after reporting an error.
+    /// </summary>
+    public static class SiApiEnumerable_1FA91E65
+    {		
+        #region Siq interface
+        unsafe public static int GetEnumerator(nint arg, PyObjectOutArg *value)
+        {
+            try
+            {
+                var iterable = (System.Collections.Generic.IEnumerable<Aspose.Html.Accessibility.ITechniqueResult>)GCHandle.FromIntPtr(arg).Target;
+                var enumerator = iterable.GetEnumerator();
+                GenericMarshaler.FromImplInstance(enumerator, value);
+                return 0;
+            }
+            // passthrough
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return -1;  }
+        }
+        #endregion
+    }
+}

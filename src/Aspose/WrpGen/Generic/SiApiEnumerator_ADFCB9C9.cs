@@ -1,0 +1,131 @@
+using Aspose.WrpGen.Generic;
+using Aspose.WrpGen.Interop;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Runtime.InteropServices;
+using System.Security.Cryptography.X509Certificates;
+
+namespace Aspose.WrpGen.Generic
+{
+	/// <summary>
+	/// Colour enumerator bridge; colours are written into a caller-supplied struct rather than
+	/// returned as an object pointer.
+	/// </summary>
+	public static unsafe class SiApiEnumerator_ADFCB9C9
+	{
+		public unsafe static int MoveNext(nint arg, ShlColorObject* argOut_0)
+		{
+			try
+			{
+				var me = (IEnumerator<Color>)GCHandle.FromIntPtr(arg).Target;//[/MST:#L37]
+				// When the sequence is exhausted the result is 1 and argOut_0 is left untouched.
+				if (!me.MoveNext())//[/MST:#L38]
+				{
+					return 1;//[/MST:#L39]
+				}
+
+				// The caller owns the ShlColorObject storage, and it must be valid for this write.
+				DrawingMarshaler.FromColor(me.Current, argOut_0);//[/MST:#L41]
+				return 0;//[/MST:#L42]
+			}
+			catch (PyInterruptContextException)
+			{
+				return 2;//[/MST:#L46]
+			}
+			catch (Exception executionException)
+			{
+				ExchangeHost.ReportException(executionException);//[/MST:#L49]
+				return 2;//[/MST:#L50]
+			}
+		}
+
+		public unsafe static int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+		{
+			try
+			{
+				var v = GenericMarshaler.ToVarInstance(arg_0);//[/MST:#L54]
+				// Null input is not rejected: it yields 1 with a null result.
+				if (v == null)//[/MST:#L55]
+				{
+					*argOut_1 = GenericMarshaler.FromObjInstance(v).ToPointer();//[/MST:#L56]
+					return 1;//[/MST:#L57]
+				}
+
+				var cul = v as IEnumerator<Color>;//[/MST:#L59]
+				if (cul != null)//[/MST:#L60]
+				{
+					*argOut_1 = GenericMarshaler.FromObjInstance(cul).ToPointer();//[/MST:#L61]
+					return 1;//[/MST:#L62]
+				}
+
+				// Returns 0 when the value is not this type and -1 when an exception is caught.
+				return 0;//[/MST:#L65]
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;//[/MST:#L69]
+			}
+			catch (Exception executionException)
+			{
+				ExchangeHost.ReportException(executionException);//[/MST:#L72]
+				return -1;//[/MST:#L73]
+			}
+		}
+
+		public unsafe static int btp_CastAs(VariantArg* arg_0, void** argOut_1)
+		{
+			try
+			{
+				var obj = GenericMarshaler.ToVarNotNullInstance(arg_0) as IEnumerator<Color>;//[/MST:#L77]
+				if (obj != null)//[/MST:#L78]
+				{
+					*argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();//[/MST:#L79]
+					return 1;//[/MST:#L80]
+				}
+
+				return 0;//[/MST:#L83]
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;//[/MST:#L87]
+			}
+			catch (Exception executionException)
+			{
+				ExchangeHost.ReportException(executionException);//[/MST:#L90]
+				return -1;//[/MST:#L91]
+			}
+		}
+
+		public unsafe static int btp_IsAssignable(VariantArg* arg_0)
+		{
+			// Returns 1 when assignable and 0 otherwise, with no separate error code.
+			if (GenericMarshaler.ToVarNotNullInstance(arg_0) is not IEnumerator<Color>)//[/MST:#L95]
+			{
+				return 0;//[/MST:#L96]
+			}
+
+			return 1;//[/MST:#L97]
+		}
+
+		public unsafe static int btp_TypeOf(void** argOut_0)
+		{
+			try
+			{
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(IEnumerator<Color>)).ToPointer();//[/MST:#L101]
+				// Returns 1 on success; 0 means the type could not be marshalled.
+				return 1;//[/MST:#L102]
+			}
+			catch (PyInterruptContextException)
+			{
+				return 0;//[/MST:#L106]
+			}
+			catch (Exception executionException)
+			{
+				ExchangeHost.ReportException(executionException);//[/MST:#L109]
+				return 0;//[/MST:#L110]
+			}
+		}
+	}
+}
