@@ -55,12 +55,12 @@ public static class SiApiCntList_D5FA3EA5
         }
         catch (PyInterruptContextException)
         {
-            return (IntPtr)null;
+            return IntPtr.Zero;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)null;
+            return IntPtr.Zero;
         }
     }
 

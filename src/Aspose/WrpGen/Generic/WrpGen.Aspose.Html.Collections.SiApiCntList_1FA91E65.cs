@@ -3,7 +3,6 @@ using MarshalInterop = Aspose.WrpGen.Interop.MarshalInterop;
 using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 using MemoryManager = Aspose.WrpGen.Interop.MemoryManager;
 using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost;
-using CntListSortHelper = Aspose.WrpGen.Interop.CntListSortHelper;
 
 namespace Aspose.WrpGen.Generic
 {

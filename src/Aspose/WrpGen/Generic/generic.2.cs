@@ -442,6 +442,8 @@ namespace Aspose.WrpGen.Generic
             return true;
         }
 
+        public void Dispose() { }
+
         public void Reset()
         {
             throw new NotSupportedException();
@@ -467,6 +469,8 @@ namespace Aspose.WrpGen.Generic
             return true;
         }
 
+        public void Dispose() { }
+
         public void Reset()
         {
             throw new NotSupportedException();
@@ -491,6 +495,8 @@ namespace Aspose.WrpGen.Generic
             Current = val;
             return true;
         }
+
+        public void Dispose() { }
 
         public void Reset()
         {
@@ -520,6 +526,8 @@ namespace Aspose.WrpGen.Generic
             return true;
         }
 
+        public void Dispose() { }
+
         public void Reset()
         {
             throw new NotSupportedException();
@@ -545,6 +553,8 @@ namespace Aspose.WrpGen.Generic
             return true;
         }
 
+        public void Dispose() { }
+
         public void Reset()
         {
             throw new NotSupportedException();
@@ -569,6 +579,8 @@ namespace Aspose.WrpGen.Generic
             Current = val;
             return true;
         }
+
+        public void Dispose() { }
 
         public void Reset()
         {

@@ -51,7 +51,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Converters {
                 try {
                     // The options come back as a possibly null handle through FromObjInstance. In
                     // this file, handles returned by constructors never go through that path.
-                    return GenericMarshaler.FromObjInstance((Aspose.Html.Converters.TemplateData)(GenericMarshaler.ToObjInstance(arg_self))!.ContentOptions);
+                    return GenericMarshaler.FromObjInstance(((Aspose.Html.Converters.TemplateData)(GenericMarshaler.ToObjInstance(arg_self))!).ContentOptions);
                 } catch (PyInterruptContextException) {
                     return (IntPtr)0 /* hard_error_ret */;
                 } catch (Exception ex) {

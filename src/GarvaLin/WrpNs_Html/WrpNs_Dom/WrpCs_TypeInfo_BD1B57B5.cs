@@ -71,7 +71,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom
             {
                 // For a failure, the host sees false with a pending exception. That is the only
                 // way to tell a failure from a real "not derived" answer.
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return default;
             }
         }
@@ -100,7 +100,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom
             }
             catch (Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return default;
             }
         }
@@ -127,7 +127,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom
             }
             catch (Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return default;
             }
         }
@@ -158,7 +158,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom
             }
             catch (Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return default;
             }
         }
@@ -185,7 +185,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom
             }
             catch (Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return default;
             }
         }
@@ -213,7 +213,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom
             }
             catch (Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return default;
             }
         }
@@ -240,7 +240,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom
             }
             catch (Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return default;
             }
         }
@@ -263,14 +263,14 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom
                 if (source_ is null)
                 {
                     var nullResult_ = (ThisLib::Dom.TypeInfo)null;
-                    (*argOut_1) = (GenericMarshaler.FromObjInstance(obj_self: nullResult_))
+                    (*argOut_1) = (GenericMarshaler.FromObjInstance(instance: nullResult_))
                         .ToPointer();
                     return 1;
                 }
 
                 if (source_ is ThisLib::Dom.TypeInfo result_)
                 {
-                    (*argOut_1) = (GenericMarshaler.FromObjInstance(obj_self: result_))
+                    (*argOut_1) = (GenericMarshaler.FromObjInstance(instance: result_))
                         .ToPointer();
                     return 1;
                 }
@@ -287,7 +287,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom
             }
             catch (System.Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return -1;
             }
         }
@@ -302,10 +302,10 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom
         {
             try
             {
-                var source_ = GenericMarshaler.ToNotNullInstance(pvar_self: arg_0);
+                var source_ = GenericMarshaler.ToNotNullInstance(input: arg_0);
                 if (source_ is ThisLib::Dom.TypeInfo result_)
                 {
-                    (*argOut_1) = (GenericMarshaler.FromObjInstance(obj_self: result_))
+                    (*argOut_1) = (GenericMarshaler.FromObjInstance(instance: result_))
                         .ToPointer();
                     return 1;
                 }
@@ -318,7 +318,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom
             }
             catch (System.Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return -1;
             }
         }
@@ -332,7 +332,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom
                 "TypeInfo_TypeInfo_IsAssignableTo_DERIVED_TYPE_BD1B57B5")]
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(pvar_self: arg_0) is
+            if (!(GenericMarshaler.ToNotNullInstance(input: arg_0) is
                     ThisLib::Dom.TypeInfo))
             {
                 return 0;
@@ -353,7 +353,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom
             try
             {
                 var self_ = ToThisCls(pyvar_TypeInfo: arg_0);
-                (*argOut_1) = (GenericMarshaler.FromObjInstance(obj_self: self_)).ToPointer();
+                (*argOut_1) = (GenericMarshaler.FromObjInstance(instance: self_)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -362,7 +362,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom
             }
             catch (System.Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return 0;
             }
         }
@@ -380,7 +380,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom
             {
                 var resultCls_ = typeof(ThisLib::Dom.TypeInfo);
                 (*argOut_0) = (GenericMarshaler.FromObjInstance(
-                    obj_self: resultCls_)).ToPointer();
+                    instance: resultCls_)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -389,7 +389,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom
             }
             catch (System.Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return 0;
             }
         }

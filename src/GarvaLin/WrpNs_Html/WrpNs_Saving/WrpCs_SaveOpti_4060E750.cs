@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using Aspose.Html.License;
+using static Aspose.Html.License;
 using Aspose.Html.Saving;
 using Aspose.Html.Saving.ResourceHandlers;
 using Aspose.Html.Services;

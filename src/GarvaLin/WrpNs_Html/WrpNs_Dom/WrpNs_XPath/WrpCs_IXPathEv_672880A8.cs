@@ -66,7 +66,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             }
             catch (Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return;
             }
         }
@@ -101,7 +101,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             }
             catch (Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return;
             }
         }
@@ -167,7 +167,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             {
                 // Library DOMExceptions, such as syntax errors or failed type coercion, reach the
                 // host through this path.
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return;
             }
         }
@@ -189,14 +189,14 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
                 if (source_ is null)
                 {
                     var nullResult_ = (ThisLib::Dom.XPath.IXPathEvaluator)null;
-                    (*argOut_1) = (GenericMarshaler.FromObjInstance(obj_self: nullResult_))
+                    (*argOut_1) = (GenericMarshaler.FromObjInstance(instance: nullResult_))
                         .ToPointer();
                     return 1;
                 }
 
                 if (source_ is ThisLib::Dom.XPath.IXPathEvaluator result_)
                 {
-                    (*argOut_1) = (GenericMarshaler.FromObjInstance(obj_self: result_))
+                    (*argOut_1) = (GenericMarshaler.FromObjInstance(instance: result_))
                         .ToPointer();
                     return 1;
                 }
@@ -209,7 +209,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             }
             catch (System.Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return -1;
             }
         }
@@ -230,7 +230,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
                 var source_ = GenericMarshaler.ToVarNotNullInstance(pvar_variant: arg_0);
                 if (source_ is ThisLib::Dom.XPath.IXPathEvaluator result_)
                 {
-                    (*argOut_1) = (GenericMarshaler.FromObjInstance(obj_self: result_))
+                    (*argOut_1) = (GenericMarshaler.FromObjInstance(instance: result_))
                         .ToPointer();
                     return 1;
                 }
@@ -243,7 +243,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             }
             catch (System.Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return -1;
             }
         }
@@ -278,7 +278,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             {
                 var resultCls_ = typeof(ThisLib::Dom.XPath.IXPathEvaluator);
                 (*argOut_0) = (GenericMarshaler.FromObjInstance(
-                    obj_self: resultCls_)).ToPointer();
+                    instance: resultCls_)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -287,7 +287,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             }
             catch (System.Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return 0;
             }
         }

@@ -71,7 +71,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             }
             catch (Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return;
             }
         }
@@ -93,14 +93,14 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
                 if (source_ is null)
                 {
                     var nullResult_ = (ThisLib::Dom.XPath.IXPathExpression)null;
-                    (*argOut_1) = (GenericMarshaler.FromObjInstance(obj_self: nullResult_))
+                    (*argOut_1) = (GenericMarshaler.FromObjInstance(instance: nullResult_))
                         .ToPointer();
                     return 1;
                 }
 
                 if (source_ is ThisLib::Dom.XPath.IXPathExpression result_)
                 {
-                    (*argOut_1) = (GenericMarshaler.FromObjInstance(obj_self: result_))
+                    (*argOut_1) = (GenericMarshaler.FromObjInstance(instance: result_))
                         .ToPointer();
                     return 1;
                 }
@@ -113,7 +113,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             }
             catch (System.Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return -1;
             }
         }
@@ -133,7 +133,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
                 var source_ = GenericMarshaler.ToVarNotNullInstance(pvar_variant: arg_0);
                 if (source_ is ThisLib::Dom.XPath.IXPathExpression result_)
                 {
-                    (*argOut_1) = (GenericMarshaler.FromObjInstance(obj_self: result_))
+                    (*argOut_1) = (GenericMarshaler.FromObjInstance(instance: result_))
                         .ToPointer();
                     return 1;
                 }
@@ -146,7 +146,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             }
             catch (System.Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return -1;
             }
         }
@@ -182,7 +182,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             {
                 var resultCls_ = typeof(ThisLib::Dom.XPath.IXPathExpression);
                 (*argOut_0) = (GenericMarshaler.FromObjInstance(
-                    obj_self: resultCls_)).ToPointer();
+                    instance: resultCls_)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -191,7 +191,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             }
             catch (System.Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return 0;
             }
         }

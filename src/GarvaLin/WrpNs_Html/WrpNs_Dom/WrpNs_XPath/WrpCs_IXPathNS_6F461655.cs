@@ -57,7 +57,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             }
             catch (Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return default;
             }
         }
@@ -79,14 +79,14 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
                 if (source_ is null)
                 {
                     var nullResult_ = (ThisLib::Dom.XPath.IXPathNSResolver)null;
-                    (*argOut_1) = (GenericMarshaler.FromObjInstance(obj_self: nullResult_))
+                    (*argOut_1) = (GenericMarshaler.FromObjInstance(instance: nullResult_))
                         .ToPointer();
                     return 1;
                 }
 
                 if (source_ is ThisLib::Dom.XPath.IXPathNSResolver result_)
                 {
-                    (*argOut_1) = (GenericMarshaler.FromObjInstance(obj_self: result_))
+                    (*argOut_1) = (GenericMarshaler.FromObjInstance(instance: result_))
                         .ToPointer();
                     return 1;
                 }
@@ -99,7 +99,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             }
             catch (System.Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return -1;
             }
         }
@@ -119,7 +119,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
                 var source_ = GenericMarshaler.ToVarNotNullInstance(pvar_variant: arg_0);
                 if (source_ is ThisLib::Dom.XPath.IXPathNSResolver result_)
                 {
-                    (*argOut_1) = (GenericMarshaler.FromObjInstance(obj_self: result_))
+                    (*argOut_1) = (GenericMarshaler.FromObjInstance(instance: result_))
                         .ToPointer();
                     return 1;
                 }
@@ -132,7 +132,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             }
             catch (System.Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return -1;
             }
         }
@@ -168,7 +168,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             {
                 var resultCls_ = typeof(ThisLib::Dom.XPath.IXPathNSResolver);
                 (*argOut_0) = (GenericMarshaler.FromObjInstance(
-                    obj_self: resultCls_)).ToPointer();
+                    instance: resultCls_)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -177,7 +177,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             }
             catch (System.Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return 0;
             }
         }

@@ -37,7 +37,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
                 // The owner element is wrapped as a plain object handle. If the library returns
                 // null, it goes to FromObjInstance unchanged.
                 var result_ = (ThisLib::Dom.Element)self_.OwnerElement;
-                return GenericMarshaler.FromObjInstance(obj_self: result_);
+                return GenericMarshaler.FromObjInstance(instance: result_);
             }
             catch (PyInterruptContextException)
             {
@@ -46,7 +46,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             }
             catch (Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return default;
             }
         }
@@ -68,14 +68,14 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
                 if (source_ is null)
                 {
                     var nullResult_ = (ThisLib::Dom.XPath.IXPathNamespace)null;
-                    (*argOut_1) = (GenericMarshaler.FromObjInstance(obj_self: nullResult_))
+                    (*argOut_1) = (GenericMarshaler.FromObjInstance(instance: nullResult_))
                         .ToPointer();
                     return 1;
                 }
 
                 if (source_ is ThisLib::Dom.XPath.IXPathNamespace result_)
                 {
-                    (*argOut_1) = (GenericMarshaler.FromObjInstance(obj_self: result_))
+                    (*argOut_1) = (GenericMarshaler.FromObjInstance(instance: result_))
                         .ToPointer();
                     return 1;
                 }
@@ -88,7 +88,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             }
             catch (System.Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return -1;
             }
         }
@@ -108,7 +108,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
                 var source_ = GenericMarshaler.ToVarNotNullInstance(pvar_variant: arg_0);
                 if (source_ is ThisLib::Dom.XPath.IXPathNamespace result_)
                 {
-                    (*argOut_1) = (GenericMarshaler.FromObjInstance(obj_self: result_))
+                    (*argOut_1) = (GenericMarshaler.FromObjInstance(instance: result_))
                         .ToPointer();
                     return 1;
                 }
@@ -121,7 +121,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             }
             catch (System.Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return -1;
             }
         }
@@ -158,7 +158,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             {
                 var resultCls_ = typeof(ThisLib::Dom.XPath.IXPathNamespace);
                 (*argOut_0) = (GenericMarshaler.FromObjInstance(
-                    obj_self: resultCls_)).ToPointer();
+                    instance: resultCls_)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -167,7 +167,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             }
             catch (System.Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return 0;
             }
         }

@@ -43,7 +43,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
                 // results or after the document has changed. That error comes back to the host as
                 // a reported exception.
                 var result_ = (ThisLib::Dom.Node)self_.IterateNext();
-                return GenericMarshaler.FromObjInstance(obj_self: result_);
+                return GenericMarshaler.FromObjInstance(instance: result_);
             }
             catch (PyInterruptContextException)
             {
@@ -51,7 +51,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             }
             catch (Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return default;
             }
         }
@@ -75,7 +75,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
                 // SnapshotLength gives null rather than an error.
                 var index_ = (System.Int32)(arg_0);
                 var result_ = (ThisLib::Dom.Node)self_.SnapshotItem(index: index_);
-                return GenericMarshaler.FromObjInstance(obj_self: result_);
+                return GenericMarshaler.FromObjInstance(instance: result_);
             }
             catch (PyInterruptContextException)
             {
@@ -83,7 +83,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             }
             catch (Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return default;
             }
         }
@@ -111,7 +111,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             }
             catch (Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return default;
             }
         }
@@ -138,7 +138,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             }
             catch (Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return default;
             }
         }
@@ -168,7 +168,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             }
             catch (Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return default;
             }
         }
@@ -196,7 +196,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             }
             catch (Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return default;
             }
         }
@@ -215,7 +215,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
                 var self_ = ToThisCls(pyvar_IXPathResult: arg_self);
                 var result_ = (ThisLib::Dom.Node)self_.SingleNodeValue;
                 // A null node is handed to FromObjInstance unchanged.
-                return GenericMarshaler.FromObjInstance(obj_self: result_);
+                return GenericMarshaler.FromObjInstance(instance: result_);
             }
             catch (PyInterruptContextException)
             {
@@ -223,7 +223,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             }
             catch (Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return default;
             }
         }
@@ -253,7 +253,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             }
             catch (Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return default;
             }
         }
@@ -281,7 +281,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             }
             catch (Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return default;
             }
         }
@@ -303,14 +303,14 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
                 if (source_ is null)
                 {
                     var nullResult_ = (ThisLib::Dom.XPath.IXPathResult)null;
-                    (*argOut_1) = (GenericMarshaler.FromObjInstance(obj_self: nullResult_))
+                    (*argOut_1) = (GenericMarshaler.FromObjInstance(instance: nullResult_))
                         .ToPointer();
                     return 1;
                 }
 
                 if (source_ is ThisLib::Dom.XPath.IXPathResult result_)
                 {
-                    (*argOut_1) = (GenericMarshaler.FromObjInstance(obj_self: result_))
+                    (*argOut_1) = (GenericMarshaler.FromObjInstance(instance: result_))
                         .ToPointer();
                     return 1;
                 }
@@ -323,7 +323,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             }
             catch (System.Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return -1;
             }
         }
@@ -343,7 +343,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
                 var source_ = GenericMarshaler.ToVarNotNullInstance(pvar_variant: arg_0);
                 if (source_ is ThisLib::Dom.XPath.IXPathResult result_)
                 {
-                    (*argOut_1) = (GenericMarshaler.FromObjInstance(obj_self: result_))
+                    (*argOut_1) = (GenericMarshaler.FromObjInstance(instance: result_))
                         .ToPointer();
                     return 1;
                 }
@@ -356,7 +356,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             }
             catch (System.Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return -1;
             }
         }
@@ -390,7 +390,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             {
                 var resultCls_ = typeof(ThisLib::Dom.XPath.IXPathResult);
                 (*argOut_0) = (GenericMarshaler.FromObjInstance(
-                    obj_self: resultCls_)).ToPointer();
+                    instance: resultCls_)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -399,7 +399,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             }
             catch (System.Exception e_)
             {
-                ExchangeHost.ReportException(pyvar_exception: e_);
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
                 return 0;
             }
         }

@@ -7,7 +7,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_Paths
     using WrpIoControl = Aspose.WrpGen.Interop.WrpIoControl;
     using WrpIoWorker = Aspose.WrpGen.Interop.WrpIoWorker;
     using Object = System.Object;
-    using string_wrp = WrpIoString<char>;
+    using string_wrp = Aspose.WrpGen.Interop.WrpIoString<char>;
     using Aspose.Html;
     using Aspose.Html.Dom;
     using Aspose.Html.Dom.Collections;

@@ -67,7 +67,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
 		{
 			try
 			{
-				((Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxTree)GenericMarshaler.ToObjInstance(input: arg_self)).Save(path: GenericMarshaler.ToString(input: arg_0));
+				((Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxTree)GenericMarshaler.ToObjInstance(input: arg_self)).Save(path: GenericMarshaler.ToString(wstr_ptr: arg_0));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -262,7 +262,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
 		{
 			try
 			{
-				object lhsLocalAssignment = GenericMarshaler.ToVarInstance( input: arg_0);
+				object lhsLocalAssignment = GenericMarshaler.ToVarInstance( pvar_variant: arg_0);
 				if (lhsLocalAssignment == null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(instance: lhsLocalAssignment).ToPointer();

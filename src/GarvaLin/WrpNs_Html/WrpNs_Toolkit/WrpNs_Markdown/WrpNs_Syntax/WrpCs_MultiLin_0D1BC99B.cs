@@ -19,7 +19,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
 		{
 			try
 			{
-				object lhsLocalAssignment = GenericMarshaler.ToVarInstance( input: arg_0);
+				object lhsLocalAssignment = GenericMarshaler.ToVarInstance( pvar_variant: arg_0);
 				// A null variant succeeds and writes the handle for null, so a host caller cannot
 				// tell a null value from a matching one by the return code alone.
 				if (lhsLocalAssignment == null)

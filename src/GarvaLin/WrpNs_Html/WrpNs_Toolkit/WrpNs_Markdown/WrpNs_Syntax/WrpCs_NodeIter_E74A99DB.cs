@@ -117,7 +117,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
 		{
 			try
 			{
-				object lhsLocalAssignment = GenericMarshaler.ToVarInstance( input: arg_0);
+				object lhsLocalAssignment = GenericMarshaler.ToVarInstance( pvar_variant: arg_0);
 				if (lhsLocalAssignment == null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(instance: lhsLocalAssignment).ToPointer();

@@ -60,7 +60,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
 		{
 			try
 			{
-				object lhsLocalAssignment = GenericMarshaler.ToVarInstance( input: arg_0);
+				object lhsLocalAssignment = GenericMarshaler.ToVarInstance( pvar_variant: arg_0);
 				// A null variant is treated as a successful cast and writes the handle for null.
 				if (lhsLocalAssignment == null)
 				{

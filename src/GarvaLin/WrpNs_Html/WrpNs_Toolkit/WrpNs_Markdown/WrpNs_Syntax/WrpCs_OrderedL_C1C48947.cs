@@ -58,7 +58,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
 				// Passing PyInterrupt as the propagation mode lets an interrupt during string
 				// conversion surface as PyInterruptContextException, which the first catch turns
 				// into a zero return.
-				var retVal = GenericMarshaler.FromString(str: ((Aspose.Html.Toolkit.Markdown.Syntax.OrderedListSyntaxNode)GenericMarshaler.ToObjInstance(input: arg_self)).GetDelimiter(), pyPropagation: PyExceptionOrigin.PyInterrupt);
+				var retVal = GenericMarshaler.FromString(text: ((Aspose.Html.Toolkit.Markdown.Syntax.OrderedListSyntaxNode)GenericMarshaler.ToObjInstance(input: arg_self)).GetDelimiter(), pyvar_origin: PyExceptionOrigin.PyInterrupt);
 				return retVal;
 			}
 			catch (PyInterruptContextException)
@@ -76,7 +76,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
 		{
 			try
 			{
-				object lhsLocalAssignment = GenericMarshaler.ToVarInstance( input: arg_0);
+				object lhsLocalAssignment = GenericMarshaler.ToVarInstance( pvar_variant: arg_0);
 				// A null variant succeeds and writes the handle for null, the same as in the other
 				// CastTo helpers.
 				if (lhsLocalAssignment == null)

@@ -1,0 +1,168 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Converters.Converter.
+// Nothing is converted: each conversion loads its source and writes the document's serialized
+// markup (its text for text options, plain Markdown for Markdown options) to the output path or
+// stream provider, whatever the format. Markdown sources become HTML documents (Markdig), and a
+// template's {{name}} placeholders take the values of its JSON or XML data.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Text.Json;
+using System.Text.RegularExpressions;
+using System.Xml.Linq;
+using AngleSharp;
+using AngleSharp.Dom;
+using Document = Aspose.Html.Dom.Document;
+using Aspose.Html.Dom;
+using Aspose.Html.Dom.Svg;
+using Aspose.Html.IO;
+using Aspose.Html.Loading;
+using Aspose.Html.Saving;
+
+namespace Aspose.Html.Converters;
+
+public static partial class Converter
+{
+    // The save options are taken as object: the stand-in writes the same thing for every format.
+    public static void ConvertHTML(object source, object options, string outputPath) => Save(Load(source, null, false), options, outputPath, null);
+    public static void ConvertHTML(object source, object options, ICreateStreamProvider provider) => Save(Load(source, null, false), options, null, provider);
+    public static void ConvertHTML(object source, Configuration configuration, object options, string outputPath) => Save(Load(source, null, false), options, outputPath, null);
+    public static void ConvertHTML(object source, Configuration configuration, object options, ICreateStreamProvider provider) => Save(Load(source, null, false), options, null, provider);
+    public static void ConvertHTML(object content, string baseUri, object options, string outputPath) => Save(Load(content, baseUri, false), options, outputPath, null);
+    public static void ConvertHTML(object content, string baseUri, object options, ICreateStreamProvider provider) => Save(Load(content, baseUri, false), options, null, provider);
+    public static void ConvertHTML(object content, string baseUri, Configuration configuration, object options, string outputPath) => Save(Load(content, baseUri, false), options, outputPath, null);
+    public static void ConvertHTML(object content, string baseUri, Configuration configuration, object options, ICreateStreamProvider provider) => Save(Load(content, baseUri, false), options, null, provider);
+
+    public static void ConvertSVG(object source, object options, string outputPath) => Save(Load(source, null, true), options, outputPath, null);
+    public static void ConvertSVG(object source, object options, ICreateStreamProvider provider) => Save(Load(source, null, true), options, null, provider);
+    public static void ConvertSVG(object source, Configuration configuration, object options, string outputPath) => Save(Load(source, null, true), options, outputPath, null);
+    public static void ConvertSVG(object source, Configuration configuration, object options, ICreateStreamProvider provider) => Save(Load(source, null, true), options, null, provider);
+    public static void ConvertSVG(object content, string baseUri, object options, string outputPath) => Save(Load(content, baseUri, true), options, outputPath, null);
+    public static void ConvertSVG(object content, string baseUri, object options, ICreateStreamProvider provider) => Save(Load(content, baseUri, true), options, null, provider);
+    public static void ConvertSVG(object content, string baseUri, Configuration configuration, object options, string outputPath) => Save(Load(content, baseUri, true), options, outputPath, null);
+    public static void ConvertSVG(object content, string baseUri, Configuration configuration, object options, ICreateStreamProvider provider) => Save(Load(content, baseUri, true), options, null, provider);
+
+    // EPUB and MHTML sources are not unpacked: they are read as markup.
+    public static void ConvertEPUB(object source, object options, string outputPath) => Save(Load(source, null, false), options, outputPath, null);
+    public static void ConvertEPUB(object source, object options, ICreateStreamProvider provider) => Save(Load(source, null, false), options, null, provider);
+    public static void ConvertEPUB(object source, Configuration configuration, object options, string outputPath) => Save(Load(source, null, false), options, outputPath, null);
+    public static void ConvertEPUB(object source, Configuration configuration, object options, ICreateStreamProvider provider) => Save(Load(source, null, false), options, null, provider);
+    public static void ConvertMHTML(object source, object options, string outputPath) => Save(Load(source, null, false), options, outputPath, null);
+    public static void ConvertMHTML(object source, object options, ICreateStreamProvider provider) => Save(Load(source, null, false), options, null, provider);
+    public static void ConvertMHTML(object source, Configuration configuration, object options, string outputPath) => Save(Load(source, null, false), options, outputPath, null);
+    public static void ConvertMHTML(object source, Configuration configuration, object options, ICreateStreamProvider provider) => Save(Load(source, null, false), options, null, provider);
+
+    public static HTMLDocument ConvertMarkdown(string sourcePath) => FromMarkdown(File.ReadAllText(sourcePath), Path.GetFullPath(sourcePath));
+    public static HTMLDocument ConvertMarkdown(string sourcePath, Configuration configuration) => ConvertMarkdown(sourcePath);
+    public static void ConvertMarkdown(string sourcePath, string outputPath) => File.WriteAllText(outputPath, Markup(ConvertMarkdown(sourcePath)));
+    public static void ConvertMarkdown(string sourcePath, Configuration configuration, string outputPath) => ConvertMarkdown(sourcePath, outputPath);
+    public static HTMLDocument ConvertMarkdown(Stream source, string baseUri) => FromMarkdown(new StreamReader(source).ReadToEnd(), baseUri);
+    public static HTMLDocument ConvertMarkdown(Stream source, string baseUri, Configuration configuration) => ConvertMarkdown(source, baseUri);
+    public static void ConvertMarkdown(Stream source, string baseUri, string outputPath) => File.WriteAllText(outputPath, Markup(ConvertMarkdown(source, baseUri)));
+    public static void ConvertMarkdown(Stream source, string baseUri, Configuration configuration, string outputPath) => ConvertMarkdown(source, baseUri, outputPath);
+
+    public static HTMLDocument ConvertTemplate(object source, TemplateData data, TemplateLoadOptions options) => Fill(Load(source, null, false), data, options);
+    public static HTMLDocument ConvertTemplate(object source, Configuration configuration, TemplateData data, TemplateLoadOptions options) => Fill(Load(source, null, false), data, options);
+    public static HTMLDocument ConvertTemplate(object content, string baseUri, TemplateData data, TemplateLoadOptions options) => Fill(Load(content, baseUri, false), data, options);
+    public static HTMLDocument ConvertTemplate(object content, string baseUri, Configuration configuration, TemplateData data, TemplateLoadOptions options) => Fill(Load(content, baseUri, false), data, options);
+    public static void ConvertTemplate(object source, TemplateData data, TemplateLoadOptions options, string outputPath) => File.WriteAllText(outputPath, Markup(ConvertTemplate(source, data, options)));
+    public static void ConvertTemplate(object source, Configuration configuration, TemplateData data, TemplateLoadOptions options, string outputPath) => ConvertTemplate(source, data, options, outputPath);
+    public static void ConvertTemplate(object content, string baseUri, TemplateData data, TemplateLoadOptions options, string outputPath) => File.WriteAllText(outputPath, Markup(ConvertTemplate(content, baseUri, data, options)));
+    public static void ConvertTemplate(object content, string baseUri, Configuration configuration, TemplateData data, TemplateLoadOptions options, string outputPath) => ConvertTemplate(content, baseUri, data, options, outputPath);
+
+    // A document is taken as it is and a stream is read as markup; a string is the markup itself
+    // when a base URI comes with it and a file path otherwise; a Url names a file.
+    static Document Load(object source, string baseUri, bool svg)
+    {
+        if (source is Document document) return document;
+        string text;
+        if (source is Stream stream) text = new StreamReader(stream).ReadToEnd();
+        else if (baseUri != null) text = (string)source;
+        else
+        {
+            string path = source is Url url ? PathOf(url) : (string)source;
+            text = File.ReadAllText(path);
+            baseUri = Path.GetFullPath(path);
+        }
+        return svg ? new SVGDocument(text, baseUri ?? ".") : new HTMLDocument(text, baseUri ?? ".");
+    }
+
+    internal static string PathOf(Url url) => Uri.TryCreate(url.Href, UriKind.Absolute, out var uri) && uri.IsFile ? uri.LocalPath : url.Href;
+
+    static void Save(Document document, object options, string outputPath, ICreateStreamProvider provider)
+    {
+        string text = options switch { MarkdownSaveOptions => MarkdownOf(document), TextSaveOptions => TextOf(document), _ => Markup(document) };
+        Write(text, outputPath, null, provider, options switch
+        {
+            PdfSaveOptions => ".pdf", XpsSaveOptions => ".xps", DocSaveOptions => ".docx", MarkdownSaveOptions => ".md", TextSaveOptions => ".txt",
+            ImageSaveOptions image => "." + image.Format.ToString().ToLowerInvariant(), MHTMLSaveOptions => ".mht", _ => ".html",
+        });
+    }
+
+    // Writes to the file, else to the stream, else to a stream the provider gives (and takes back).
+    internal static void Write(string text, string path, Stream stream, ICreateStreamProvider provider, string extension)
+    {
+        if (path != null)
+        {
+            File.WriteAllText(path, text);
+            return;
+        }
+        Stream output = stream ?? provider.GetStream("document", extension);
+        output.Write(Encoding.UTF8.GetBytes(text));
+        output.Flush();
+        if (stream == null) provider.ReleaseStream(output);
+    }
+
+    internal static string Markup(Document document) => document.Native.ToHtml();
+
+    internal static string TextOf(Document document)
+    {
+        var native = (IDocument)document.Native;
+        return ((IElement)native.Body ?? native.DocumentElement)?.TextContent ?? "";
+    }
+
+    // Headings, blocks, list items, bold, italics and links; everything else gives its text.
+    internal static string MarkdownOf(Document document)
+    {
+        var native = (IDocument)document.Native;
+        return Regex.Replace(Md((INode)native.Body ?? native.DocumentElement), @"\n{3,}", "\n\n").Trim() + "\n";
+    }
+
+    static string Md(INode node) => node switch
+    {
+        IText text => Regex.Replace(text.Data, @"\s+", " "),
+        IElement e => e.LocalName switch
+        {
+            "h1" or "h2" or "h3" or "h4" or "h5" or "h6" => "\n\n" + new string('#', e.LocalName[1] - '0') + " " + Inner(e).Trim() + "\n\n",
+            "p" or "div" or "ul" or "ol" or "blockquote" or "pre" or "table" or "section" => "\n\n" + Inner(e).Trim() + "\n\n",
+            "li" or "tr" => "\n- " + Inner(e).Trim(),
+            "b" or "strong" => "**" + Inner(e) + "**",
+            "i" or "em" => "*" + Inner(e) + "*",
+            "a" => "[" + Inner(e) + "](" + e.GetAttribute("href") + ")",
+            "br" => "\n",
+            "head" or "script" or "style" or "template" => "",
+            _ => Inner(e),
+        },
+        _ => "",
+    };
+
+    static string Inner(INode node) => string.Concat(node.ChildNodes.Select(Md));
+
+    static HTMLDocument FromMarkdown(string markdown, string baseUri) => new(Markdig.Markdown.ToHtml(markdown), baseUri);
+
+    // The data's top-level JSON properties, or the XML root's child elements, by name.
+    static HTMLDocument Fill(Document template, TemplateData data, TemplateLoadOptions options)
+    {
+        var values = new Dictionary<string, string>(options?.NamesAreCaseSensitive == true ? StringComparer.Ordinal : StringComparer.OrdinalIgnoreCase);
+        string content = data.DataPath != null ? File.ReadAllText(data.DataPath) : data.ContentOptions.DataContent;
+        if (content.TrimStart().StartsWith('<'))
+            foreach (var e in XDocument.Parse(content).Root.Elements()) values.TryAdd(e.Name.LocalName, e.Value);
+        else
+            foreach (var p in JsonDocument.Parse(content).RootElement.EnumerateObject())
+                values.TryAdd(p.Name, p.Value.ValueKind == JsonValueKind.String ? p.Value.GetString() : p.Value.GetRawText());
+        string markup = Regex.Replace(Markup(template), @"\{\{\s*([^{}\s]+)\s*\}\}", m => values.TryGetValue(m.Groups[1].Value, out var v) ? WebUtility.HtmlEncode(v) : m.Value);
+        return new HTMLDocument(markup, template.BaseURI ?? ".");
+    }
+}

@@ -1,0 +1,7 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Css.ILinkStyle.
+namespace Aspose.Html.Dom.Css;
+
+public partial interface ILinkStyle
+{
+    object Sheet { get; }
+}

@@ -1,0 +1,10 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Events.CustomEvent.
+namespace Aspose.Html.Dom.Events;
+
+public partial class CustomEvent : global::Aspose.Html.Dom.Events.Event
+{
+    protected CustomEvent() { }
+    public CustomEvent(string arg0) { }
+    public object Detail { get; set; }
+    public void InitCustomEvent(string arg0, bool arg1, bool arg2, object arg3) => throw new System.NotSupportedException("not provided by the stand-in");
+}

@@ -1,0 +1,7 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Svg.DataTypes.SVGNumber.
+namespace Aspose.Html.Dom.Svg.DataTypes;
+
+public partial class SVGNumber
+{
+    public float Value { get; set; }
+}

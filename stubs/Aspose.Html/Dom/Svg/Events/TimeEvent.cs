@@ -1,0 +1,9 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Svg.Events.TimeEvent.
+namespace Aspose.Html.Dom.Svg.Events;
+
+public partial class TimeEvent : global::Aspose.Html.Dom.Events.Event
+{
+    public long Detail { get; set; }
+    public void InitTimeEvent(string arg0, global::Aspose.Html.Dom.Views.IAbstractView arg1, long arg2) => throw new System.NotSupportedException("not provided by the stand-in");
+    public object View { get; set; }
+}

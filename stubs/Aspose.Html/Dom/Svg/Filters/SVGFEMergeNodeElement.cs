@@ -1,0 +1,7 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Svg.Filters.SVGFEMergeNodeElement.
+namespace Aspose.Html.Dom.Svg.Filters;
+
+public partial class SVGFEMergeNodeElement : global::Aspose.Html.Dom.Svg.SVGElement
+{
+    public object In1 { get; set; }
+}

@@ -1,0 +1,14 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Svg.Paths.SVGPathSegArcAbs.
+namespace Aspose.Html.Dom.Svg.Paths;
+
+public partial class SVGPathSegArcAbs : global::Aspose.Html.Dom.Svg.Paths.SVGPathSeg
+{
+    internal SVGPathSegArcAbs() : base(10) { }
+    public float Angle { get; set; }
+    public bool LargeArcFlag { get; set; }
+    public float R1 { get; set; }
+    public float R2 { get; set; }
+    public bool SweepFlag { get; set; }
+    public float X { get; set; }
+    public float Y { get; set; }
+}

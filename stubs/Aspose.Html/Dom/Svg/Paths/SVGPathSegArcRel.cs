@@ -1,0 +1,14 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Svg.Paths.SVGPathSegArcRel.
+namespace Aspose.Html.Dom.Svg.Paths;
+
+public partial class SVGPathSegArcRel : global::Aspose.Html.Dom.Svg.Paths.SVGPathSeg
+{
+    internal SVGPathSegArcRel() : base(11) { }
+    public float Angle { get; set; }
+    public bool LargeArcFlag { get; set; }
+    public float R1 { get; set; }
+    public float R2 { get; set; }
+    public bool SweepFlag { get; set; }
+    public float X { get; set; }
+    public float Y { get; set; }
+}

@@ -1,0 +1,13 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Svg.Paths.SVGPathSegCurvetoCubicAbs.
+namespace Aspose.Html.Dom.Svg.Paths;
+
+public partial class SVGPathSegCurvetoCubicAbs : global::Aspose.Html.Dom.Svg.Paths.SVGPathSeg
+{
+    internal SVGPathSegCurvetoCubicAbs() : base(6) { }
+    public float X { get; set; }
+    public float X1 { get; set; }
+    public float X2 { get; set; }
+    public float Y { get; set; }
+    public float Y1 { get; set; }
+    public float Y2 { get; set; }
+}

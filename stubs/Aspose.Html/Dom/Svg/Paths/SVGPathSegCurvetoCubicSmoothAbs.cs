@@ -1,0 +1,11 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Svg.Paths.SVGPathSegCurvetoCubicSmoothAbs.
+namespace Aspose.Html.Dom.Svg.Paths;
+
+public partial class SVGPathSegCurvetoCubicSmoothAbs : global::Aspose.Html.Dom.Svg.Paths.SVGPathSeg
+{
+    internal SVGPathSegCurvetoCubicSmoothAbs() : base(16) { }
+    public float X { get; set; }
+    public float X2 { get; set; }
+    public float Y { get; set; }
+    public float Y2 { get; set; }
+}

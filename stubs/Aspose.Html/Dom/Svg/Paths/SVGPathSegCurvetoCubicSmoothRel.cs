@@ -1,0 +1,11 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Svg.Paths.SVGPathSegCurvetoCubicSmoothRel.
+namespace Aspose.Html.Dom.Svg.Paths;
+
+public partial class SVGPathSegCurvetoCubicSmoothRel : global::Aspose.Html.Dom.Svg.Paths.SVGPathSeg
+{
+    internal SVGPathSegCurvetoCubicSmoothRel() : base(17) { }
+    public float X { get; set; }
+    public float X2 { get; set; }
+    public float Y { get; set; }
+    public float Y2 { get; set; }
+}

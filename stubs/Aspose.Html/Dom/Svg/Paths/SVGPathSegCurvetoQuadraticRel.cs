@@ -1,0 +1,11 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Svg.Paths.SVGPathSegCurvetoQuadraticRel.
+namespace Aspose.Html.Dom.Svg.Paths;
+
+public partial class SVGPathSegCurvetoQuadraticRel : global::Aspose.Html.Dom.Svg.Paths.SVGPathSeg
+{
+    internal SVGPathSegCurvetoQuadraticRel() : base(9) { }
+    public float X { get; set; }
+    public float X1 { get; set; }
+    public float Y { get; set; }
+    public float Y1 { get; set; }
+}

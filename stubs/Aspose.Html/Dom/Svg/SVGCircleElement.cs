@@ -1,0 +1,9 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Svg.SVGCircleElement.
+namespace Aspose.Html.Dom.Svg;
+
+public partial class SVGCircleElement : global::Aspose.Html.Dom.Svg.SVGGeometryElement
+{
+    public object Cx { get; set; }
+    public object Cy { get; set; }
+    public object R { get; set; }
+}

@@ -1,0 +1,19 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Svg.SVGComponentTransferFunctionElement.
+namespace Aspose.Html.Dom.Svg;
+
+public partial class SVGComponentTransferFunctionElement : global::Aspose.Html.Dom.Svg.SVGElement
+{
+    public object Amplitude { get; set; }
+    public object Exponent { get; set; }
+    public object Intercept { get; set; }
+    public object Offset { get; set; }
+    public object Slope { get; set; }
+    public static ushort SVG_FECOMPONENTTRANSFER_TYPE_DISCRETE { get; set; }
+    public static ushort SVG_FECOMPONENTTRANSFER_TYPE_GAMMA { get; set; }
+    public static ushort SVG_FECOMPONENTTRANSFER_TYPE_IDENTITY { get; set; }
+    public static ushort SVG_FECOMPONENTTRANSFER_TYPE_LINEAR { get; set; }
+    public static ushort SVG_FECOMPONENTTRANSFER_TYPE_TABLE { get; set; }
+    public static ushort SVG_FECOMPONENTTRANSFER_TYPE_UNKNOWN { get; set; }
+    public object TableValues { get; set; }
+    public object Type { get; set; }
+}

@@ -1,0 +1,59 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Svg.SVGDocument.
+// The markup parses like HTML (AngleSharp), then the first <svg> element becomes the document element.
+// Save writes the serialized markup; the configuration is not used.
+using System.Linq;
+using SaveFormat = global::Aspose.Html.Dom.Svg.Saving.SVGSaveFormat;
+using SaveOptions = global::Aspose.Html.Dom.Svg.Saving.SVGSaveOptions;
+using ZSaveOptions = global::Aspose.Html.Dom.Svg.Saving.SVGZSaveOptions;
+
+namespace Aspose.Html.Dom.Svg;
+
+public partial class SVGDocument : global::Aspose.Html.Dom.Document
+{
+    const string Empty = "<svg xmlns='http://www.w3.org/2000/svg'></svg>";
+
+    public SVGDocument() : this(Empty, "") { }
+    public SVGDocument(global::Aspose.Html.Configuration arg0) : this() { }
+    public SVGDocument(global::Aspose.Html.Net.RequestMessage arg0) => Root(() => Navigate(arg0));
+    public SVGDocument(global::Aspose.Html.Net.RequestMessage arg0, global::Aspose.Html.Configuration arg1) : this(arg0) { }
+    public SVGDocument(System.IO.Stream arg0, string arg1) => Root(() => Navigate(arg0, arg1));
+    public SVGDocument(System.IO.Stream arg0, string arg1, global::Aspose.Html.Configuration arg2) : this(arg0, arg1) { }
+    public SVGDocument(System.IO.Stream arg0, global::Aspose.Html.Url arg1) => Root(() => Navigate(arg0, arg1));
+    public SVGDocument(System.IO.Stream arg0, global::Aspose.Html.Url arg1, global::Aspose.Html.Configuration arg2) : this(arg0, arg1) { }
+    public SVGDocument(string arg0) => Root(() => Navigate(arg0));
+    public SVGDocument(string arg0, global::Aspose.Html.Configuration arg1) : this(arg0) { }
+    public SVGDocument(string arg0, string arg1) => Root(() => Navigate(arg0, arg1));
+    public SVGDocument(string arg0, string arg1, global::Aspose.Html.Configuration arg2) : this(arg0, arg1) { }
+    public SVGDocument(string arg0, global::Aspose.Html.Url arg1) => Root(() => Navigate(arg0, arg1));
+    public SVGDocument(string arg0, global::Aspose.Html.Url arg1, global::Aspose.Html.Configuration arg2) : this(arg0, arg1) { }
+    public SVGDocument(global::Aspose.Html.Url arg0) => Root(() => Navigate(arg0));
+    public SVGDocument(global::Aspose.Html.Url arg0, global::Aspose.Html.Configuration arg1) : this(arg0) { }
+
+    void Root(System.Action load)
+    {
+        load();
+        var d = (AngleSharp.Dom.IDocument)Native;
+        var svg = AngleSharp.Dom.ParentNodeExtensions.Descendants<AngleSharp.Dom.IElement>(d)
+            .FirstOrDefault(e => e.LocalName == "svg" && e.NamespaceUri == AngleSharp.Dom.NamespaceNames.SvgUri);
+        if (svg != null && svg != d.DocumentElement) d.ReplaceChild(svg, d.DocumentElement);
+    }
+
+    public string Domain => new global::Aspose.Html.Url(DocumentURI).Hostname;
+    public object GetOverrideStyle(global::Aspose.Html.Dom.Element arg0, string arg1) => throw new System.NotSupportedException("not provided by the stand-in");
+    public string Referrer => ((AngleSharp.Dom.IDocument)Native).Referrer;
+    public SVGSVGElement RootElement => DocumentElement as SVGSVGElement;
+    public void Save(global::Aspose.Html.Saving.ResourceHandlers.ResourceHandler arg0) => throw new System.NotSupportedException("not provided by the stand-in");
+    public void Save(global::Aspose.Html.Saving.ResourceHandlers.ResourceHandler arg0, SaveFormat arg1) => throw new System.NotSupportedException("not provided by the stand-in");
+    public void Save(global::Aspose.Html.Saving.ResourceHandlers.ResourceHandler arg0, SaveOptions arg1) => throw new System.NotSupportedException("not provided by the stand-in");
+    public void Save(global::Aspose.Html.Saving.ResourceHandlers.ResourceHandler arg0, ZSaveOptions arg1) => throw new System.NotSupportedException("not provided by the stand-in");
+    public void Save(string arg0) => System.IO.File.WriteAllText(arg0, global::Aspose.Html.Converters.Converter.Markup(this));
+    public void Save(string arg0, SaveFormat arg1) => Save(arg0);
+    public void Save(string arg0, SaveOptions arg1) => Save(arg0);
+    public void Save(string arg0, ZSaveOptions arg1) => Save(arg0);
+    public void Save(global::Aspose.Html.Url arg0) => Save(global::Aspose.Html.Converters.Converter.PathOf(arg0));
+    public void Save(global::Aspose.Html.Url arg0, SaveFormat arg1) => Save(arg0);
+    public void Save(global::Aspose.Html.Url arg0, SaveOptions arg1) => Save(arg0);
+    public void Save(global::Aspose.Html.Url arg0, ZSaveOptions arg1) => Save(arg0);
+    public string Title { get; set; }
+    public string URL => DocumentURI;
+}

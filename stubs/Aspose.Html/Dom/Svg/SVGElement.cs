@@ -1,0 +1,9 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Svg.SVGElement.
+namespace Aspose.Html.Dom.Svg;
+
+public partial class SVGElement : global::Aspose.Html.Dom.Element
+{
+    public object ClassName { get; set; }
+    public SVGSVGElement OwnerSVGElement => Wrap<SVGSVGElement>(((AngleSharp.Dom.IElement)Native).ParentElement?.Closest("svg"));
+    public object ViewportElement { get; set; }
+}

@@ -1,0 +1,7 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Svg.SVGMPathElement.
+namespace Aspose.Html.Dom.Svg;
+
+public partial class SVGMPathElement : global::Aspose.Html.Dom.Svg.SVGElement
+{
+    public object Href { get; set; }
+}

@@ -1,0 +1,10 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Svg.SVGTextContentElement.
+namespace Aspose.Html.Dom.Svg;
+
+public partial class SVGTextContentElement : global::Aspose.Html.Dom.Svg.SVGGraphicsElement
+{
+    public float GetComputedTextLength() => throw new System.NotSupportedException("not provided by the stand-in");
+    public long GetNumberOfChars() => throw new System.NotSupportedException("not provided by the stand-in");
+    public global::Aspose.Html.Dom.Svg.IAbstractSVGAnimatedType<global::Aspose.Html.Dom.Svg.EnumsNs.SVGTextContentElement.SVGTextContentElementLengthAdjust> LengthAdjust { get; set; }
+    public global::Aspose.Html.Dom.Svg.IAbstractSVGAnimatedType<global::Aspose.Html.Dom.Svg.DataTypes.SVGLength> TextLength { get; set; }
+}

@@ -1,0 +1,7 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Svg.SVGZoomAndPan.
+namespace Aspose.Html.Dom.Svg;
+
+public enum SVGZoomAndPan
+{
+
+}

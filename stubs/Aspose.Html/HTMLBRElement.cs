@@ -1,0 +1,7 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.HTMLBRElement.
+namespace Aspose.Html;
+
+public partial class HTMLBRElement : global::Aspose.Html.HTMLElement
+{
+    public string Clear { get; set; }
+}

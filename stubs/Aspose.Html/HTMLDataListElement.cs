@@ -1,0 +1,7 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.HTMLDataListElement.
+namespace Aspose.Html;
+
+public partial class HTMLDataListElement : global::Aspose.Html.HTMLElement
+{
+    public object Options { get; set; }
+}

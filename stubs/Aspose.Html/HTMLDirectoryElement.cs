@@ -1,0 +1,7 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.HTMLDirectoryElement.
+namespace Aspose.Html;
+
+public partial class HTMLDirectoryElement : global::Aspose.Html.HTMLElement
+{
+    public bool Compact { get; set; }
+}

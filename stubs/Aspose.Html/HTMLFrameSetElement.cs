@@ -1,0 +1,8 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.HTMLFrameSetElement.
+namespace Aspose.Html;
+
+public partial class HTMLFrameSetElement : global::Aspose.Html.HTMLElement
+{
+    public string Cols { get; set; }
+    public string Rows { get; set; }
+}

@@ -1,0 +1,7 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.HTMLHtmlElement.
+namespace Aspose.Html;
+
+public partial class HTMLHtmlElement : global::Aspose.Html.HTMLElement
+{
+    public string Version { get; set; }
+}

@@ -1,0 +1,7 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.HTMLParagraphElement.
+namespace Aspose.Html;
+
+public partial class HTMLParagraphElement : global::Aspose.Html.HTMLElement
+{
+    public string Align { get; set; }
+}

@@ -1,0 +1,7 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.HTMLPreElement.
+namespace Aspose.Html;
+
+public partial class HTMLPreElement : global::Aspose.Html.HTMLElement
+{
+    public int Width { get; set; }
+}

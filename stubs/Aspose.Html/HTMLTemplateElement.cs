@@ -1,0 +1,7 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.HTMLTemplateElement.
+namespace Aspose.Html;
+
+public partial class HTMLTemplateElement : global::Aspose.Html.HTMLElement
+{
+    public object Content { get; set; }
+}

@@ -1,0 +1,13 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Int16Array.
+namespace Aspose.Html;
+
+public partial class Int16Array : global::Aspose.Html.TypedArray<short>
+{
+    protected Int16Array() { }
+    public Int16Array(global::Aspose.Html.ArrayBuffer arg0) { }
+    public Int16Array(global::Aspose.Html.ArrayBuffer arg0, int arg1) { }
+    public Int16Array(global::Aspose.Html.ArrayBuffer arg0, int arg1, int arg2) { }
+    public Int16Array(int arg0) { }
+    public Int16Array(short[] arg0) { }
+    public static byte BYTES_PER_ELEMENT { get; set; }
+}

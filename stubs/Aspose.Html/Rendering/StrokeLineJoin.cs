@@ -1,0 +1,7 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Rendering.StrokeLineJoin.
+namespace Aspose.Html.Rendering;
+
+public enum StrokeLineJoin
+{
+
+}

@@ -1,0 +1,12 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Saving.ResourceHandlingOptions.
+namespace Aspose.Html.Saving;
+
+public partial class ResourceHandlingOptions
+{
+    public global::Aspose.Html.Saving.ResourceHandling Default { get; set; }
+    public global::Aspose.Html.Saving.ResourceHandling JavaScript { get; set; }
+    public int MaxConcurrentRequests { get; set; }
+    public int MaxHandlingDepth { get; set; }
+    public global::Aspose.Html.Saving.UrlRestriction PageUrlRestriction { get; set; }
+    public global::Aspose.Html.Saving.UrlRestriction ResourceUrlRestriction { get; set; }
+}

@@ -1,0 +1,7 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Toolkit.Markdown.Syntax.EscapedCharacterSyntaxNode.
+namespace Aspose.Html.Toolkit.Markdown.Syntax;
+
+public partial class EscapedCharacterSyntaxNode : global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxNode
+{
+    public override void Accept(global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxVisitor visitor) => visitor.VisitEscapedCharacter(this);
+}

@@ -1,0 +1,8 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Toolkit.Markdown.Syntax.Extensions.YamlScalarSyntaxNode.
+namespace Aspose.Html.Toolkit.Markdown.Syntax.Extensions;
+
+public partial class YamlScalarSyntaxNode : global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxNode
+{
+    public string GetValue() => throw new System.NotSupportedException("not provided by the stand-in");
+    public void SetValue(string arg0) => throw new System.NotSupportedException("not provided by the stand-in");
+}

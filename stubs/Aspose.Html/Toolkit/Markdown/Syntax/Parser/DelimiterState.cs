@@ -1,0 +1,7 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Toolkit.Markdown.Syntax.Parser.DelimiterState.
+namespace Aspose.Html.Toolkit.Markdown.Syntax.Parser;
+
+public enum DelimiterState
+{
+
+}

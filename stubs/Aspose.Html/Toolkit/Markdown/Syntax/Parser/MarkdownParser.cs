@@ -1,0 +1,146 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Toolkit.Markdown.Syntax.Parser.MarkdownParser.
+namespace Aspose.Html.Toolkit.Markdown.Syntax.Parser;
+
+using System.Collections.Generic;
+using System.Linq;
+using Markdig.Syntax;
+using Markdig.Syntax.Inlines;
+using global::Aspose.Html.Toolkit.Markdown.Syntax.Text;
+using Node = global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxNode;
+
+// Parses CommonMark by handing on to Markdig, then maps Markdig's blocks and inlines onto the syntax
+// nodes. Each node keeps the source text it stands for, so the tree writes back what was parsed.
+public partial class MarkdownParser
+{
+    static readonly Markdig.MarkdownPipeline Pipeline = Markdig.MarkdownExtensions.UsePreciseSourceLocation(new Markdig.MarkdownPipelineBuilder()).Build();
+
+    public MarkdownParser() { }
+    public MarkdownSyntaxTree Parse(System.IO.Stream stream) => Parse(new System.IO.StreamReader(stream ?? throw new System.ArgumentNullException(nameof(stream))).ReadToEnd());
+    public MarkdownSyntaxTree Parse(string text) => new Mapper(text ?? throw new System.ArgumentNullException(nameof(text))).Map();
+    public MarkdownSyntaxTree ParseFile(string path) => Parse(System.IO.File.ReadAllText(path));
+
+    sealed class Mapper
+    {
+        readonly string text;
+        readonly SourceText source;
+        readonly List<int> lineStarts = new() { 0 };
+
+        internal Mapper(string text)
+        {
+            this.text = text.Replace("\r\n", "\n").Replace('\r', '\n');
+            source = SourceText.From(this.text);
+            for (int i = 0; i < this.text.Length; i++) if (this.text[i] == '\n') lineStarts.Add(i + 1);
+        }
+
+        internal MarkdownSyntaxTree Map()
+        {
+            var tree = new MarkdownSyntaxTree();
+            AddBlocks(tree, Markdig.Markdown.Parse(text, Pipeline), -1);
+            return tree;
+        }
+
+        // Blank lines between blocks are written before the block that follows them. Markdig
+        // gathers link reference definitions into a group at the end; they go back to their lines.
+        void AddBlocks(Node parent, ContainerBlock container, int lastLine)
+        {
+            foreach (var block in container.SelectMany(b => b is LinkReferenceDefinitionGroup g ? g : (IEnumerable<Block>)new[] { b }).OrderBy(b => b.Line))
+            {
+                var node = Block(block);
+                node.Opening = new string('\n', System.Math.Max(0, block.Line - lastLine - 1)) + node.Opening;
+                lastLine = LineOf(block.Span.End);
+                parent.AppendChild(node);
+            }
+        }
+
+        Node Block(Block block) => block switch
+        {
+            HeadingBlock h => Leaf(h.IsSetext ? new SetextHeadingSyntaxNode { Level = h.Level } : new AtxHeadingSyntaxNode(), h),
+            ParagraphBlock p => Leaf(new ParagraphSyntaxNode(), p),
+            QuoteBlock q => Container(new BlockQuoteSyntaxNode { LinePrefix = "> " }, q),
+            ListBlock l => Container(l.IsOrdered ? new OrderedListSyntaxNode() : new UnorderedListSyntaxNode(), l),
+            ListItemBlock i => ListItem(i),
+            FencedCodeBlock f => Raw(new FencedCodeBlockSyntaxNode(), f),
+            CodeBlock c => Raw(new IndentedCodeBlockSyntaxNode(), c),
+            ThematicBreakBlock t => Raw(new ThematicBreakSyntaxNode(), t),
+            HtmlBlock html => Raw(new HTMLFragmentSyntax(), html),
+            LinkReferenceDefinition d => Raw(new LinkReferenceDefinitionSyntaxNode(), d),
+            _ => throw new MarkdownException("The parser gave an unexpected block: " + block.GetType().Name),
+        };
+
+        Node Container(Node node, ContainerBlock block)
+        {
+            AddBlocks(node, block, block.Line);
+            return node;
+        }
+
+        // The marker ("- ", "3) ") starts the item's first line; the lines after it are indented as far.
+        Node ListItem(ListItemBlock item)
+        {
+            int lineEnd = text.IndexOf('\n', item.Span.Start) is int n && n >= 0 ? n : text.Length;
+            string marker = Slice(item.Span.Start, item.Count > 0 ? System.Math.Min(item[0].Span.Start, lineEnd) : lineEnd);
+            return Container(new ListItemSyntaxNode { FirstLinePrefix = marker, LinePrefix = new string(' ', marker.Length) }, item);
+        }
+
+        Node Leaf(Node node, LeafBlock block)
+        {
+            var inlines = block.Inline;
+            if (inlines?.FirstChild == null) return Raw(node, block);
+            node.Opening = Slice(block.Span.Start, inlines.FirstChild.Span.Start);
+            foreach (var inline in inlines) node.AppendChild(Inline(inline));
+            node.Closing = Unindent(Slice(inlines.LastChild.Span.End + 1, block.Span.End + 1), block.Column) + "\n";
+            return node;
+        }
+
+        Node Raw(Node node, Block block)
+        {
+            node.Opening = Unindent(Slice(block.Span.Start, block.Span.End + 1), block.Column).TrimEnd('\n');
+            node.Closing = "\n";
+            return node;
+        }
+
+        Node Inline(Inline inline)
+        {
+            switch (inline)
+            {
+                case LiteralInline literal:
+                    return new TextSyntaxNode(source, new TextSpan(literal.Span.Start, System.Math.Max(0, literal.Span.Length)), literal.Content.ToString());
+                case EmphasisInline emphasis:
+                    return Wrap(new EmphasisSyntaxNode { Type = emphasis.DelimiterCount >= 2 ? Emphasis.Strong : Emphasis.Regular }, emphasis);
+                case LinkInline link:
+                    bool reference = link.IsShortcut || link.LocalLabel != LocalLabel.None;
+                    return Wrap(link.IsImage ? (reference ? new ReferenceImageSyntaxNode() : new InlineImageSyntaxNode())
+                        : reference ? new ReferenceLinkSyntaxNode() : new InlineLinkSyntaxNode(), link);
+                case LineBreakInline lineBreak:
+                    return lineBreak.IsHard ? new HardBreakSyntaxNode { Opening = lineBreak.IsBackslash ? "\\\n" : "  \n" } : new SoftBreakSyntaxNode { Opening = "\n" };
+            }
+            Node node = inline switch
+            {
+                CodeInline => new CodeSpanSyntaxNode(),
+                AutolinkInline => new AutoLinkSyntaxNode(),
+                HtmlInline => new HTMLFragmentSyntax(),
+                HtmlEntityInline => new CharacterReferenceSyntaxNode(),
+                _ => throw new MarkdownException("The parser gave an unexpected inline: " + inline.GetType().Name),
+            };
+            node.Opening = Slice(inline.Span.Start, inline.Span.End + 1);
+            return node;
+        }
+
+        Node Wrap(Node node, ContainerInline inline)
+        {
+            if (inline.FirstChild == null) { node.Opening = Slice(inline.Span.Start, inline.Span.End + 1); return node; }
+            node.Opening = Slice(inline.Span.Start, inline.FirstChild.Span.Start);
+            foreach (var child in inline) node.AppendChild(Inline(child));
+            node.Closing = Slice(inline.LastChild.Span.End + 1, inline.Span.End + 1);
+            return node;
+        }
+
+        string Slice(int start, int end) => end > start ? text.Substring(start, end - start) : "";
+
+        int LineOf(int position) { int i = lineStarts.BinarySearch(position); return i >= 0 ? i : ~i - 1; }
+
+        // Drops, from each line after the first, the container prefixes ("> ", indentation) that
+        // the writer puts back.
+        static string Unindent(string raw, int column) => string.Join("\n", raw.Split('\n').Select((line, i) =>
+            i == 0 ? line : line.Substring(line.TakeWhile((c, k) => k < column && (c == ' ' || c == '>' || c == '\t')).Count())));
+    }
+}

@@ -1,0 +1,8 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Toolkit.Markdown.Syntax.SetextHeadingSyntaxNode.
+namespace Aspose.Html.Toolkit.Markdown.Syntax;
+
+public partial class SetextHeadingSyntaxNode : global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxNode
+{
+    public override void Accept(global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxVisitor visitor) => visitor.VisitSetextHeading(this);
+    public int Level { get; set; }
+}

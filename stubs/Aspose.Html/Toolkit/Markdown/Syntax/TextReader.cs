@@ -1,0 +1,6 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Toolkit.Markdown.Syntax.TextReader.
+namespace Aspose.Html.Toolkit.Markdown.Syntax;
+
+public partial class TextReader
+{
+}

@@ -1,0 +1,12 @@
+// A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Toolkit.Optimizers.SVGPathOptimizationOptions.
+namespace Aspose.Html.Toolkit.Optimizers;
+
+public partial class SVGPathOptimizationOptions
+{
+    public SVGPathOptimizationOptions() { }
+    public bool ApplyTransforms { get; set; }
+    public float ArcBuildingThreshold { get; set; }
+    public float ArcBuildingTolerance { get; set; }
+    public int FloatPrecision { get; set; }
+    public bool RemoveSpaceAfterFlags { get; set; }
+}

@@ -1,0 +1,141 @@
+// Issue 6: SVG documents, elements, data types and the optimizer, driven through the entry points
+// as the host does (UnmanagedCallersOnly ones through function pointers).
+using Aspose.Html.Dom.Svg.DataTypes;
+using GarvaLin.WrpNs_Html.WrpNs_Dom;
+using GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg;
+using GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_DataTypes;
+using GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_Paths;
+using GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Optimizers;
+using Xunit;
+
+namespace GarvaLin.Tests;
+
+public unsafe class SvgTests
+{
+    const ushort Px = 5, Percent = 2, In = 8;
+
+    public SvgTests()
+    {
+        Host.Start();
+        Host.Set(4, 0, (nint)(delegate* unmanaged<nint, void**, void**, int>)&Host.MoveNextObject);
+    }
+
+    static nint Svg(string body) => WrpCs_SVGDocum_329396B5.ctor_010_SVGDocument(Host.S($"<svg xmlns='http://www.w3.org/2000/svg'>{body}</svg>"), Host.S("."));
+    static nint Path(string d) => WrpCs_Document_54DAD3F8.call_000_GetElementById(Svg($"<path id='p' d='{d}'/>"), Host.S("p"));
+    static nint Root(nint doc) => WrpCs_SVGDocum_329396B5.get_RootElement(doc);
+    static float Length(nint path) => ((delegate* unmanaged<nint, float>)&WrpCs_SVGGeome_497CCD3A.call_000_GetTotalLength)(path);
+    static nint BBox(nint path) => ((delegate* unmanaged<nint, nint>)&WrpCs_SVGGraph_F6314707.call_000_GetBBox)(path);
+    static string Letters(nint path)
+    {
+        nint list = WrpCs_SVGPathE_D64D2678.get_PathSegList(path);
+        var n = WrpCs_SVGPathS_634A8F9B.get_NumberOfItems(list);
+        return string.Concat(Enumerable.Range(0, (int)n).Select(i =>
+            Host.Str(WrpCs_SVGPathS_39803C76.get_PathSegTypeAsLetter(WrpCs_SVGPathS_634A8F9B.call_000_GetItem(list, (ulong)i)))));
+    }
+    static nint Transform(nint doc) => WrpCs_SVGSVGEl_31F3E0B7.call_000_CreateSVGTransform(Root(doc));
+    static (float A, float B, float C, float D, float E, float F) Matrix(nint transform)
+    {
+        nint m = ((delegate* unmanaged<nint, nint>)&WrpCs_SVGTrans_84D8D628.get_Matrix)(transform);
+        return (WrpCs_SVGMatri_3B7FDAFF.get_A(m), WrpCs_SVGMatri_3B7FDAFF.get_B(m), WrpCs_SVGMatri_3B7FDAFF.get_C(m),
+            WrpCs_SVGMatri_3B7FDAFF.get_D(m), WrpCs_SVGMatri_3B7FDAFF.get_E(m), WrpCs_SVGMatri_3B7FDAFF.get_F(m));
+    }
+    static string Optimized(string body, bool collapse)
+    {
+        nint doc = Svg(body), o = WrpCs_SVGOptim_2EB96D99.ctor_000_SVGOptimizationOptions();
+        WrpCs_SVGOptim_2EB96D99.set_CollapseGroups(o, collapse);
+        WrpCs_SVGOptim_946AD58B.call_001_Optimize(doc, o);
+        return Host.Str(WrpCs_Element_7D4074C3.get_InnerHTML(Root(doc)));
+    }
+
+    [Fact]
+    public void PathMeasuresLengthsConvertTransformsSetTheirMatrixAndAHostSequenceFillsAList()
+    {
+        nint doc = Svg("<path id='p' d='M0 0 L30 40'/>");
+        nint path = WrpCs_Document_54DAD3F8.call_000_GetElementById(doc, Host.S("p"));
+        Assert.Equal(50f, Length(path));
+        nint box = BBox(path);
+        Assert.Equal((30f, 40f), (WrpCs_SVGRect_60840990.get_Width(box), WrpCs_SVGRect_60840990.get_Height(box)));
+        Assert.Equal("ML", Letters(path));
+
+        nint len = WrpCs_SVGSVGEl_31F3E0B7.call_000_CreateSVGLength(Root(doc));
+        WrpCs_SVGLengt_54D99629.call_000_NewValueSpecifiedUnits(len, Px, 96);
+        WrpCs_SVGLengt_54D99629.call_000_ConvertToSpecifiedUnits(len, In);
+        Assert.Equal(1f, WrpCs_SVGLengt_54D99629.get_ValueInSpecifiedUnits(len));
+
+        nint t1 = Transform(doc), t2 = Transform(doc);
+        ((delegate* unmanaged<nint, float, float, void>)&WrpCs_SVGTrans_84D8D628.call_000_SetTranslate)(t1, 5, 6);
+        Assert.Equal((1f, 0f, 0f, 1f, 5f, 6f), Matrix(t1));
+
+        nint list = ((delegate* unmanaged<Aspose.WrpGen.Interop.VariantArg*, nint>)&WrpCs_SVGTrans_6EF01909.ctor_001_SVGTransformList)(
+            Host.Seq(Host.Obj<object>(t1), Host.Obj<object>(t2)));
+        Assert.Equal(2ul, ((delegate* unmanaged<nint, ulong>)&WrpCs_SVGTrans_6EF01909.get_NumberOfItems)(list));
+        Assert.Null(Host.TakeError());
+    }
+
+    [Fact]
+    public void CollapseGroupsLiftsTheChildrenOfGroupsWithoutAttributes()
+    {
+        Assert.Equal("<rect></rect>", Optimized("<g><g><rect/></g></g>", true));
+        Assert.Equal("<g fill=\"red\"><rect></rect></g>", Optimized("<g><g fill='red'><rect/></g></g>", true));
+        Assert.Equal("<g><rect></rect></g>", Optimized("<g><rect/></g>", false));
+    }
+
+    [Fact]
+    public void PathDataRepeatsLinetosAfterAMovetoAndStopsAtTheFirstError()
+    {
+        nint path = Path("m10 10 20 0 v30 h-20 z");
+        Assert.Equal("mlvhz", Letters(path));
+        Assert.Equal(100f, Length(path));
+        nint box = BBox(path);
+        Assert.Equal((10f, 10f, 20f, 30f), (WrpCs_SVGRect_60840990.get_X(box), WrpCs_SVGRect_60840990.get_Y(box),
+            WrpCs_SVGRect_60840990.get_Width(box), WrpCs_SVGRect_60840990.get_Height(box)));
+        Assert.Equal("ML", Letters(Path("M0 0 L10 0 L x 5")));
+    }
+
+    [Fact]
+    public void CurvesAreNotMeasuredAndTheErrorIsPending()
+    {
+        Assert.Equal(0f, Length(Path("M0 0 C1 1 2 2 3 3")));
+        Assert.IsType<NotSupportedException>(Host.TakeError());
+    }
+
+    [Fact]
+    public void LengthsReadUnitStringsAndRefuseUnitsThatNeedAViewport()
+    {
+        nint len = WrpCs_SVGSVGEl_31F3E0B7.call_000_CreateSVGLength(Root(Svg("")));
+        WrpCs_SVGLengt_54D99629.set_ValueAsString(len, Host.S("2.54cm"));
+        Assert.Equal(96f, WrpCs_SVGLengt_54D99629.get_Value(len), 3);
+        WrpCs_SVGLengt_54D99629.call_000_ConvertToSpecifiedUnits(len, Percent);
+        Assert.Equal("NotSupportedError", Assert.IsType<Aspose.Html.Dom.DOMException>(Host.TakeError()).Name);
+        WrpCs_SVGLengt_54D99629.set_ValueAsString(len, Host.S("3 apples"));
+        Assert.Equal("SyntaxError", Assert.IsType<Aspose.Html.Dom.DOMException>(Host.TakeError()).Name);
+        Assert.Equal("2.54cm", Host.Str(WrpCs_SVGLengt_54D99629.get_ValueAsString(len)));
+    }
+
+    [Fact]
+    public void RotateAboutACentreComposesTranslateRotateTranslate()
+    {
+        nint t = Transform(Svg(""));
+        ((delegate* unmanaged<nint, float, float, float, void>)&WrpCs_SVGTrans_84D8D628.call_000_SetRotate)(t, 90, 10, 0);
+        var m = Matrix(t);
+        Assert.Equal((0f, 1f, -1f, 0f, 10f, -10f), (MathF.Round(m.A, 5), MathF.Round(m.B, 5), MathF.Round(m.C, 5), MathF.Round(m.D, 5), MathF.Round(m.E, 5), MathF.Round(m.F, 5)));
+        Assert.Equal(90f, ((delegate* unmanaged<nint, float>)&WrpCs_SVGTrans_84D8D628.get_Angle)(t));
+    }
+
+    [Fact]
+    public void ListIndexesPastTheEndAreOutOfRangeButAnInsertThereAppends()
+    {
+        var getItem = (delegate* unmanaged<nint, ulong, nint>)&WrpCs_SVGTrans_6EF01909.call_000_GetItem;
+        var insert = (delegate* unmanaged<nint, nint, ulong, nint>)&WrpCs_SVGTrans_6EF01909.call_000_InsertItemBefore;
+        var sqGet = (delegate* unmanaged<nint, ulong, void**, int>)&WrpCs_SVGTrans_6EF01909.btp_SqGetItem;
+        nint list = ((delegate* unmanaged<nint>)&WrpCs_SVGTrans_6EF01909.ctor_000_SVGTransformList)();
+        nint t = Transform(Svg(""));
+        insert(list, t, 7);
+        Assert.Same(Host.Obj<object>(t), Host.Obj<object>(getItem(list, 0)));
+        Assert.Equal(0, getItem(list, 1));
+        Assert.IsType<ArgumentOutOfRangeException>(Host.TakeError());
+        void* item;
+        Assert.Equal(2, sqGet(list, 1, &item));
+        Assert.Null(Host.TakeError());
+    }
+}
