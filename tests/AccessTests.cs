@@ -1,6 +1,8 @@
 // Issue 8: accessibility validation (J6) and forms (J7), driven through the entry points as the host does.
 using System.Runtime.InteropServices;
 using Aspose.Html.Net;
+using HttpMethod = Aspose.Html.Net.HttpMethod;
+using StringContent = Aspose.Html.Net.StringContent;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using GarvaLin.WrpNs_Html;
@@ -141,21 +143,21 @@ public unsafe class AccessTests
     public void J7_AValueSetThroughTheEditorIsInTheDocumentAndTheHostsHandlerAnswersTheSubmission()
     {
         var (config, handler) = Network();
-        var editor = WrpCs_FormEdit_BF5150B3.call_001_Create(Doc("<form action='http://localhost/x' method=post><input name=q></form>", config), 0);
+        var editor = WrpCs_FormEdit_BF5150B3.call_001_Create(Doc("<form action='http://localhost/x'><input name=q></form>", config), 0);
         var input = Item(editor, 0, &WrpCs_FormEdit_BF5150B3.btp_SqGetItem);
         WrpCs_FormElem_B856C06D.set_Value(input, Host.S("hello"));
-        Assert.Equal("<form action=\"http://localhost/x\" method=\"post\"><input name=\"q\" value=\"hello\"></form>",
+        Assert.Equal("<form action=\"http://localhost/x\"><input name=\"q\" value=\"hello\"></form>",
             Host.Str(WrpCs_Element_7D4074C3.get_OuterHTML(WrpCs_FormEdit_BF5150B3.get_Form(editor))));
 
         var result = WrpCs_FormSubm_2957E6E5.call_000_Submit(WrpCs_FormSubm_2957E6E5.ctor_003_FormSubmitter(editor));
-        Assert.Equal("q=hello", handler.Seen.Content.ReadAsString());
+        Assert.Equal("http://localhost/x?q=hello", handler.Seen.RequestUri.Href);
         Assert.Equal("<p>thanks</p>", Host.Obj<Content>(WrpCs_Submissi_F91FF816.get_Content(result)).ReadAsString());
         Assert.Same(handler.Seen, Host.Obj<ResponseMessage>(WrpCs_Submissi_F91FF816.get_ResponseMessage(result)).Request);
         Assert.Null(Host.TakeError());
     }
 
     [Fact]
-    public void OnlyNamedEnabledCheckedControlsAreSentAndGetSendsThemInTheQuery()
+    public void APostSendsOnlyNamedEnabledCheckedControlsEncodedToTheResolvedAction()
     {
         var (config, handler) = Network();
         var submitter = WrpCs_FormSubm_2957E6E5.ctor_001_FormSubmitter(Doc("<form action=/x method=post><input name=q value='a b&c'>"
@@ -165,12 +167,9 @@ public unsafe class AccessTests
 
         WrpCs_FormSubm_2957E6E5.call_000_Submit(submitter);
         Assert.Equal(HttpMethod.Post, handler.Seen.Method);
+        Assert.Equal("http://localhost/x", handler.Seen.RequestUri.Href);
         Assert.Equal("q=a+b%26c&on=on&s=1&s=3&t=hi", handler.Seen.Content.ReadAsString());
-
-        WrpCs_FormSubm_2957E6E5.set_Method(submitter, Host.Handle(HttpMethod.Get));
-        WrpCs_FormSubm_2957E6E5.call_000_Submit(submitter);
-        Assert.Equal("http://localhost/x?q=a+b%26c&on=on&s=1&s=3&t=hi", handler.Seen.RequestUri.Href);
-        Assert.Null(handler.Seen.Content);
+        Assert.Equal("application/x-www-form-urlencoded", handler.Seen.Content.Headers.ContentType.ToString());
         Assert.Null(Host.TakeError());
     }
 

@@ -3,15 +3,15 @@ namespace Aspose.Html;
 
 public partial class HTMLAppletElement : global::Aspose.Html.HTMLElement
 {
-    public string Align { get; set; }
-    public string Alt { get; set; }
-    public string Archive { get; set; }
-    public string Code { get; set; }
-    public string CodeBase { get; set; }
-    public string Height { get; set; }
-    public int Hspace { get; set; }
-    public string Name { get; set; }
-    public string Object { get; set; }
-    public int Vspace { get; set; }
-    public string Width { get; set; }
+    public string Align { get => Attr("align"); set => SetAttr("align", value); }
+    public string Alt { get => Attr("alt"); set => SetAttr("alt", value); }
+    public string Archive { get => Attr("archive"); set => SetAttr("archive", value); }
+    public string Code { get => Attr("code"); set => SetAttr("code", value); }
+    public string CodeBase { get => UrlAttr("codebase"); set => SetAttr("codebase", value); }
+    public string Height { get => Attr("height"); set => SetAttr("height", value); }
+    public int Hspace { get => IntAttr("hspace", 0); set => SetAttr("hspace", value.ToString()); }
+    public string Name { get => Attr("name"); set => SetAttr("name", value); }
+    public string Object { get => Attr("object"); set => SetAttr("object", value); }
+    public int Vspace { get => IntAttr("vspace", 0); set => SetAttr("vspace", value.ToString()); }
+    public string Width { get => Attr("width"); set => SetAttr("width", value); }
 }

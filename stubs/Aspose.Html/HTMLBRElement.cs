@@ -3,5 +3,5 @@ namespace Aspose.Html;
 
 public partial class HTMLBRElement : global::Aspose.Html.HTMLElement
 {
-    public string Clear { get; set; }
+    public string Clear { get => Attr("clear"); set => SetAttr("clear", value); }
 }

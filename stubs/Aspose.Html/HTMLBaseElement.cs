@@ -3,6 +3,6 @@ namespace Aspose.Html;
 
 public partial class HTMLBaseElement : global::Aspose.Html.HTMLElement
 {
-    public string Href { get; set; }
-    public string Target { get; set; }
+    public string Href { get => UrlAttr("href"); set => SetAttr("href", value); }
+    public string Target { get => Attr("target"); set => SetAttr("target", value); }
 }

@@ -3,7 +3,7 @@ namespace Aspose.Html;
 
 public partial class HTMLBaseFontElement : global::Aspose.Html.HTMLElement
 {
-    public string Color { get; set; }
-    public string Face { get; set; }
-    public int Size { get; set; }
+    public string Color { get => Attr("color"); set => SetAttr("color", value); }
+    public string Face { get => Attr("face"); set => SetAttr("face", value); }
+    public int Size { get => IntAttr("size", 0); set => SetAttr("size", value.ToString()); }
 }

@@ -3,10 +3,10 @@ namespace Aspose.Html;
 
 public partial class HTMLBodyElement : global::Aspose.Html.HTMLElement
 {
-    public string ALink { get; set; }
-    public string Background { get; set; }
-    public string BgColor { get; set; }
-    public string Link { get; set; }
-    public string Text { get; set; }
-    public string VLink { get; set; }
+    public string ALink { get => Attr("alink"); set => SetAttr("alink", value); }
+    public string Background { get => UrlAttr("background"); set => SetAttr("background", value); }
+    public string BgColor { get => Attr("bgcolor"); set => SetAttr("bgcolor", value); }
+    public string Link { get => Attr("link"); set => SetAttr("link", value); }
+    public string Text { get => Attr("text"); set => SetAttr("text", value); }
+    public string VLink { get => Attr("vlink"); set => SetAttr("vlink", value); }
 }

@@ -3,11 +3,13 @@ namespace Aspose.Html;
 
 public partial class HTMLButtonElement : global::Aspose.Html.HTMLElement
 {
-    public string AccessKey { get; set; }
-    public bool Disabled { get; set; }
-    public object Form { get; set; }
-    public string Name { get; set; }
-    public int TabIndex { get; set; }
-    public string Type { get; set; }
-    public string Value { get; set; }
+    AngleSharp.Html.Dom.IHtmlButtonElement B => (AngleSharp.Html.Dom.IHtmlButtonElement)Native;
+
+    public string AccessKey { get => B.AccessKey; set => B.AccessKey = value; }
+    public bool Disabled { get => B.IsDisabled; set => B.IsDisabled = value; }
+    public HTMLFormElement Form => Wrap<HTMLFormElement>(B.Form);
+    public string Name { get => B.Name ?? ""; set => B.Name = value; }
+    public int TabIndex { get => B.TabIndex; set => B.TabIndex = value; }
+    public string Type { get => B.Type; set => B.Type = value; }
+    public string Value { get => B.Value; set => B.Value = value; }
 }

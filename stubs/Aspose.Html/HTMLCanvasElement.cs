@@ -3,10 +3,7 @@ namespace Aspose.Html;
 
 public partial class HTMLCanvasElement : global::Aspose.Html.HTMLElement
 {
-    public object GetContext(string arg0) => throw new System.NotSupportedException("not provided by the stand-in");
-    public ulong Height { get; set; }
     public string ToDataURL() => throw new System.NotSupportedException("not provided by the stand-in");
     public string ToDataURL(string arg0) => throw new System.NotSupportedException("not provided by the stand-in");
     public string ToDataURL(string arg0, double arg1) => throw new System.NotSupportedException("not provided by the stand-in");
-    public ulong Width { get; set; }
 }

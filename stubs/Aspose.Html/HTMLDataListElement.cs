@@ -3,5 +3,5 @@ namespace Aspose.Html;
 
 public partial class HTMLDataListElement : global::Aspose.Html.HTMLElement
 {
-    public object Options { get; set; }
+    public global::Aspose.Html.Collections.HTMLCollection Options => new(() => ((AngleSharp.Html.Dom.IHtmlDataListElement)Native).Options);
 }

@@ -3,5 +3,5 @@ namespace Aspose.Html;
 
 public partial class HTMLDirectoryElement : global::Aspose.Html.HTMLElement
 {
-    public bool Compact { get; set; }
+    public bool Compact { get => Flag("compact"); set => SetFlag("compact", value); }
 }

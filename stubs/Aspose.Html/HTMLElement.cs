@@ -7,16 +7,20 @@ public partial class HTMLElement : global::Aspose.Html.Dom.Element
     internal string Attr(string name) => GetAttribute(name) ?? "";
     internal void SetAttr(string name, string value) => SetAttribute(name, value);
     internal int IntAttr(string name, int otherwise) => int.TryParse(GetAttribute(name), out var v) ? v : otherwise;
+    // The form named by the form attribute, or else the nearest form around the element.
+    internal HTMLFormElement OwnerForm => GetAttribute("form") is { } id
+        ? OwnerDocument?.GetElementById(id) as HTMLFormElement
+        : Wrap<HTMLFormElement>(((AngleSharp.Dom.IElement)Native).Closest("form"));
     internal bool Flag(string name) => HasAttribute(name);
     internal void SetFlag(string name, bool on) => ToggleAttribute(name, on);
     // A URL attribute, resolved against the document's base URL.
-    internal string UrlAttr(string name) => GetAttribute(name) is { } v ? new global::Aspose.Html.Url(v, BaseURI).Href : "";
+    internal string UrlAttr(string name) => GetAttribute(name) is not { } v ? ""
+        : new AngleSharp.Dom.Url(new AngleSharp.Dom.Url(BaseURI), v) is { IsInvalid: false } u ? u.Href : v;
 
-    public string ClassName { get => base.ClassName; set => base.ClassName = value; }
     public string Dir { get => Attr("dir"); set => SetAttr("dir", value); }
-    public string Id { get => base.Id; set => base.Id = value; }
     public string Lang { get => Attr("lang"); set => SetAttr("lang", value); }
-    public int OffsetHeight { get; set; }
-    public int OffsetWidth { get; set; }
+    // Nothing is laid out, so elements take no room.
+    public int OffsetHeight => 0;
+    public int OffsetWidth => 0;
     public string Title { get => Attr("title"); set => SetAttr("title", value); }
 }

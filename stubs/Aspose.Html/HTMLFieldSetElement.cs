@@ -3,5 +3,5 @@ namespace Aspose.Html;
 
 public partial class HTMLFieldSetElement : global::Aspose.Html.HTMLElement
 {
-    public global::Aspose.Html.HTMLFormElement Form { get; set; }
+    public global::Aspose.Html.HTMLFormElement Form => OwnerForm;
 }

@@ -3,7 +3,7 @@ namespace Aspose.Html;
 
 public partial class HTMLFontElement : global::Aspose.Html.HTMLElement
 {
-    public string Color { get; set; }
-    public string Face { get; set; }
-    public string Size { get; set; }
+    public string Color { get => Attr("color"); set => SetAttr("color", value); }
+    public string Face { get => Attr("face"); set => SetAttr("face", value); }
+    public string Size { get => Attr("size"); set => SetAttr("size", value); }
 }

@@ -1,16 +1,20 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.HTMLFormElement.
+using System.Linq;
+
 namespace Aspose.Html;
 
 public partial class HTMLFormElement : global::Aspose.Html.HTMLElement
 {
-    public string AcceptCharset { get; set; }
-    public string Action { get; set; }
-    public global::Aspose.Html.HTMLFormControlsCollection Elements { get; set; }
-    public string Enctype { get; set; }
-    public int Length { get; set; }
-    public string Method { get; set; }
-    public string Name { get; set; }
-    public void Reset() => throw new System.NotSupportedException("not provided by the stand-in");
+    AngleSharp.Html.Dom.IHtmlFormElement F => (AngleSharp.Html.Dom.IHtmlFormElement)Native;
+
+    public string AcceptCharset { get => Attr("accept-charset"); set => SetAttr("accept-charset", value); }
+    public string Action { get => UrlAttr("action"); set => SetAttr("action", value); }
+    public global::Aspose.Html.HTMLFormControlsCollection Elements => new(() => F.Elements.Cast<AngleSharp.Dom.IElement>());
+    public string Enctype { get => F.Enctype; set => F.Enctype = value; }
+    public int Length => F.Length;
+    public string Method { get => F.Method; set => F.Method = value; }
+    public string Name { get => Attr("name"); set => SetAttr("name", value); }
+    public void Reset() => F.Reset();
     public void Submit() => throw new System.NotSupportedException("not provided by the stand-in");
-    public string Target { get; set; }
+    public string Target { get => Attr("target"); set => SetAttr("target", value); }
 }

@@ -3,13 +3,13 @@ namespace Aspose.Html;
 
 public partial class HTMLFrameElement : global::Aspose.Html.HTMLElement
 {
-    public object ContentDocument { get; set; }
-    public string FrameBorder { get; set; }
-    public string LongDesc { get; set; }
-    public string MarginHeight { get; set; }
-    public string MarginWidth { get; set; }
-    public string Name { get; set; }
-    public bool NoResize { get; set; }
-    public string Scrolling { get; set; }
-    public string Src { get; set; }
+    public global::Aspose.Html.Dom.Document ContentDocument => null;
+    public string FrameBorder { get => Attr("frameborder"); set => SetAttr("frameborder", value); }
+    public string LongDesc { get => UrlAttr("longdesc"); set => SetAttr("longdesc", value); }
+    public string MarginHeight { get => Attr("marginheight"); set => SetAttr("marginheight", value); }
+    public string MarginWidth { get => Attr("marginwidth"); set => SetAttr("marginwidth", value); }
+    public string Name { get => Attr("name"); set => SetAttr("name", value); }
+    public bool NoResize { get => Flag("noresize"); set => SetFlag("noresize", value); }
+    public string Scrolling { get => Attr("scrolling"); set => SetAttr("scrolling", value); }
+    public string Src { get => UrlAttr("src"); set => SetAttr("src", value); }
 }

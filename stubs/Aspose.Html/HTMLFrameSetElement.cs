@@ -3,6 +3,6 @@ namespace Aspose.Html;
 
 public partial class HTMLFrameSetElement : global::Aspose.Html.HTMLElement
 {
-    public string Cols { get; set; }
-    public string Rows { get; set; }
+    public string Cols { get => Attr("cols"); set => SetAttr("cols", value); }
+    public string Rows { get => Attr("rows"); set => SetAttr("rows", value); }
 }

@@ -3,8 +3,8 @@ namespace Aspose.Html;
 
 public partial class HTMLHRElement : global::Aspose.Html.HTMLElement
 {
-    public string Align { get; set; }
-    public bool NoShade { get; set; }
-    public string Size { get; set; }
-    public string Width { get; set; }
+    public string Align { get => Attr("align"); set => SetAttr("align", value); }
+    public bool NoShade { get => Flag("noshade"); set => SetFlag("noshade", value); }
+    public string Size { get => Attr("size"); set => SetAttr("size", value); }
+    public string Width { get => Attr("width"); set => SetAttr("width", value); }
 }

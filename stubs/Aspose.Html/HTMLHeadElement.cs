@@ -3,5 +3,5 @@ namespace Aspose.Html;
 
 public partial class HTMLHeadElement : global::Aspose.Html.HTMLElement
 {
-    public string Profile { get; set; }
+    public string Profile { get => UrlAttr("profile"); set => SetAttr("profile", value); }
 }

@@ -3,5 +3,5 @@ namespace Aspose.Html;
 
 public partial class HTMLHtmlElement : global::Aspose.Html.HTMLElement
 {
-    public string Version { get; set; }
+    public string Version { get => Attr("version"); set => SetAttr("version", value); }
 }

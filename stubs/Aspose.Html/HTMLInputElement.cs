@@ -15,8 +15,8 @@ public partial class HTMLInputElement : global::Aspose.Html.HTMLElement
     public string DefaultValue { get => I.DefaultValue; set => I.DefaultValue = value; }
     public bool Disabled { get => I.IsDisabled; set => I.IsDisabled = value; }
     public object Files { get; set; }
-    public global::Aspose.Html.HTMLFormElement Form => Wrap<HTMLFormElement>(I.Form);
-    public string List => Attr("list");
+    public global::Aspose.Html.HTMLFormElement Form { get => Wrap<HTMLFormElement>(I.Form); set => SetAttr("form", value.Id); }
+    public string List { get => Attr("list"); set => SetAttr("list", value); }
     public int MaxLength { get => I.MaxLength; set => I.MaxLength = value; }
     public string Name { get => I.Name ?? ""; set => I.Name = value; }
     public bool ReadOnly { get => I.IsReadOnly; set => I.IsReadOnly = value; }

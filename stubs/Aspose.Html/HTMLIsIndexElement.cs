@@ -3,6 +3,6 @@ namespace Aspose.Html;
 
 public partial class HTMLIsIndexElement : global::Aspose.Html.HTMLElement
 {
-    public object Form { get; set; }
-    public string Prompt { get; set; }
+    public global::Aspose.Html.HTMLFormElement Form => OwnerForm;
+    public string Prompt { get => Attr("prompt"); set => SetAttr("prompt", value); }
 }

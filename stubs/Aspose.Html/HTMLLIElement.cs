@@ -3,6 +3,6 @@ namespace Aspose.Html;
 
 public partial class HTMLLIElement : global::Aspose.Html.HTMLElement
 {
-    public string Type { get; set; }
-    public int Value { get; set; }
+    public string Type { get => Attr("type"); set => SetAttr("type", value); }
+    public int Value { get => IntAttr("value", 0); set => SetAttr("value", value.ToString()); }
 }

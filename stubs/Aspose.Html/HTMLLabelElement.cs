@@ -3,6 +3,6 @@ namespace Aspose.Html;
 
 public partial class HTMLLabelElement : global::Aspose.Html.HTMLElement
 {
-    public string AccessKey { get; set; }
-    public object Form { get; set; }
+    public string AccessKey { get => Attr("accesskey"); set => SetAttr("accesskey", value); }
+    public global::Aspose.Html.HTMLFormElement Form => OwnerForm;
 }

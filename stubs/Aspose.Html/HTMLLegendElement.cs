@@ -3,7 +3,7 @@ namespace Aspose.Html;
 
 public partial class HTMLLegendElement : global::Aspose.Html.HTMLElement
 {
-    public string AccessKey { get; set; }
-    public string Align { get; set; }
-    public object Form { get; set; }
+    public string AccessKey { get => Attr("accesskey"); set => SetAttr("accesskey", value); }
+    public string Align { get => Attr("align"); set => SetAttr("align", value); }
+    public global::Aspose.Html.HTMLFormElement Form => OwnerForm;
 }

@@ -3,6 +3,6 @@ namespace Aspose.Html;
 
 public partial class HTMLMapElement : global::Aspose.Html.HTMLElement
 {
-    public object Areas { get; set; }
-    public string Name { get; set; }
+    public global::Aspose.Html.Collections.HTMLCollection Areas => new(() => ((AngleSharp.Html.Dom.IHtmlMapElement)Native).Areas);
+    public string Name { get => Attr("name"); set => SetAttr("name", value); }
 }

@@ -3,8 +3,8 @@ namespace Aspose.Html;
 
 public partial class HTMLMetaElement : global::Aspose.Html.HTMLElement
 {
-    public string Content { get; set; }
-    public string HttpEquiv { get; set; }
-    public string Name { get; set; }
-    public string Scheme { get; set; }
+    public string Content { get => Attr("content"); set => SetAttr("content", value); }
+    public string HttpEquiv { get => Attr("http-equiv"); set => SetAttr("http-equiv", value); }
+    public string Name { get => Attr("name"); set => SetAttr("name", value); }
+    public string Scheme { get => Attr("scheme"); set => SetAttr("scheme", value); }
 }

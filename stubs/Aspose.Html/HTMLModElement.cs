@@ -3,6 +3,6 @@ namespace Aspose.Html;
 
 public partial class HTMLModElement : global::Aspose.Html.HTMLElement
 {
-    public string Cite { get; set; }
-    public string DateTime { get; set; }
+    public string Cite { get => UrlAttr("cite"); set => SetAttr("cite", value); }
+    public string DateTime { get => Attr("datetime"); set => SetAttr("datetime", value); }
 }

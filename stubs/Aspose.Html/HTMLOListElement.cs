@@ -3,7 +3,7 @@ namespace Aspose.Html;
 
 public partial class HTMLOListElement : global::Aspose.Html.HTMLElement
 {
-    public bool Compact { get; set; }
-    public int Start { get; set; }
-    public string Type { get; set; }
+    public bool Compact { get => Flag("compact"); set => SetFlag("compact", value); }
+    public int Start { get => IntAttr("start", 1); set => SetAttr("start", value.ToString()); }
+    public string Type { get => Attr("type"); set => SetAttr("type", value); }
 }

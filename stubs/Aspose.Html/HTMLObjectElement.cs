@@ -3,23 +3,23 @@ namespace Aspose.Html;
 
 public partial class HTMLObjectElement : global::Aspose.Html.HTMLElement
 {
-    public string Align { get; set; }
-    public string Archive { get; set; }
-    public string Border { get; set; }
-    public string ClassId { get; set; }
-    public string Code { get; set; }
-    public string CodeBase { get; set; }
-    public string CodeType { get; set; }
-    public string Data { get; set; }
-    public bool Declare { get; set; }
-    public global::Aspose.Html.HTMLFormElement Form { get; set; }
-    public string Height { get; set; }
-    public int Hspace { get; set; }
-    public string Name { get; set; }
-    public string Standby { get; set; }
-    public int TabIndex { get; set; }
-    public string Type { get; set; }
-    public string UseMap { get; set; }
-    public int Vspace { get; set; }
-    public string Width { get; set; }
+    public string Align { get => Attr("align"); set => SetAttr("align", value); }
+    public string Archive { get => Attr("archive"); set => SetAttr("archive", value); }
+    public string Border { get => Attr("border"); set => SetAttr("border", value); }
+    public string ClassId { get => Attr("classid"); set => SetAttr("classid", value); }
+    public string Code { get => Attr("code"); set => SetAttr("code", value); }
+    public string CodeBase { get => UrlAttr("codebase"); set => SetAttr("codebase", value); }
+    public string CodeType { get => Attr("codetype"); set => SetAttr("codetype", value); }
+    public string Data { get => UrlAttr("data"); set => SetAttr("data", value); }
+    public bool Declare { get => Flag("declare"); set => SetFlag("declare", value); }
+    public global::Aspose.Html.HTMLFormElement Form { get => OwnerForm; set => SetAttr("form", value.Id); }
+    public string Height { get => Attr("height"); set => SetAttr("height", value); }
+    public int Hspace { get => IntAttr("hspace", 0); set => SetAttr("hspace", value.ToString()); }
+    public string Name { get => Attr("name"); set => SetAttr("name", value); }
+    public string Standby { get => Attr("standby"); set => SetAttr("standby", value); }
+    public int TabIndex { get => IntAttr("tabindex", 0); set => SetAttr("tabindex", value.ToString()); }
+    public string Type { get => Attr("type"); set => SetAttr("type", value); }
+    public string UseMap { get => Attr("usemap"); set => SetAttr("usemap", value); }
+    public int Vspace { get => IntAttr("vspace", 0); set => SetAttr("vspace", value.ToString()); }
+    public string Width { get => Attr("width"); set => SetAttr("width", value); }
 }

@@ -3,6 +3,6 @@ namespace Aspose.Html;
 
 public partial class HTMLOptGroupElement : global::Aspose.Html.HTMLElement
 {
-    public bool Disabled { get; set; }
-    public string Label { get; set; }
+    public bool Disabled { get => Flag("disabled"); set => SetFlag("disabled", value); }
+    public string Label { get => Attr("label"); set => SetAttr("label", value); }
 }

@@ -3,5 +3,5 @@ namespace Aspose.Html;
 
 public partial class HTMLPreElement : global::Aspose.Html.HTMLElement
 {
-    public int Width { get; set; }
+    public int Width { get => IntAttr("width", 0); set => SetAttr("width", value.ToString()); }
 }

@@ -3,5 +3,5 @@ namespace Aspose.Html;
 
 public partial class HTMLQuoteElement : global::Aspose.Html.HTMLElement
 {
-    public string Cite { get; set; }
+    public string Cite { get => UrlAttr("cite"); set => SetAttr("cite", value); }
 }

@@ -3,7 +3,7 @@ namespace Aspose.Html;
 
 public partial class HTMLStyleElement : global::Aspose.Html.HTMLElement
 {
-    public bool Disabled { get; set; }
-    public string Media { get; set; }
-    public string Type { get; set; }
+    public bool Disabled { get => Flag("disabled"); set => SetFlag("disabled", value); }
+    public string Media { get => Attr("media"); set => SetAttr("media", value); }
+    public string Type { get => Attr("type"); set => SetAttr("type", value); }
 }

@@ -3,5 +3,5 @@ namespace Aspose.Html;
 
 public partial class HTMLTableCaptionElement : global::Aspose.Html.HTMLElement
 {
-    public string Align { get; set; }
+    public string Align { get => Attr("align"); set => SetAttr("align", value); }
 }

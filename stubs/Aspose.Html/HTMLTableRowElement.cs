@@ -3,14 +3,16 @@ namespace Aspose.Html;
 
 public partial class HTMLTableRowElement : global::Aspose.Html.HTMLElement
 {
-    public string Align { get; set; }
-    public string BgColor { get; set; }
-    public object Cells { get; set; }
-    public string Ch { get; set; }
-    public string ChOff { get; set; }
-    public void DeleteCell(int arg0) => throw new System.NotSupportedException("not provided by the stand-in");
-    public object InsertCell(int arg0) => throw new System.NotSupportedException("not provided by the stand-in");
-    public int RowIndex { get; set; }
-    public int SectionRowIndex { get; set; }
-    public string VAlign { get; set; }
+    AngleSharp.Html.Dom.IHtmlTableRowElement Row => (AngleSharp.Html.Dom.IHtmlTableRowElement)Native;
+
+    public string Align { get => Attr("align"); set => SetAttr("align", value); }
+    public string BgColor { get => Attr("bgcolor"); set => SetAttr("bgcolor", value); }
+    public global::Aspose.Html.Collections.HTMLCollection Cells => new(() => Row.Cells);
+    public string Ch { get => Attr("ch"); set => SetAttr("ch", value); }
+    public string ChOff { get => Attr("choff"); set => SetAttr("choff", value); }
+    public void DeleteCell(int arg0) => Guard(() => Row.RemoveCellAt(arg0));
+    public HTMLTableCellElement InsertCell(int arg0) => Guard(() => Wrap<HTMLTableCellElement>(Row.InsertCellAt(arg0, AngleSharp.Html.Dom.TableCellKind.Td)));
+    public int RowIndex => Row.Index;
+    public int SectionRowIndex => Row.IndexInSection;
+    public string VAlign { get => Attr("valign"); set => SetAttr("valign", value); }
 }

@@ -3,11 +3,13 @@ namespace Aspose.Html;
 
 public partial class HTMLTableSectionElement : global::Aspose.Html.HTMLElement
 {
-    public string Align { get; set; }
-    public string Ch { get; set; }
-    public string ChOff { get; set; }
-    public void DeleteRow(int arg0) => throw new System.NotSupportedException("not provided by the stand-in");
-    public object InsertRow(int arg0) => throw new System.NotSupportedException("not provided by the stand-in");
-    public object Rows { get; set; }
-    public string VAlign { get; set; }
+    AngleSharp.Html.Dom.IHtmlTableSectionElement Section => (AngleSharp.Html.Dom.IHtmlTableSectionElement)Native;
+
+    public string Align { get => Attr("align"); set => SetAttr("align", value); }
+    public string Ch { get => Attr("ch"); set => SetAttr("ch", value); }
+    public string ChOff { get => Attr("choff"); set => SetAttr("choff", value); }
+    public void DeleteRow(int arg0) => Guard(() => Section.RemoveRowAt(arg0));
+    public HTMLTableRowElement InsertRow(int arg0) => Guard(() => Wrap<HTMLTableRowElement>(Section.InsertRowAt(arg0)));
+    public global::Aspose.Html.Collections.HTMLCollection Rows => new(() => Section.Rows);
+    public string VAlign { get => Attr("valign"); set => SetAttr("valign", value); }
 }

@@ -3,5 +3,5 @@ namespace Aspose.Html;
 
 public partial class HTMLTemplateElement : global::Aspose.Html.HTMLElement
 {
-    public object Content { get; set; }
+    public global::Aspose.Html.Dom.DocumentFragment Content => Wrap<global::Aspose.Html.Dom.DocumentFragment>(((AngleSharp.Html.Dom.IHtmlTemplateElement)Native).Content);
 }

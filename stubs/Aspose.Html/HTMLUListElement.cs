@@ -3,6 +3,6 @@ namespace Aspose.Html;
 
 public partial class HTMLUListElement : global::Aspose.Html.HTMLElement
 {
-    public bool Compact { get; set; }
-    public string Type { get; set; }
+    public bool Compact { get => Flag("compact"); set => SetFlag("compact", value); }
+    public string Type { get => Attr("type"); set => SetAttr("type", value); }
 }

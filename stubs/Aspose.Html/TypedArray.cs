@@ -1,10 +1,11 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.TypedArray.
+// A view of part of an ArrayBuffer.
 namespace Aspose.Html;
 
 public partial class TypedArray
 {
-    public object Buffer { get; set; }
-    public int ByteLength { get; set; }
-    public int ByteOffset { get; set; }
-    public int Length { get; set; }
+    public ArrayBuffer Buffer { get; protected set; }
+    public int ByteLength { get; protected set; }
+    public int ByteOffset { get; protected set; }
+    public int Length { get; protected set; }
 }

@@ -4,5 +4,5 @@ namespace Aspose.Html.Dom;
 public partial class DOMObject
 {
     public DOMObject() { }
-    public System.Type GetPlatformType() => throw new System.NotSupportedException("not provided by the stand-in");
+    public System.Type GetPlatformType() => GetType();
 }

@@ -22,7 +22,7 @@ public partial class Document : global::Aspose.Html.Dom.Node, IParentNode, INonE
     public int ChildElementCount => D.ChildElementCount;
     public HTMLCollection Children => new(() => D.Children);
     public string ContentType => D.ContentType;
-    public object Context { get; set; }
+    public IBrowsingContext Context => new BrowsingContext(this);
     public Attr CreateAttribute(string arg0) => Guard(() => Wrap<Attr>(D.CreateAttribute(arg0)));
     public Attr CreateAttributeNS(string arg0, string arg1) => Guard(() => Wrap<Attr>(D.CreateAttribute(arg0, arg1)));
     public CDATASection CreateCDATASection(string arg0) => throw new DOMException("HTML documents have no CDATA sections.", "NotSupportedError");
@@ -32,28 +32,18 @@ public partial class Document : global::Aspose.Html.Dom.Node, IParentNode, INonE
     public Element CreateElement(string arg0) => Guard(() => Wrap<Element>(D.CreateElement(arg0)));
     public Element CreateElementNS(string arg0, string arg1) => Guard(() => Wrap<Element>(D.CreateElement(arg0, arg1)));
     public object CreateEntityReference(string arg0) => throw new DOMException("HTML documents have no entity references.", "NotSupportedError");
-    public object CreateEvent(string arg0) => throw new System.NotSupportedException("not provided by the stand-in");
-    public object CreateExpression(string arg0, global::Aspose.Html.Dom.XPath.IXPathNSResolver arg1) => throw new System.NotSupportedException("not provided by the stand-in");
-    public object CreateNodeIterator(global::Aspose.Html.Dom.Node arg0) => throw new System.NotSupportedException("not provided by the stand-in");
-    public object CreateNodeIterator(global::Aspose.Html.Dom.Node arg0, long arg1) => throw new System.NotSupportedException("not provided by the stand-in");
-    public object CreateNodeIterator(global::Aspose.Html.Dom.Node arg0, long arg1, global::Aspose.Html.Dom.Traversal.INodeFilter arg2) => throw new System.NotSupportedException("not provided by the stand-in");
-    public object CreateNSResolver(global::Aspose.Html.Dom.Node arg0) => throw new System.NotSupportedException("not provided by the stand-in");
     public ProcessingInstruction CreateProcessingInstruction(string arg0, string arg1) => Guard(() => Wrap<ProcessingInstruction>(D.CreateProcessingInstruction(arg0, arg1)));
     public Text CreateTextNode(string arg0) => Wrap<Text>(D.CreateTextNode(arg0));
-    public object CreateTreeWalker(global::Aspose.Html.Dom.Node arg0) => throw new System.NotSupportedException("not provided by the stand-in");
-    public object CreateTreeWalker(global::Aspose.Html.Dom.Node arg0, long arg1) => throw new System.NotSupportedException("not provided by the stand-in");
-    public object CreateTreeWalker(global::Aspose.Html.Dom.Node arg0, long arg1, global::Aspose.Html.Dom.Traversal.INodeFilter arg2) => throw new System.NotSupportedException("not provided by the stand-in");
     public global::Aspose.Html.Window.IWindow DefaultView => window ??= new global::Aspose.Html.Window.BrowserWindow(this);
     public DocumentType Doctype => Wrap<DocumentType>(D.Doctype);
     public Element DocumentElement => Wrap<Element>(D.DocumentElement);
     public string DocumentURI => D.DocumentUri;
-    public object Evaluate(string arg0, global::Aspose.Html.Dom.Node arg1, global::Aspose.Html.Dom.XPath.IXPathNSResolver arg2, global::Aspose.Html.Dom.XPath.XPathResultType arg3, object arg4) => throw new System.NotSupportedException("not provided by the stand-in");
     public Element FirstElementChild => Wrap<Element>(D.FirstElementChild);
     public Element GetElementById(string arg0) => Wrap<Element>(D.GetElementById(arg0));
     public HTMLCollection GetElementsByClassName(string arg0) => new(() => D.GetElementsByClassName(arg0));
     public HTMLCollection GetElementsByTagName(string arg0) => new(() => D.GetElementsByTagName(arg0));
     public HTMLCollection GetElementsByTagNameNS(string arg0, string arg1) => new(() => D.GetElementsByTagName(arg0, arg1));
-    public object Implementation { get; set; }
+    public IDOMImplementation Implementation => new DOMImplementation(this);
     public Node ImportNode(global::Aspose.Html.Dom.Node arg0, bool arg1) => Guard(() => Wrap(D.Import(arg0.Native, arg1)));
     public string InputEncoding => D.CharacterSet;
     public Element LastElementChild => Wrap<Element>(D.LastElementChild);

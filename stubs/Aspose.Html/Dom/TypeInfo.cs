@@ -3,10 +3,10 @@ namespace Aspose.Html.Dom;
 
 public partial class TypeInfo
 {
-    public static ulong DERIVATION_EXTENSION { get; set; }
-    public static ulong DERIVATION_LIST { get; set; }
-    public static ulong DERIVATION_RESTRICTION { get; set; }
-    public static ulong DERIVATION_UNION { get; set; }
+    public const ulong DERIVATION_EXTENSION = 2;
+    public const ulong DERIVATION_LIST = 8;
+    public const ulong DERIVATION_RESTRICTION = 1;
+    public const ulong DERIVATION_UNION = 4;
     public bool IsDerivedFrom(string typeNamespace, string typeName, ulong derivationMethod) => throw new System.NotSupportedException("not provided by the stand-in");
     public string TypeName { get; set; }
     public string TypeNamespace { get; set; }

@@ -20,14 +20,16 @@ public partial class FormSubmitter
     public string Action { get => editor.Action; set => editor.Action = value; }
     public HttpMethod Method { get => editor.Method; set => editor.Method = value; }
 
-    public SubmissionResult Submit() => Submit(new RequestMessage("about:blank").Timeout);
+    public SubmissionResult Submit() => Submit(null);
+    public SubmissionResult Submit(TimeSpan timeout) => Submit((TimeSpan?)timeout);
 
-    public SubmissionResult Submit(TimeSpan timeout)
+    SubmissionResult Submit(TimeSpan? timeout)
     {
         var document = (HTMLDocument)Dom.Node.Wrap(editor.Native.Owner);
         var fields = editor.Elements.SelectMany(Fields).ToList();
         var url = new Url(Action, editor.Native.Owner.BaseUri);
-        var request = new RequestMessage(url) { Method = Method, Timeout = timeout };
+        var request = new RequestMessage(url) { Method = Method };
+        if (timeout is { } t) request.Timeout = t;
         if (Method.Equals(HttpMethod.Get)) url.Search = FormUrlEncodedContent.Encode(fields);
         else request.Content = new FormUrlEncodedContent(fields);
         var configuration = document.Configuration ?? new Configuration();

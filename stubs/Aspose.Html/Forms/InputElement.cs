@@ -37,12 +37,9 @@ public partial class InputElement : global::Aspose.Html.Forms.FormElement<global
     public void SetDateTimeLocalValue(DateTime value) => Value = value.ToString("yyyy-MM-ddTHH:mm", Inv);
     public TimeSpan GetTimeValue() => TimeSpan.ParseExact(Value, @"hh\:mm", Inv);
     public void SetTimeValue(TimeSpan value) => Value = value.ToString(@"hh\:mm", Inv);
-    public global::Aspose.Html.Drawing.Color GetColorValue() => global::Aspose.Html.Drawing.Color.FromString(Value);
-    public void SetColorValue(global::Aspose.Html.Drawing.Color value) =>
-        Value = "#" + Hex(value.Red) + Hex(value.Green) + Hex(value.Blue);
+    public System.Drawing.Color GetColorValue() => System.Drawing.ColorTranslator.FromHtml(Value);
+    public void SetColorValue(System.Drawing.Color value) => Value = $"#{value.R:x2}{value.G:x2}{value.B:x2}";
     public global::Aspose.Html.Url GetUrlValue() => new(Value);
     public void SetUrlValue(global::Aspose.Html.Url value) => Value = value.Href;
     public void AddFile(string arg0) => throw new NotSupportedException("not provided by the stand-in");
-
-    static string Hex(float channel) => ((int)Math.Round(channel * 255)).ToString("x2");
 }

@@ -1,7 +1,7 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Canvas.ICanvasRenderingContext2D.
 namespace Aspose.Html.Dom.Canvas;
 
-public partial interface ICanvasRenderingContext2D
+public partial interface ICanvasRenderingContext2D : ICanvasDrawingStyles, ICanvasPathMethods
 {
     void BeginPath();
     object Canvas { get; }
@@ -28,7 +28,7 @@ public partial interface ICanvasRenderingContext2D
     void Fill(global::Aspose.Html.Dom.Canvas.Path2D arg0);
     void Fill(global::Aspose.Html.Dom.Canvas.Path2D arg0, global::Aspose.Html.Dom.Canvas.CanvasFillRule arg1);
     void FillRect(double arg0, double arg1, double arg2, double arg3);
-    dynamic FillStyle { get; set; }
+    object FillStyle { get; set; }
     void FillText(string arg0, double arg1, double arg2);
     void FillText(string arg0, double arg1, double arg2, double arg3);
     object GetImageData(double arg0, double arg1, double arg2, double arg3);
@@ -58,7 +58,7 @@ public partial interface ICanvasRenderingContext2D
     void Stroke();
     void Stroke(global::Aspose.Html.Dom.Canvas.Path2D arg0);
     void StrokeRect(double arg0, double arg1, double arg2, double arg3);
-    dynamic StrokeStyle { get; set; }
+    object StrokeStyle { get; set; }
     void StrokeText(string arg0, double arg1, double arg2);
     void StrokeText(string arg0, double arg1, double arg2, double arg3);
     void Transform(double arg0, double arg1, double arg2, double arg3, double arg4, double arg5);

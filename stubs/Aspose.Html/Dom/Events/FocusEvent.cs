@@ -4,6 +4,6 @@ namespace Aspose.Html.Dom.Events;
 public partial class FocusEvent : global::Aspose.Html.Dom.Events.UIEvent
 {
     protected FocusEvent() { }
-    public FocusEvent(string arg0) { }
+    public FocusEvent(string arg0) : base(arg0) { }
     public object RelatedTarget { get; set; }
 }

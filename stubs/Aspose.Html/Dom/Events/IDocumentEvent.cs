@@ -3,5 +3,5 @@ namespace Aspose.Html.Dom.Events;
 
 public partial interface IDocumentEvent
 {
-    object CreateEvent(string arg0);
+    global::Aspose.Html.Dom.Events.Event CreateEvent(string arg0);
 }

@@ -4,7 +4,7 @@ namespace Aspose.Html.Dom.Events;
 public partial class InputEvent : global::Aspose.Html.Dom.Events.UIEvent
 {
     protected InputEvent() { }
-    public InputEvent(string arg0) { }
+    public InputEvent(string arg0) : base(arg0) { }
     public string Data { get; set; }
     public bool IsComposing { get; set; }
 }

@@ -4,7 +4,7 @@ namespace Aspose.Html.Dom.Events;
 public partial class KeyboardEvent : global::Aspose.Html.Dom.Events.UIEvent
 {
     protected KeyboardEvent() { }
-    public KeyboardEvent(string arg0) { }
+    public KeyboardEvent(string arg0) : base(arg0) { }
     public bool AltKey { get; set; }
     public string Code { get; set; }
     public bool CtrlKey { get; set; }

@@ -4,7 +4,7 @@ namespace Aspose.Html.Dom.Events;
 public partial class MouseEvent : global::Aspose.Html.Dom.Events.UIEvent
 {
     protected MouseEvent() { }
-    public MouseEvent(string arg0) { }
+    public MouseEvent(string arg0) : base(arg0) { }
     public bool AltKey { get; set; }
     public short Button { get; set; }
     public ushort Buttons { get; set; }

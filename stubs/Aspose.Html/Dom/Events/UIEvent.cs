@@ -4,7 +4,7 @@ namespace Aspose.Html.Dom.Events;
 public partial class UIEvent : global::Aspose.Html.Dom.Events.Event
 {
     protected UIEvent() { }
-    public UIEvent(string arg0) { }
+    public UIEvent(string arg0) : base(arg0) { }
     public long Detail { get; set; }
     public object View { get; set; }
 }

@@ -4,7 +4,7 @@ namespace Aspose.Html.Dom.Events;
 public partial class WheelEvent : global::Aspose.Html.Dom.Events.MouseEvent
 {
     protected WheelEvent() { }
-    public WheelEvent(string arg0) { }
+    public WheelEvent(string arg0) : base(arg0) { }
     public ulong DeltaMode { get; set; }
     public double DeltaX { get; set; }
     public double DeltaY { get; set; }

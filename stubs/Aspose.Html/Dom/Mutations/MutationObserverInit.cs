@@ -1,23 +1,23 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Mutations.MutationObserverInit.
+// A dictionary of the DOM's option names (childList, attributes, ...); the properties read and write its entries.
+using System.Collections.Generic;
+
 namespace Aspose.Html.Dom.Mutations;
 
-public partial class MutationObserverInit
+public partial class MutationObserverInit : Dictionary<string, object>
 {
     public MutationObserverInit() { }
-    public void Add(string arg0, object arg1) => throw new System.NotSupportedException("not provided by the stand-in");
-    public System.Collections.Generic.IList<string> AttributeFilter { get; set; }
-    public bool AttributeOldValue { get; set; }
-    public bool Attributes { get; set; }
-    public bool CharacterData { get; set; }
-    public bool CharacterDataOldValue { get; set; }
-    public bool ChildList { get; set; }
-    public void Clear() => throw new System.NotSupportedException("not provided by the stand-in");
-    public bool ContainsKey(string arg0) => throw new System.NotSupportedException("not provided by the stand-in");
-    public int Count { get; set; }
-    public bool IsReadOnly { get; set; }
-    public object Keys { get; set; }
-    public bool Remove(string arg0) => throw new System.NotSupportedException("not provided by the stand-in");
-    public bool Subtree { get; set; }
-    public bool TryGetValue(string arg0, out object arg1) { arg1 = default; throw new System.NotSupportedException("not provided by the stand-in"); }
-    public System.Collections.Generic.ICollection<object> Values { get; set; }
+
+    /// <summary>The option's value, or null when it is not given.</summary>
+    internal bool? Option(string name) => TryGetValue(name, out var v) ? v is true : null;
+    bool Flag(string name) => Option(name) ?? false;
+
+    public IList<string> AttributeFilter { get => TryGetValue("attributeFilter", out var v) ? v as IList<string> : null; set => this["attributeFilter"] = value; }
+    public bool AttributeOldValue { get => Flag("attributeOldValue"); set => this["attributeOldValue"] = value; }
+    public bool Attributes { get => Flag("attributes"); set => this["attributes"] = value; }
+    public bool CharacterData { get => Flag("characterData"); set => this["characterData"] = value; }
+    public bool CharacterDataOldValue { get => Flag("characterDataOldValue"); set => this["characterDataOldValue"] = value; }
+    public bool ChildList { get => Flag("childList"); set => this["childList"] = value; }
+    public bool IsReadOnly => false;
+    public bool Subtree { get => Flag("subtree"); set => this["subtree"] = value; }
 }

@@ -35,13 +35,15 @@ public partial class SVGDocument : global::Aspose.Html.Dom.Document
         var d = (AngleSharp.Dom.IDocument)Native;
         var svg = AngleSharp.Dom.ParentNodeExtensions.Descendants<AngleSharp.Dom.IElement>(d)
             .FirstOrDefault(e => e.LocalName == "svg" && e.NamespaceUri == AngleSharp.Dom.NamespaceNames.SvgUri);
-        if (svg != null && svg != d.DocumentElement) d.ReplaceChild(svg, d.DocumentElement);
+        if (svg == null || svg == d.FirstElementChild) return;
+        svg.Parent.RemoveChild(svg);
+        d.ReplaceChild(svg, d.FirstElementChild);
     }
 
     public string Domain => new global::Aspose.Html.Url(DocumentURI).Hostname;
-    public object GetOverrideStyle(global::Aspose.Html.Dom.Element arg0, string arg1) => throw new System.NotSupportedException("not provided by the stand-in");
     public string Referrer => ((AngleSharp.Dom.IDocument)Native).Referrer;
-    public SVGSVGElement RootElement => DocumentElement as SVGSVGElement;
+    // AngleSharp's HTML document takes only an <html> element for its document element, so the root is read here.
+    public SVGSVGElement RootElement => Wrap(((AngleSharp.Dom.IDocument)Native).FirstElementChild) as SVGSVGElement;
     public void Save(global::Aspose.Html.Saving.ResourceHandlers.ResourceHandler arg0) => throw new System.NotSupportedException("not provided by the stand-in");
     public void Save(global::Aspose.Html.Saving.ResourceHandlers.ResourceHandler arg0, SaveFormat arg1) => throw new System.NotSupportedException("not provided by the stand-in");
     public void Save(global::Aspose.Html.Saving.ResourceHandlers.ResourceHandler arg0, SaveOptions arg1) => throw new System.NotSupportedException("not provided by the stand-in");

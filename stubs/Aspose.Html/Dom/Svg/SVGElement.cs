@@ -4,6 +4,6 @@ namespace Aspose.Html.Dom.Svg;
 public partial class SVGElement : global::Aspose.Html.Dom.Element
 {
     public object ClassName { get; set; }
-    public SVGSVGElement OwnerSVGElement => Wrap<SVGSVGElement>(((AngleSharp.Dom.IElement)Native).ParentElement?.Closest("svg"));
+    public SVGSVGElement OwnerSVGElement => Wrap(((AngleSharp.Dom.IElement)Native).ParentElement?.Closest("svg")) as SVGSVGElement;
     public object ViewportElement { get; set; }
 }

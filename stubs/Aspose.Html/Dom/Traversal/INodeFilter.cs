@@ -3,4 +3,5 @@ namespace Aspose.Html.Dom.Traversal;
 
 public partial interface INodeFilter
 {
+    short AcceptNode(global::Aspose.Html.Dom.Node n);
 }

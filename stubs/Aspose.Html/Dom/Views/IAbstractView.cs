@@ -3,4 +3,5 @@ namespace Aspose.Html.Dom.Views;
 
 public partial interface IAbstractView
 {
+    object Document { get; }
 }

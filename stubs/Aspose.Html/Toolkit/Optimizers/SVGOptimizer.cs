@@ -12,9 +12,8 @@ public static partial class SVGOptimizer
 
     public static void Optimize(global::Aspose.Html.Dom.Svg.SVGDocument arg0, global::Aspose.Html.Toolkit.Optimizers.SVGOptimizationOptions arg1)
     {
-        var root = ((IDocument)arg0.Native).DocumentElement;
         // Children before parents, so that a group emptied or unwrapped below is seen as such.
-        foreach (var node in root.Descendants<INode>().Reverse().ToList())
+        foreach (var node in ((IDocument)arg0.Native).Descendants<INode>().Reverse().ToList())
         {
             var e = node as IElement;
             if (arg1.RemoveIndentsAndLineBreaks && node is IText t && string.IsNullOrWhiteSpace(t.Data)) t.Remove();

@@ -13,7 +13,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Events
     /// because an exception must not unwind across the native boundary; ordinary ones go to
     /// ExchangeHost.ReportException and the call returns a default value.
     /// </summary>
-    [CompilerGenerated()]
+    [System.Runtime.CompilerServices.CompilerGenerated()]
     [MarshalAsBaseType()]
     public static class WrpCs_Event_46CEBB70
     {

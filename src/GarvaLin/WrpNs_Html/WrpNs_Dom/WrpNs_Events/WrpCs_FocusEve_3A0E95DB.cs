@@ -10,7 +10,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Events
     /// Host-callable members for FocusEvent. They follow the same error contract as Event: every
     /// exception is caught, and everything except an interrupt is reported.
     /// </summary>
-    [CompilerGenerated()]
+    [System.Runtime.CompilerServices.CompilerGenerated()]
     [MarshalAsBaseType()]
     public static class WrpCs_FocusEve_3A0E95DB
     {

@@ -10,7 +10,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Events
     /// Host entry points for IDocumentEvent. Because this is an interface, its cast and check
     /// helpers take a VariantArg rather than a plain handle.
     /// </summary>
-    [CompilerGenerated()]
+    [System.Runtime.CompilerServices.CompilerGenerated()]
     [MarshalAsBaseType()]
     public static class WrpCs_IDocumen_A0DB9D75
     {

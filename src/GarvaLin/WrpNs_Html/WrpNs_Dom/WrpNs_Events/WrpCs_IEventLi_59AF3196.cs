@@ -10,7 +10,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Events
     /// Host entry points for IEventListener. The variant-based helpers let a host-side value be
     /// tested as a listener.
     /// </summary>
-    [CompilerGenerated()]
+    [System.Runtime.CompilerServices.CompilerGenerated()]
     [MarshalAsBaseType()]
     public static class WrpCs_IEventLi_59AF3196
     {

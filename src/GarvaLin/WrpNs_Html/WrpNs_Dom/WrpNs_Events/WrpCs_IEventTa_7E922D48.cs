@@ -10,7 +10,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Events
     /// Host entry points for IEventTarget. The 000/001 suffixes tell apart overloads with and
     /// without the trailing bool.
     /// </summary>
-    [CompilerGenerated()]
+    [System.Runtime.CompilerServices.CompilerGenerated()]
     [MarshalAsBaseType()]
     public static class WrpCs_IEventTa_7E922D48
     {

@@ -49,9 +49,8 @@ public partial class SVGLength
     public void ConvertToSpecifiedUnits(ushort arg0)
     {
         Check(arg0);
-        float px = Value;
-        UnitType = arg0;
-        Value = px;
+        float value = (float)(Value / Pixels(arg0));
+        (UnitType, ValueInSpecifiedUnits) = (arg0, value);
     }
 
     static void Check(ushort unit)

@@ -21,7 +21,7 @@ public partial class MarkdownSyntaxFactory
     public object CodeSpan() => throw new System.NotSupportedException("not provided by the stand-in");
     public object CodeSpan(int arg0) => throw new System.NotSupportedException("not provided by the stand-in");
     public object CodeSpan(global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxToken arg0, global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxToken arg1) => throw new System.NotSupportedException("not provided by the stand-in");
-    public EmphasisSyntaxNode Emphasis(global::Aspose.Html.Toolkit.Markdown.Syntax.Emphasis emphasis) { var mark = emphasis == Syntax.Emphasis.Strong ? "**" : "*"; return new EmphasisSyntaxNode { Type = emphasis, Opening = mark, Closing = mark }; }
+    public EmphasisSyntaxNode Emphasis(global::Aspose.Html.Toolkit.Markdown.Syntax.Emphasis emphasis) { var mark = emphasis == global::Aspose.Html.Toolkit.Markdown.Syntax.Emphasis.Strong ? "**" : "*"; return new EmphasisSyntaxNode { Type = emphasis, Opening = mark, Closing = mark }; }
     public object Emphasis(global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxToken arg0, global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxToken arg1) => throw new System.NotSupportedException("not provided by the stand-in");
     public object EmphasisClosing(global::Aspose.Html.Toolkit.Markdown.Syntax.Text.SourceText arg0, global::Aspose.Html.Toolkit.Markdown.Syntax.Text.TextSpan arg1) => throw new System.NotSupportedException("not provided by the stand-in");
     public object EmphasisOpening(global::Aspose.Html.Toolkit.Markdown.Syntax.Text.SourceText arg0, global::Aspose.Html.Toolkit.Markdown.Syntax.Text.TextSpan arg1) => throw new System.NotSupportedException("not provided by the stand-in");

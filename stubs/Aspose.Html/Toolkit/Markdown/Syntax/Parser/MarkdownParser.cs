@@ -43,10 +43,10 @@ public partial class MarkdownParser
         // gathers link reference definitions into a group at the end; they go back to their lines.
         void AddBlocks(Node parent, ContainerBlock container, int lastLine)
         {
-            foreach (var block in container.SelectMany(b => b is LinkReferenceDefinitionGroup g ? g : (IEnumerable<Block>)new[] { b }).OrderBy(b => b.Line))
+            foreach (var block in container.SelectMany(b => b is LinkReferenceDefinitionGroup g ? g : (IEnumerable<Block>)new[] { b }).OrderBy(b => b.Span.Start))
             {
                 var node = Block(block);
-                node.Opening = new string('\n', System.Math.Max(0, block.Line - lastLine - 1)) + node.Opening;
+                node.Opening = new string('\n', System.Math.Max(0, LineOf(block.Span.Start) - lastLine - 1)) + node.Opening;
                 lastLine = LineOf(block.Span.End);
                 parent.AppendChild(node);
             }
@@ -69,7 +69,7 @@ public partial class MarkdownParser
 
         Node Container(Node node, ContainerBlock block)
         {
-            AddBlocks(node, block, block.Line);
+            AddBlocks(node, block, LineOf(block.Span.Start));
             return node;
         }
 

@@ -73,13 +73,6 @@ namespace Aspose.Html.Services.Events { }
 namespace Aspose.Html.Services.Formats { }
 namespace Aspose.Html.Tools { }
 namespace Aspose.Html.Tools.Converters { }
-// Aspose.Html.Drawing namespaces named only by usings (generic bridges, accessibility wrappers).
-namespace Aspose.Html.Drawing.Elements { }
-namespace Aspose.Html.Drawing.Fonts { }
-namespace Aspose.Html.Drawing.Imaging { }
-namespace Aspose.Html.Drawing.Paging { }
-namespace Aspose.Html.Drawing.Paging.Borders { }
-namespace Aspose.Html.Drawing.Shapes { }
 // Aspose.Html namespaces named only by usings of the document wrappers.
 namespace Aspose.Html.Css { }
 namespace Aspose.Html.Css.Dom { }
@@ -102,6 +95,9 @@ namespace Aspose.Html.Rendering.Tiff { }
 namespace Aspose.Html.Rendering.Tiff.Options { }
 namespace Aspose.Html.XPath { }
 namespace GarvaLin.WrpNs_Html.WrpNs_Drawing { }
+// Named only by usings of four drawing wrappers (declared by the IO and network wrappers when they are built).
+namespace GarvaLin.WrpNs_Html.WrpNs_IO { }
+namespace GarvaLin.WrpNs_Html.WrpNs_Net.WrpNs_Headers { }
 // Namespaces of the wrapped library that only using directives name (an empty namespace does not cross an assembly, so they are declared here).
 namespace Aspose.HTML.Exceptions { }
 namespace Aspose.Html.Attributes { }

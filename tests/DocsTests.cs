@@ -1,0 +1,126 @@
+// Issue 3: documents and the DOM (load, query, edit, save), casts, errors, window, URL and licence,
+// driven through the entry points as the host does.
+using System.Runtime.InteropServices;
+using Aspose.Html.Dom;
+using Aspose.WrpGen.Interop;
+using GarvaLin.WrpNs_Html;
+using GarvaLin.WrpNs_Html.WrpNs_Collections;
+using GarvaLin.WrpNs_Html.WrpNs_Dom;
+using GarvaLin.WrpNs_Html.WrpNs_Window;
+using Xunit;
+
+namespace GarvaLin.Tests;
+
+public unsafe class DocsTests
+{
+    public DocsTests()
+    {
+        Host.Start();
+        Host.Set(39, 0, (nint)(delegate* unmanaged<nint, int, void**, PyStringArg*, int>)&SeqItem);
+    }
+
+    // The host's string-sequence item function: the string at the index of a host list.
+    [UnmanagedCallersOnly]
+    static int SeqItem(nint list, int index, void** item, PyStringArg* value)
+    {
+        *item = null;
+        *value = *Host.S((string)Host.Obj<List<object>>(list)[index]);
+        return 0;
+    }
+
+    static nint Doc(string html, string baseUri = ".") => WrpCs_HTMLDocu_8993BE45.ctor_006_HTMLDocument(Host.S(html), Host.S(baseUri));
+    static string Outer(nint element) => Host.Str(WrpCs_Element_7D4074C3.get_OuterHTML(element));
+
+    [Fact]
+    public void J2_LoadEditAndSaveADocument()
+    {
+        nint doc = Doc("<p id=a>Hi</p>");
+        nint b = WrpCs_Document_54DAD3F8.call_000_CreateElement(doc, Host.S("b"));
+        WrpCs_Node_93B40409.set_TextContent(b, Host.S("there"));
+        nint p = WrpCs_Document_54DAD3F8.call_000_GetElementById(doc, Host.S("a"));
+        WrpCs_Node_93B40409.call_000_AppendChild(p, b);
+        WrpCs_Element_7D4074C3.call_000_SetAttribute(p, Host.S("class"), Host.S("x"));
+        Assert.Equal("<p id=\"a\" class=\"x\">Hi<b>there</b></p>", Outer(p));
+
+        string path = Path.Combine(Path.GetTempPath(), $"docs-{Guid.NewGuid():N}.html");
+        WrpCs_HTMLDocu_8993BE45.call_002_Save(doc, Host.S(path));
+        Assert.Contains("<p id=\"a\" class=\"x\">Hi<b>there</b></p>", File.ReadAllText(path));
+        File.Delete(path);
+        Assert.Null(Host.TakeError());
+    }
+
+    [Fact]
+    public void J2_QuerySelectorAllAndClassListAddOfAHostSequence()
+    {
+        nint all = WrpCs_Document_54DAD3F8.call_000_QuerySelectorAll(Doc("<p>1</p><p>2</p>"), Host.S("p"));
+        Assert.Equal(2, WrpCs_NodeList_2AC7BA18.get_Length(all));
+
+        nint p = WrpCs_Document_54DAD3F8.call_000_QuerySelector(Doc("<p class=x>t</p>"), Host.S("p"));
+        WrpCs_DOMToken_A7ED8EC1.call_000_Add(WrpCs_Element_7D4074C3.get_ClassList(p), Host.Seq("x", "y"));
+        Assert.Equal("x y", Host.Str(WrpCs_Element_7D4074C3.get_ClassName(p)));
+        Assert.Null(Host.TakeError());
+    }
+
+    [Fact]
+    public void J20_ParsedElementsCastToTheirTagsClassOnly()
+    {
+        nint input = WrpCs_Document_54DAD3F8.call_000_QuerySelector(Doc("<input value=v>"), Host.S("input"));
+        Assert.Equal(1, WrpCs_HTMLInpu_C6A8B955.btp_IsAssignable(input));
+        void* asInput;
+        Assert.Equal(1, WrpCs_HTMLInpu_C6A8B955.btp_CastAs(input, &asInput));
+        Assert.Equal("v", Host.Str(WrpCs_HTMLInpu_C6A8B955.get_Value((nint)asInput)));
+
+        nint asAnchor = 0;
+        Assert.Equal(0, WrpCs_HTMLAnch_5921F04C.btp_CastAs(input, &asAnchor));
+        Assert.Equal(0, asAnchor);
+        Assert.Null(Host.TakeError());
+    }
+
+    [Fact]
+    public void J21_AnInvalidNameLeavesAPendingDomExceptionWithCodeAndName()
+    {
+        Assert.Equal(0, WrpCs_Document_54DAD3F8.call_000_CreateElement(Doc(""), Host.S("1bad")));
+        nint ex = Host.Handle(Host.TakeError());
+        void* d;
+        Assert.Equal(1, ((delegate* unmanaged<nint, void**, int>)&WrpCs_DOMExcep_D2836B23.btp_CastAs)(ex, &d));
+        ushort code = ((delegate* unmanaged<nint, ushort>)&WrpCs_DOMExcep_D2836B23.get_Code)((nint)d);
+        Assert.Equal(5, code);
+        Assert.Equal(((delegate* unmanaged<ushort>)&WrpCs_DOMExcep_D2836B23.getsa_INVALID_CHARACTER_ERR)(), code);
+        Assert.Equal("InvalidCharacterError", Host.Str(((delegate* unmanaged<nint, nint>)&WrpCs_DOMExcep_D2836B23.get_Name)((nint)d)));
+    }
+
+    [Fact]
+    public void J17_UrlWindowAndRefusedLicence()
+    {
+        nint url = WrpCs_Url_D8D8F927.ctor_001_Url(Host.S("../a.png"), Host.S("http://example.com/dir/"));
+        Assert.Equal("http://example.com/a.png", Host.Str(WrpCs_Url_D8D8F927.get_Href(url)));
+
+        PyObjectOutArg win;
+        WrpCs_Document_54DAD3F8.get_DefaultView(Doc("<p>x</p>", "http://example.com/dir/index.html"), &win);
+        Assert.Equal("aGVsbG8=", Host.Str(WrpCs_IWindow_0CECD57D.call_000_Btoa(win.Value, Host.S("hello"))));
+        Assert.Equal("/dir/index.html", Host.Str(WrpCs_Location_0C628D8C.get_Pathname(WrpCs_IWindow_0CECD57D.get_Location(win.Value))));
+        Assert.Null(Host.TakeError());
+
+        WrpCs_License_70ED3FE4.call_000_SetLicense(WrpCs_License_70ED3FE4.ctor_000_License(), Host.S("any.lic"));
+        Assert.IsType<InvalidOperationException>(Host.TakeError());
+        WrpCs_Metered_29E615E6.call_000_SetMeteredKey(WrpCs_Metered_29E615E6.ctor_000_Metered(), Host.S("public"), Host.S("private"));
+        Assert.IsType<InvalidOperationException>(Host.TakeError());
+    }
+
+    [Fact]
+    public void NullOrWrongHandlesAndTreeErrorsReturnTheFailureValueWithAPendingError()
+    {
+        Assert.Equal(0, WrpCs_Element_7D4074C3.get_OuterHTML(0));
+        Assert.IsType<NullReferenceException>(Host.TakeError());
+
+        nint url = WrpCs_Url_D8D8F927.ctor_001_Url(Host.S("a"), Host.S("http://example.com/"));
+        Assert.Equal(0, WrpCs_Element_7D4074C3.get_OuterHTML(url));
+        Assert.IsType<InvalidCastException>(Host.TakeError());
+
+        nint doc = Doc("<p>x</p>");
+        nint p = WrpCs_Document_54DAD3F8.call_000_QuerySelector(doc, Host.S("p"));
+        Assert.Equal(0, WrpCs_Node_93B40409.call_000_AppendChild(p, doc));
+        Assert.Equal("HierarchyRequestError", Assert.IsType<DOMException>(Host.TakeError()).Name);
+        Assert.Equal("<p>x</p>", Outer(p));
+    }
+}

@@ -1,0 +1,146 @@
+// Issue 7: the Markdown syntax-tree toolkit (parse, build, visit, write), driven through the entry
+// points as the host does.
+using Aspose.Html.Toolkit.Markdown.Syntax;
+using GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax;
+using GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax.WrpNs_Parser;
+using Xunit;
+
+namespace GarvaLin.Tests;
+
+public unsafe class MarkdownTests
+{
+    public MarkdownTests() => Host.Start();
+
+    static nint Parse(string text) => WrpCs_Markdown_14DB830E.call_001_Parse(WrpCs_Markdown_14DB830E.ctor_000_MarkdownParser(), Host.S(text));
+    static nint First(nint node) => WrpCs_Markdown_ABCAC11D.get_FirstChild(node);
+    static nint Next(nint node) => WrpCs_Markdown_ABCAC11D.get_NextSibling(node);
+    static string Kind(nint node) => Host.Obj<object>(node)?.GetType().Name;
+    static string Text(nint tree)
+    {
+        var stream = new MemoryStream();
+        WrpCs_Markdown_E5950A59.call_001_Save(tree, Host.V(stream));
+        return System.Text.Encoding.UTF8.GetString(stream.ToArray());
+    }
+
+    // A visitor the host hands in: a .NET subclass, passed as a handle.
+    class Recorder : MarkdownSyntaxVisitor
+    {
+        public readonly List<string> Seen = new();
+        public override void VisitSyntaxNode(MarkdownSyntaxNode node) { Seen.Add(node.GetType().Name); base.VisitSyntaxNode(node); }
+        public override void VisitEmphasis(EmphasisSyntaxNode node) { Seen.Add("*"); base.VisitEmphasis(node); }
+    }
+
+    // Rejects emphases (with their text), skips paragraphs.
+    class Filter : MarkdownSyntaxNodeFilter
+    {
+        public override short AcceptNode(MarkdownSyntaxNode node) => node switch { EmphasisSyntaxNode => 2, ParagraphSyntaxNode => 3, _ => 1 };
+    }
+
+    [Fact]
+    public void ParsedTreeCastsWalksTakesAFactoryHeadingAndSavesAsMarkdown()
+    {
+        nint tree = Parse("# Title\n\nHello *world*");
+        nint heading = First(tree), cast;
+        Assert.Equal(1, WrpCs_AtxHeadi_C9EF5A19.btp_CastAs(heading, (void**)&cast));
+        nint paragraph = Next(heading);
+        Assert.Equal(1, WrpCs_Paragrap_E2F523D3.btp_CastAs(paragraph, (void**)&cast));
+        Assert.Equal(0, Next(paragraph));
+        nint hello = First(paragraph), emphasis = Next(hello);
+        Assert.Equal("Hello ", Host.Str(WrpCs_TextSynt_F16F3F52.get_Value(hello)));
+        Assert.Equal(1, WrpCs_Emphasis_F45FA447.btp_CastAs(emphasis, (void**)&cast));
+        Assert.Equal((int)Emphasis.Regular, WrpCs_Emphasis_F45FA447.call_000_GetEmphasisType(emphasis));
+        Assert.Equal("world", Host.Str(WrpCs_TextSynt_F16F3F52.get_Value(First(emphasis))));
+
+        nint added = WrpCs_Markdown_8F6198E5.call_001_AtxHeading(WrpCs_Markdown_E5950A59.get_SyntaxFactory(tree), Host.S("Added"), 2);
+        WrpCs_Markdown_ABCAC11D.call_000_AppendChild(tree, added);
+        string path = Path.Combine(Path.GetTempPath(), $"md-{Guid.NewGuid():N}.md");
+        WrpCs_Markdown_E5950A59.call_000_Save(tree, Host.S(path));
+        Assert.Equal("# Title\n\nHello *world*\n## Added\n", File.ReadAllText(path));
+        Assert.Null(Host.TakeError());
+    }
+
+    [Fact]
+    public void AVisitorTheHostHandsInSeesEveryNodeOnceInOrder()
+    {
+        var visitor = new Recorder();
+        WrpCs_Markdown_E5950A59.call_000_Accept(Parse("# Title\n\nHello *world*"), Host.Handle(visitor));
+        Assert.Equal(new[] { "MarkdownSyntaxTree", "AtxHeadingSyntaxNode", "TextSyntaxNode", "ParagraphSyntaxNode",
+            "TextSyntaxNode", "*", "EmphasisSyntaxNode", "TextSyntaxNode" }, visitor.Seen);
+        Assert.Null(Host.TakeError());
+    }
+
+    [Fact]
+    public void ParsedDocumentsWriteBackTheirSourceAndNodesTheirOwnText()
+    {
+        const string source = "Setext\n===\n\n> quoted **strong**\n> `code` and [link](/u \"t\")\n\n- one\n- two\n\n  more\n\n"
+            + "3) x\n\n```cs\nvar a = 1;\n```\n\n    indented\n\n***\n\n<div>\nhi\n</div>\n\nend\\* &amp; <b>x</b>  \nline ![i](y) <http://a.b> [r]\n\n[r]: /url\n";
+        nint tree = Parse(source);
+        Assert.Equal(source, Text(tree));
+        Assert.Equal(new[] { "SetextHeadingSyntaxNode", "BlockQuoteSyntaxNode", "UnorderedListSyntaxNode", "OrderedListSyntaxNode",
+            "FencedCodeBlockSyntaxNode", "IndentedCodeBlockSyntaxNode", "ThematicBreakSyntaxNode", "HTMLFragmentSyntax",
+            "ParagraphSyntaxNode", "LinkReferenceDefinitionSyntaxNode" }, Children(tree));
+
+        nint quote = Next(First(tree));
+        var writer = Path.Combine(Path.GetTempPath(), $"md-{Guid.NewGuid():N}.md");
+        WrpCs_Markdown_ABCAC11D.call_000_WriteTo(quote, WrpCs_Markdown_E0E42198.ctor_001_MarkdownTextWriter(Host.S(writer)));
+        Assert.Equal("\n> quoted **strong**\n> `code` and [link](/u \"t\")\n", File.ReadAllText(writer));
+        Assert.Null(Host.TakeError());
+    }
+
+    static string[] Children(nint node)
+    {
+        var kinds = new List<string>();
+        for (nint child = First(node); child != 0; child = Next(child)) kinds.Add(Kind(child));
+        return kinds.ToArray();
+    }
+
+    [Fact]
+    public void EditsMoveReplaceAndRemoveNodesAndRejectCyclesAndStrangers()
+    {
+        nint tree = Parse("# A\n\nb\n"), a = First(tree), b = Next(a);
+        WrpCs_Markdown_ABCAC11D.call_000_InsertBefore(tree, b, a);
+        Assert.Equal("\nb\n# A\n", Text(tree)); // a block takes the blank lines before it along
+        nint factory = WrpCs_Markdown_E5950A59.get_SyntaxFactory(tree);
+        nint replaced = WrpCs_Markdown_ABCAC11D.call_000_ReplaceChild(tree, WrpCs_Markdown_8F6198E5.call_000_AtxHeading(factory, Host.S("C")), a);
+        Assert.Same(Host.Obj<object>(a), Host.Obj<object>(replaced));
+        WrpCs_Markdown_ABCAC11D.call_000_RemoveChild(tree, b);
+        Assert.Equal("# C\n", Text(tree));
+        nint paragraph = WrpCs_Markdown_ABCAC11D.call_000_AppendChild(tree, WrpCs_Markdown_8F6198E5.call_000_Paragraph(factory));
+        WrpCs_Markdown_ABCAC11D.call_000_AppendChild(paragraph, WrpCs_Markdown_8F6198E5.call_000_Text(factory, Host.S("d ")));
+        nint strong = WrpCs_Markdown_ABCAC11D.call_000_AppendChild(paragraph, WrpCs_Markdown_8F6198E5.call_000_Emphasis(factory, (int)Emphasis.Strong));
+        WrpCs_Markdown_ABCAC11D.call_000_AppendChild(strong, WrpCs_Markdown_8F6198E5.call_000_Text(factory, Host.S("e")));
+        Assert.Equal("# C\nd **e**\n", Text(tree));
+        Assert.Equal(0, WrpCs_Markdown_ABCAC11D.get_Parent(a));
+
+        nint heading = First(tree);
+        Assert.Equal(0, WrpCs_Markdown_ABCAC11D.call_000_AppendChild(heading, tree));
+        Assert.IsType<MarkdownException>(Host.TakeError());
+        Assert.Equal(0, WrpCs_Markdown_ABCAC11D.call_000_RemoveChild(tree, a));
+        Assert.IsType<MarkdownException>(Host.TakeError());
+        Assert.Equal(0, WrpCs_Markdown_8F6198E5.call_001_AtxHeading(factory, Host.S("x"), 7));
+        Assert.IsType<MarkdownException>(Host.TakeError());
+    }
+
+    [Fact]
+    public void IteratorsAndWalkersFollowDocumentOrderAndTheFilter()
+    {
+        nint tree = Parse("# T\n\nHello *world*\n"), filter = Host.Handle(new Filter());
+        nint iterator = WrpCs_Markdown_E5950A59.call_000_CreateNodeIterator(tree, filter);
+        var seen = new List<string>();
+        for (nint n; (n = WrpCs_NodeIter_E74A99DB.call_000_NextNode(iterator)) != 0;) seen.Add(Kind(n));
+        Assert.Equal(new[] { "MarkdownSyntaxTree", "AtxHeadingSyntaxNode", "TextSyntaxNode", "TextSyntaxNode", "TextSyntaxNode" }, seen);
+        Assert.Equal("TextSyntaxNode", Kind(WrpCs_NodeIter_E74A99DB.call_000_PreviousNode(iterator)));
+        Assert.True(WrpCs_NodeIter_E74A99DB.get_PointerBeforeReferenceNode(iterator));
+
+        // A walker drops a rejected node's subtree but goes into a skipped one.
+        nint walker = WrpCs_Markdown_E5950A59.call_000_CreateTreeWalker(tree, filter);
+        seen.Clear();
+        for (nint n; (n = WrpCs_TreeWalk_4DC710F1.call_000_NextNode(walker)) != 0;) seen.Add(Kind(n));
+        Assert.Equal(new[] { "AtxHeadingSyntaxNode", "TextSyntaxNode", "TextSyntaxNode" }, seen);
+        WrpCs_TreeWalk_4DC710F1.set_CurrentNode(walker, tree);
+        Assert.Equal("TextSyntaxNode", Kind(WrpCs_TreeWalk_4DC710F1.call_000_LastChild(walker)));
+        Assert.Equal("AtxHeadingSyntaxNode", Kind(WrpCs_TreeWalk_4DC710F1.call_000_PreviousSibling(walker)));
+        Assert.Equal("MarkdownSyntaxTree", Kind(WrpCs_TreeWalk_4DC710F1.call_000_ParentNode(walker)));
+        Assert.Null(Host.TakeError());
+    }
+}
