@@ -13,4 +13,5 @@ public partial class HttpMethod
     public override bool Equals(object obj) => obj is HttpMethod m && string.Equals(m.method, method, System.StringComparison.OrdinalIgnoreCase);
     public override int GetHashCode() => method.ToUpperInvariant().GetHashCode();
     public override string ToString() => method;
+    public static explicit operator HttpMethod(string method) => new(method);
 }

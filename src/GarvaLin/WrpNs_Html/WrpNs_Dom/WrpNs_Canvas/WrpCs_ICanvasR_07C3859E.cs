@@ -439,7 +439,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Canvas
 				{
 					arg_3_1 = arg_3;
 				}
-				self.StrokeText(arg_0_1, arg_1, arg_2, arg_3_1);
+				if (arg_3_1.HasValue) self.StrokeText(arg_0_1, arg_1, arg_2, arg_3_1.Value); else self.StrokeText(arg_0_1, arg_1, arg_2);
 				return;
 			}
 			catch (PyInterruptContextException)
