@@ -4,6 +4,6 @@ namespace Aspose.Html.Dom.Attributes;
 public partial class DOMNameAttribute
 {
     protected DOMNameAttribute() { }
-    public DOMNameAttribute(string arg0) { }
-    public string Name { get; set; }
+    public DOMNameAttribute(string arg0) { Name = arg0; }
+    public string Name { get; }
 }

@@ -4,7 +4,7 @@ namespace Aspose.Html.Dom.Attributes;
 public partial class DOMTreatNullAsAttribute
 {
     protected DOMTreatNullAsAttribute() { }
-    public DOMTreatNullAsAttribute(System.Type arg0, object arg1) { }
+    public DOMTreatNullAsAttribute(System.Type arg0, object arg1) { (Type, Value) = (arg0, arg1); }
     public System.Type Type { get; set; }
     public object Value { get; set; }
 }

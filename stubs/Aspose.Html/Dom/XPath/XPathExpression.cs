@@ -1,6 +1,7 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: a compiled XPath expression
 // (Document.CreateExpression, Document.Evaluate), evaluated by System.Xml.XPath over the document's tree.
-// A number, string or boolean type converts the value as XPath's number(), string() and boolean() do.
+// A number, string or boolean type converts the value as XPath's number(), string() and boolean() do; prefixes
+// are resolved by the resolver given, if any.
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.XPath;
@@ -20,7 +21,7 @@ internal sealed class XPathExpression : IXPathExpression, IXmlNamespaceResolver
 
     System.Xml.XPath.XPathExpression Compile(string text)
     {
-        try { return System.Xml.XPath.XPathExpression.Compile(text, this); }
+        try { return System.Xml.XPath.XPathExpression.Compile(text); }
         catch (XPathException e) { throw new DOMException(e.Message, "SyntaxError"); }
     }
 
@@ -34,7 +35,12 @@ internal sealed class XPathExpression : IXPathExpression, IXmlNamespaceResolver
             _ => expression,
         };
         object value;
-        try { value = new DomNavigator(contextNode.Native).Evaluate(Compile(text)); }
+        var compiled = Compile(text);
+        try
+        {
+            compiled.SetContext(this);
+            value = new DomNavigator(contextNode.Native).Evaluate(compiled);
+        }
         catch (XPathException e) { throw new DOMException(e.Message, "NamespaceError"); }
         if (type == XPathResultType.Any)
             type = value switch { double => XPathResultType.Number, string => XPathResultType.String, bool => XPathResultType.Boolean, _ => XPathResultType.UnorderedNodeIterator };
