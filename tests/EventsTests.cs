@@ -181,6 +181,7 @@ public unsafe class EventsTests
         var tags = new List<string>();
         for (nint n; (n = WrpCs_INodeIte_3664EAF1.call_000_NextNode(it.Value)) != 0;) tags.Add(Tag(n));
         Assert.Equal(new[] { "BODY", "P", "SPAN", "EM" }, tags);
+        Assert.Equal("EM", Tag(WrpCs_INodeIte_3664EAF1.call_000_PreviousNode(it.Value))); // the pointer turns at EM
         Assert.Equal("SPAN", Tag(WrpCs_INodeIte_3664EAF1.call_000_PreviousNode(it.Value)));
 
         WrpCs_Document_54DAD3F8.call_002_CreateTreeWalker(doc, body, 1, Host.V(new Reject("DIV")), &tw);

@@ -4,5 +4,5 @@ namespace Aspose.Html;
 public partial class PlatformException : System.Exception
 {
     public PlatformException() { }
-    public PlatformException(string arg0) { }
+    public PlatformException(string arg0) : base(arg0) { }
 }

@@ -3,6 +3,6 @@ namespace Aspose.Html.Dom;
 
 public partial class ShadowRoot : global::Aspose.Html.Dom.DocumentFragment
 {
-    public object Host { get; set; }
-    public int Mode { get; set; }
+    public Element Host => Wrap<Element>(((AngleSharp.Dom.IShadowRoot)Native).Host);
+    public int Mode => (int)((AngleSharp.Dom.IShadowRoot)Native).Mode;
 }
