@@ -125,6 +125,6 @@ public unsafe class NetTests
 
         var missing = WrpCs_Url_D8D8F927.ctor_000_Url(Host.S(new Uri(Path.Combine(Path.GetTempPath(), "net-none.html")).AbsoluteUri));
         Assert.Equal(0, WrpCs_HTMLDocu_8993BE45.ctor_003_HTMLDocument(missing, configuration));
-        Assert.NotNull(Host.TakeError());
+        Assert.Equal("NetworkError", Assert.IsType<Aspose.Html.Dom.DOMException>(Host.TakeError()).Name);
     }
 }

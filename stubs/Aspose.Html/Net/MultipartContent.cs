@@ -17,9 +17,9 @@ public partial class MultipartContent : global::Aspose.Html.Net.Content
         Headers.ContentType = new Headers.ContentTypeHeaderValue($"multipart/{subtype}; boundary=\"{boundary}\"", null);
     }
 
-    public void Add(global::Aspose.Html.Net.Content content) => Add(content, null);
+    public void Add(global::Aspose.Html.Net.Content content) => AddPart(content, null);
 
-    private protected void Add(Content content, string disposition)
+    private protected void AddPart(Content content, string disposition)
     {
         parts.Add((content ?? throw new System.ArgumentNullException(nameof(content)), disposition));
         var body = new List<byte>();

@@ -5,6 +5,6 @@ public partial class MultipartFormDataContent : global::Aspose.Html.Net.Multipar
 {
     public MultipartFormDataContent() : base("form-data") { }
     public MultipartFormDataContent(string boundary) : base("form-data", boundary) { }
-    public void Add(global::Aspose.Html.Net.Content content, string name) => Add(content, $"form-data; name=\"{name}\"");
-    public void Add(global::Aspose.Html.Net.Content content, string name, string fileName) => Add(content, $"form-data; name=\"{name}\"; filename=\"{fileName}\"");
+    public void Add(global::Aspose.Html.Net.Content content, string name) => AddPart(content, $"form-data; name=\"{name}\"");
+    public void Add(global::Aspose.Html.Net.Content content, string name, string fileName) => AddPart(content, $"form-data; name=\"{name}\"; filename=\"{fileName}\"");
 }

@@ -28,7 +28,7 @@ internal sealed class BrowserWindow : IWindow
     public bool Confirm(string arg0) => false;
     public object Document => document;
     public object FrameElement => null;
-    public object LocalStorage => null;
+    public object LocalStorage { get; } = new Storage();
     public object Location => location ??= new Location(document);
     public object MatchMedia(string arg0) => new MediaQueryList { Document = document, Media = arg0 };
     public string Name { get; set; } = "";
