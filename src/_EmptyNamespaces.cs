@@ -64,7 +64,7 @@ namespace Aspose.WrpNs_Html { }
 namespace Aspose.WrpNs_Html.ExtraMethods { }
 namespace WrpNs_Dummy { }
 namespace WrpNs_System.WrpNs_Collections { }
-// Aspose.Html namespaces named only by usings of the conversion, saving and rendering wrappers.
+// Namespaces of the wrapped library that only using directives name (an empty namespace does not cross an assembly, so they are declared here).
 namespace Aspose.Html.Converters.Ast { }
 namespace Aspose.Html.Converters.Js { }
 namespace Aspose.Html.Json { }
@@ -73,7 +73,6 @@ namespace Aspose.Html.Services.Events { }
 namespace Aspose.Html.Services.Formats { }
 namespace Aspose.Html.Tools { }
 namespace Aspose.Html.Tools.Converters { }
-// Aspose.Html namespaces named only by usings of the document wrappers.
 namespace Aspose.Html.Css { }
 namespace Aspose.Html.Css.Dom { }
 namespace Aspose.Html.Css.Media { }
@@ -90,32 +89,15 @@ namespace Aspose.Html.Xml.Elements { }
 namespace Aspose.Html.Xml.Schema { }
 namespace Aspose.Html.Xml.Sfn { }
 namespace Aspose.Html.Xml.Xpath { }
-// Named only by usings of the CSS wrappers (WrpNs_Drawing is declared by the drawing wrappers when they are built).
 namespace Aspose.Html.Rendering.Tiff { }
 namespace Aspose.Html.Rendering.Tiff.Options { }
 namespace Aspose.Html.XPath { }
-namespace GarvaLin.WrpNs_Html.WrpNs_Drawing { }
-// Named only by usings of four drawing wrappers (declared by the IO and network wrappers when they are built).
-namespace GarvaLin.WrpNs_Html.WrpNs_IO { }
-namespace GarvaLin.WrpNs_Html.WrpNs_Net.WrpNs_Headers { }
-// Namespaces of the wrapped library that only using directives name (an empty namespace does not cross an assembly, so they are declared here).
 namespace Aspose.HTML.Exceptions { }
 namespace Aspose.Html.Attributes { }
 namespace Aspose.Html.Collections.Generic { }
-namespace Aspose.Html.Converters.Ast { }
-namespace Aspose.Html.Converters.Js { }
 namespace Aspose.Html.Crypto { }
-namespace Aspose.Html.Css { }
-namespace Aspose.Html.Css.Dom { }
-namespace Aspose.Html.Css.Media { }
-namespace Aspose.Html.DataModels { }
 namespace Aspose.Html.Datasources { }
-namespace Aspose.Html.Datastorage.Blob { }
-namespace Aspose.Html.Datastorage.Net { }
-namespace Aspose.Html.DependencyInjection { }
-namespace Aspose.Html.Dom.Abort { }
 namespace Aspose.Html.Dom.Abortion { }
-namespace Aspose.Html.Dom.Collections { }
 namespace Aspose.Html.Dom.Events.Keyboard { }
 namespace Aspose.Html.Dom.Events.Mouse { }
 namespace Aspose.Html.Dom.Fonts { }
@@ -135,23 +117,15 @@ namespace Aspose.Html.Drawing.Shapes { }
 namespace Aspose.Html.Http { }
 namespace Aspose.Html.Http.Handlers { }
 namespace Aspose.Html.JsObjectProviders { }
-namespace Aspose.Html.Json { }
 namespace Aspose.Html.MathRendering { }
 namespace Aspose.Html.Options { }
-namespace Aspose.Html.PageInfo { }
-namespace Aspose.Html.PageInfo.AutoSizing { }
 namespace Aspose.Html.PluginIntfs { }
 namespace Aspose.Html.Plugins { }
 namespace Aspose.Html.RFonts { }
 namespace Aspose.Html.Rendering.PdfExtensions { }
-namespace Aspose.Html.Rendering.Text { }
-namespace Aspose.Html.Rendering.Tiff { }
-namespace Aspose.Html.Rendering.Tiff.Options { }
 namespace Aspose.Html.Rendering.Txt { }
 namespace Aspose.Html.Rendering.XPS { }
 namespace Aspose.Html.Security { }
-namespace Aspose.Html.Services.Events { }
-namespace Aspose.Html.Services.Formats { }
 namespace Aspose.Html.Services.Formatters { }
 namespace Aspose.Html.Services.Logging { }
 namespace Aspose.Html.Services.Sources { }
@@ -169,12 +143,4 @@ namespace Aspose.Html.Toolkit.Markdown.Syntax.Blocks.Inline { }
 namespace Aspose.Html.Toolkit.Markdown.Syntax.Inline { }
 namespace Aspose.Html.Toolkit.Markdown.Syntax.Text.Paragraphs { }
 namespace Aspose.Html.Toolkit.VirtualReality { }
-namespace Aspose.Html.Tools { }
-namespace Aspose.Html.Tools.Converters { }
 namespace Aspose.Html.Void { }
-namespace Aspose.Html.XPath { }
-namespace Aspose.Html.Xml { }
-namespace Aspose.Html.Xml.Elements { }
-namespace Aspose.Html.Xml.Schema { }
-namespace Aspose.Html.Xml.Sfn { }
-namespace Aspose.Html.Xml.Xpath { }

@@ -11,9 +11,9 @@ public partial class Unit
     public virtual UnitType UnitType => unitType;
 
     /// <summary>Equal when of one kind and of one size once converted (or of one unit when they do not convert).</summary>
-    public override bool Equals(object obj) => obj is Numeric n && this is Numeric m && m.Converts(n.UnitType) && m.CompareTo(n) == 0;
+    public override bool Equals(object obj) => obj is LengthOrAuto l ? l.Equals(this)
+        : obj is Numeric n && this is Numeric m && m.Converts(n.UnitType) && m.CompareTo(n) == 0;
     public override int GetHashCode() => UnitType.Kind.GetHashCode();
-    public override string ToString() => Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + UnitType;
 
     public static Length FromPixels(double value) => new(value, UnitType.Px);
     public static Length FromInches(double value) => new(value, UnitType.In);

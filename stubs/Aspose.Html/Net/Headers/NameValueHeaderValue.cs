@@ -6,5 +6,4 @@ public partial class NameValueHeaderValue
     public NameValueHeaderValue(string name, string value) { Name = name; Value = value; }
     public string Name { get; }
     public string Value { get; set; }
-    public override string ToString() => Value == null ? Name : $"{Name}={Value}";
 }
