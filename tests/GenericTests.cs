@@ -36,4 +36,18 @@ public unsafe class GenericTests
         Assert.Equal(-1, SiApiCntCollection_CBE911FC.SqLength(Host.Handle(new object())));
         Assert.IsType<InvalidCastException>(Host.TakeError());
     }
+
+    [Fact]
+    public void ObjectItemsCrossAsStringsStructBoxesOrHandles()
+    {
+        var span = new Aspose.Html.Toolkit.Markdown.Syntax.Text.TextSpan(2, 3);
+        var en = Host.Handle(new List<object> { "s", span, 7 }.GetEnumerator());
+        void* item;
+        Assert.Equal(0, SiApiEnumerator_F372CE9B.MoveNext(en, &item));
+        Assert.Equal("s", Host.Str(item));
+        Assert.Equal(0, SiApiEnumerator_F372CE9B.MoveNext(en, &item));
+        Assert.Equal(3, Host.Obj<Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Html.Toolkit.Markdown.Syntax.Text.TextSpan>>(item).Value.Length);
+        Assert.Equal(0, SiApiEnumerator_F372CE9B.MoveNext(en, &item));
+        Assert.Equal(7, Host.Obj<int>(item));
+    }
 }

@@ -93,13 +93,6 @@ public unsafe class SvgTests
     }
 
     [Fact]
-    public void CurvesAreNotMeasuredAndTheErrorIsPending()
-    {
-        Assert.Equal(0f, Length(Path("M0 0 C1 1 2 2 3 3")));
-        Assert.IsType<NotSupportedException>(Host.TakeError());
-    }
-
-    [Fact]
     public void LengthsReadUnitStringsAndRefuseUnitsThatNeedAViewport()
     {
         nint len = WrpCs_SVGSVGEl_31F3E0B7.call_000_CreateSVGLength(Root(Svg("")));

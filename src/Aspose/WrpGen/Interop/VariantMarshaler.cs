@@ -1,4 +1,7 @@
-// Interop runtime: VariantMarshaler, for values typed object: strings cross as host str, anything else as a handle.
+// Interop runtime: VariantMarshaler, for values typed object: strings cross as host str, the library's value types
+// in their SiApiStruct box (SctBindings), anything else as a handle.
+using Aspose.WrpGen.Generic;
+
 namespace Aspose.WrpGen.Interop
 {
     public static unsafe class VariantMarshaler
@@ -10,7 +13,9 @@ namespace Aspose.WrpGen.Interop
 
         public static nint FromVariant(object value, PyExceptionOrigin origin)
         {
-            return value is string text ? GenericMarshaler.FromString(text, origin) : GenericMarshaler.FromObjInstance(value);
+            if (value is string text)
+                return GenericMarshaler.FromString(text, origin);
+            return GenericMarshaler.FromObjInstance(value != null && SctBindings.Factories.TryGetValue(value.GetType(), out var box) ? box(value) : value);
         }
     }
 }
