@@ -36,7 +36,7 @@ public partial class Document : global::Aspose.Html.Dom.Node, IParentNode, INonE
     public Text CreateTextNode(string arg0) => Wrap<Text>(D.CreateTextNode(arg0));
     public global::Aspose.Html.Window.IWindow DefaultView => window ??= new global::Aspose.Html.Window.BrowserWindow(this);
     public DocumentType Doctype => Wrap<DocumentType>(D.Doctype);
-    public Element DocumentElement => Wrap<Element>(D.DocumentElement);
+    public Element DocumentElement => Wrap<Element>(D.DocumentElement ?? D.FirstElementChild);
     public string DocumentURI => D.DocumentUri;
     public Element FirstElementChild => Wrap<Element>(D.FirstElementChild);
     public Element GetElementById(string arg0) => Wrap<Element>(D.GetElementById(arg0));

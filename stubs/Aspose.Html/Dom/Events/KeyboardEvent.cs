@@ -8,10 +8,10 @@ public partial class KeyboardEvent : global::Aspose.Html.Dom.Events.UIEvent
     public bool AltKey { get; set; }
     public string Code { get; set; }
     public bool CtrlKey { get; set; }
-    public static ulong DOM_KEY_LOCATION_LEFT { get; set; }
-    public static ulong DOM_KEY_LOCATION_NUMPAD { get; set; }
-    public static ulong DOM_KEY_LOCATION_RIGHT { get; set; }
-    public static ulong DOM_KEY_LOCATION_STANDARD { get; set; }
+    public static ulong DOM_KEY_LOCATION_LEFT => 1;
+    public static ulong DOM_KEY_LOCATION_NUMPAD => 3;
+    public static ulong DOM_KEY_LOCATION_RIGHT => 2;
+    public static ulong DOM_KEY_LOCATION_STANDARD => 0;
     public bool IsComposing { get; set; }
     public string Key { get; set; }
     public ulong Location { get; set; }

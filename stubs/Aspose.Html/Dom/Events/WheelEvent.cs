@@ -9,7 +9,7 @@ public partial class WheelEvent : global::Aspose.Html.Dom.Events.MouseEvent
     public double DeltaX { get; set; }
     public double DeltaY { get; set; }
     public double DeltaZ { get; set; }
-    public static ulong DOM_DELTA_LINE { get; set; }
-    public static ulong DOM_DELTA_PAGE { get; set; }
-    public static ulong DOM_DELTA_PIXEL { get; set; }
+    public static ulong DOM_DELTA_LINE => 1;
+    public static ulong DOM_DELTA_PAGE => 2;
+    public static ulong DOM_DELTA_PIXEL => 0;
 }

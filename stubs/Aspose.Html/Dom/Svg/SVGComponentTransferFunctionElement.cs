@@ -8,12 +8,12 @@ public partial class SVGComponentTransferFunctionElement : global::Aspose.Html.D
     public object Intercept { get; set; }
     public object Offset { get; set; }
     public object Slope { get; set; }
-    public static ushort SVG_FECOMPONENTTRANSFER_TYPE_DISCRETE { get; set; }
-    public static ushort SVG_FECOMPONENTTRANSFER_TYPE_GAMMA { get; set; }
-    public static ushort SVG_FECOMPONENTTRANSFER_TYPE_IDENTITY { get; set; }
-    public static ushort SVG_FECOMPONENTTRANSFER_TYPE_LINEAR { get; set; }
-    public static ushort SVG_FECOMPONENTTRANSFER_TYPE_TABLE { get; set; }
-    public static ushort SVG_FECOMPONENTTRANSFER_TYPE_UNKNOWN { get; set; }
+    public static ushort SVG_FECOMPONENTTRANSFER_TYPE_DISCRETE => 3;
+    public static ushort SVG_FECOMPONENTTRANSFER_TYPE_GAMMA => 5;
+    public static ushort SVG_FECOMPONENTTRANSFER_TYPE_IDENTITY => 1;
+    public static ushort SVG_FECOMPONENTTRANSFER_TYPE_LINEAR => 4;
+    public static ushort SVG_FECOMPONENTTRANSFER_TYPE_TABLE => 2;
+    public static ushort SVG_FECOMPONENTTRANSFER_TYPE_UNKNOWN => 0;
     public object TableValues { get; set; }
     public object Type { get; set; }
 }

@@ -7,8 +7,8 @@ public partial class SVGGradientElement : global::Aspose.Html.Dom.Svg.SVGElement
     public object GradientUnits { get; set; }
     public object Href { get; set; }
     public object SpreadMethod { get; set; }
-    public static ushort SVG_SPREADMETHOD_PAD { get; set; }
-    public static ushort SVG_SPREADMETHOD_REFLECT { get; set; }
-    public static ushort SVG_SPREADMETHOD_REPEAT { get; set; }
-    public static ushort SVG_SPREADMETHOD_UNKNOWN { get; set; }
+    public static ushort SVG_SPREADMETHOD_PAD => 1;
+    public static ushort SVG_SPREADMETHOD_REFLECT => 2;
+    public static ushort SVG_SPREADMETHOD_REPEAT => 3;
+    public static ushort SVG_SPREADMETHOD_UNKNOWN => 0;
 }

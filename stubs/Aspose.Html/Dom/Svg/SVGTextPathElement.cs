@@ -7,10 +7,10 @@ public partial class SVGTextPathElement : global::Aspose.Html.Dom.Svg.SVGTextCon
     public object Method { get; set; }
     public object Spacing { get; set; }
     public object StartOffset { get; set; }
-    public static ushort TEXTPATH_METHODTYPE_ALIGN { get; set; }
-    public static ushort TEXTPATH_METHODTYPE_STRETCH { get; set; }
-    public static ushort TEXTPATH_METHODTYPE_UNKNOWN { get; set; }
-    public static ushort TEXTPATH_SPACINGTYPE_AUTO { get; set; }
-    public static ushort TEXTPATH_SPACINGTYPE_EXACT { get; set; }
-    public static ushort TEXTPATH_SPACINGTYPE_UNKNOWN { get; set; }
+    public static ushort TEXTPATH_METHODTYPE_ALIGN => 1;
+    public static ushort TEXTPATH_METHODTYPE_STRETCH => 2;
+    public static ushort TEXTPATH_METHODTYPE_UNKNOWN => 0;
+    public static ushort TEXTPATH_SPACINGTYPE_AUTO => 1;
+    public static ushort TEXTPATH_SPACINGTYPE_EXACT => 2;
+    public static ushort TEXTPATH_SPACINGTYPE_UNKNOWN => 0;
 }

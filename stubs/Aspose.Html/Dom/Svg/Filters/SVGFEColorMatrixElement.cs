@@ -6,11 +6,11 @@ public partial class SVGFEColorMatrixElement : global::Aspose.Html.Dom.Svg.SVGEl
     public object Height { get; set; }
     public object In1 { get; set; }
     public object Result { get; set; }
-    public static ushort SVG_FECOLORMATRIX_TYPE_HUEROTATE { get; set; }
-    public static ushort SVG_FECOLORMATRIX_TYPE_LUMINANCETOALPHA { get; set; }
-    public static ushort SVG_FECOLORMATRIX_TYPE_MATRIX { get; set; }
-    public static ushort SVG_FECOLORMATRIX_TYPE_SATURATE { get; set; }
-    public static ushort SVG_FECOLORMATRIX_TYPE_UNKNOWN { get; set; }
+    public static ushort SVG_FECOLORMATRIX_TYPE_HUEROTATE => 3;
+    public static ushort SVG_FECOLORMATRIX_TYPE_LUMINANCETOALPHA => 4;
+    public static ushort SVG_FECOLORMATRIX_TYPE_MATRIX => 1;
+    public static ushort SVG_FECOLORMATRIX_TYPE_SATURATE => 2;
+    public static ushort SVG_FECOLORMATRIX_TYPE_UNKNOWN => 0;
     public object Type { get; set; }
     public object Values { get; set; }
     public object Width { get; set; }

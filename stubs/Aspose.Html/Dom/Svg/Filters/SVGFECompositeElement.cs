@@ -12,13 +12,13 @@ public partial class SVGFECompositeElement : global::Aspose.Html.Dom.Svg.SVGElem
     public object K4 { get; set; }
     public object Operator { get; set; }
     public object Result { get; set; }
-    public static ushort SVG_FECOMPOSITE_OPERATOR_ARITHMETIC { get; set; }
-    public static ushort SVG_FECOMPOSITE_OPERATOR_ATOP { get; set; }
-    public static ushort SVG_FECOMPOSITE_OPERATOR_IN { get; set; }
-    public static ushort SVG_FECOMPOSITE_OPERATOR_OUT { get; set; }
-    public static ushort SVG_FECOMPOSITE_OPERATOR_OVER { get; set; }
-    public static ushort SVG_FECOMPOSITE_OPERATOR_UNKNOWN { get; set; }
-    public static ushort SVG_FECOMPOSITE_OPERATOR_XOR { get; set; }
+    public static ushort SVG_FECOMPOSITE_OPERATOR_ARITHMETIC => 6;
+    public static ushort SVG_FECOMPOSITE_OPERATOR_ATOP => 4;
+    public static ushort SVG_FECOMPOSITE_OPERATOR_IN => 2;
+    public static ushort SVG_FECOMPOSITE_OPERATOR_OUT => 3;
+    public static ushort SVG_FECOMPOSITE_OPERATOR_OVER => 1;
+    public static ushort SVG_FECOMPOSITE_OPERATOR_UNKNOWN => 0;
+    public static ushort SVG_FECOMPOSITE_OPERATOR_XOR => 5;
     public object Width { get; set; }
     public object X { get; set; }
     public object Y { get; set; }

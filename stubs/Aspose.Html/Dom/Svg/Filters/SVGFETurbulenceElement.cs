@@ -10,12 +10,12 @@ public partial class SVGFETurbulenceElement : global::Aspose.Html.Dom.Svg.SVGEle
     public object Result { get; set; }
     public object Seed { get; set; }
     public object StitchTiles { get; set; }
-    public static ushort SVG_STITCHTYPE_NOSTITCH { get; set; }
-    public static ushort SVG_STITCHTYPE_STITCH { get; set; }
-    public static ushort SVG_STITCHTYPE_UNKNOWN { get; set; }
-    public static ushort SVG_TURBULENCE_TYPE_FRACTALNOISE { get; set; }
-    public static ushort SVG_TURBULENCE_TYPE_TURBULENCE { get; set; }
-    public static ushort SVG_TURBULENCE_TYPE_UNKNOWN { get; set; }
+    public static ushort SVG_STITCHTYPE_NOSTITCH => 2;
+    public static ushort SVG_STITCHTYPE_STITCH => 1;
+    public static ushort SVG_STITCHTYPE_UNKNOWN => 0;
+    public static ushort SVG_TURBULENCE_TYPE_FRACTALNOISE => 1;
+    public static ushort SVG_TURBULENCE_TYPE_TURBULENCE => 2;
+    public static ushort SVG_TURBULENCE_TYPE_UNKNOWN => 0;
     public object Type { get; set; }
     public object Width { get; set; }
     public object X { get; set; }
