@@ -3,11 +3,10 @@ namespace Aspose.Html.Dom.Svg.EnumsNs;
 
 public static partial class SVGTextContentElement
 {
-
     public enum SVGTextContentElementLengthAdjust
     {
+        SVG_LENGTHADJUST_UNKNOWN,
         SVG_LENGTHADJUST_SPACING,
-        SVG_LENGTHADJUST_SPACINGANDGLYPHS,
-        SVG_LENGTHADJUST_UNKNOWN
+        SVG_LENGTHADJUST_SPACINGANDGLYPHS
     }
 }
