@@ -315,4 +315,35 @@ public unsafe class EventsTests
         WrpCs_ICanvasR_07C3859E.call_000_GetImageData(ctx, 0, 0, 0, 1, &img);
         Assert.Equal("IndexSizeError", DomError());
     }
+
+    [Fact]
+    public void PathsFillByTheirWindingAndTheTransformAndStyleComeBackOnRestore()
+    {
+        nint ctx = Context("<canvas id=c width=10 height=10></canvas>");
+        WrpCs_ICanvasR_07C3859E.set_FillStyle(ctx, Host.V("red"));
+        WrpCs_ICanvasR_07C3859E.call_000_BeginPath(ctx);
+        WrpCs_ICanvasP_15F4E8E5.call_000_MoveTo(ctx, 0, 0);
+        WrpCs_ICanvasP_15F4E8E5.call_000_LineTo(ctx, 10, 0);
+        WrpCs_ICanvasP_15F4E8E5.call_000_LineTo(ctx, 0, 10);
+        WrpCs_ICanvasR_07C3859E.call_000_Fill(ctx);
+        Assert.Equal(new byte[] { 255, 0, 0, 255 }, Pixel(ctx, 1, 7));
+        Assert.Equal(new byte[4], Pixel(ctx, 7, 7));
+
+        WrpCs_ICanvasR_07C3859E.call_000_Save(ctx);
+        WrpCs_ICanvasR_07C3859E.set_FillStyle(ctx, Host.V("blue"));
+        WrpCs_ICanvasR_07C3859E.call_000_Translate(ctx, 8, 8);
+        WrpCs_ICanvasR_07C3859E.call_000_FillRect(ctx, 0, 0, 1, 1);
+        WrpCs_ICanvasR_07C3859E.call_000_Restore(ctx);
+        WrpCs_ICanvasR_07C3859E.call_000_FillRect(ctx, 9, 9, 1, 1);
+        Assert.Equal(new byte[] { 0, 0, 255, 255 }, Pixel(ctx, 8, 8));
+        Assert.Equal(new byte[] { 255, 0, 0, 255 }, Pixel(ctx, 9, 9));
+
+        nint ring = WrpCs_Path2D_FE02368B.ctor_000_Path2D();
+        WrpCs_Path2D_FE02368B.call_000_Rect(ring, 0, 0, 10, 10);
+        WrpCs_Path2D_FE02368B.call_000_Rect(ring, 2, 2, 6, 6);
+        Assert.True(WrpCs_ICanvasR_07C3859E.call_002_IsPointInPath(ctx, ring, 5, 5));
+        Assert.False(WrpCs_ICanvasR_07C3859E.call_003_IsPointInPath(ctx, ring, 5, 5, (int)Aspose.Html.Dom.Canvas.CanvasFillRule.EvenOdd));
+        Assert.Null(Host.TakeError());
+    }
 }
+

@@ -3,6 +3,7 @@
 using Aspose.Html.Toolkit.Markdown.Syntax;
 using GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax;
 using GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax.WrpNs_Parser;
+using GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax.WrpNs_Text;
 using Xunit;
 
 namespace GarvaLin.Tests;
@@ -141,6 +142,80 @@ public unsafe class MarkdownTests
         Assert.Equal("TextSyntaxNode", Kind(WrpCs_TreeWalk_4DC710F1.call_000_LastChild(walker)));
         Assert.Equal("AtxHeadingSyntaxNode", Kind(WrpCs_TreeWalk_4DC710F1.call_000_PreviousSibling(walker)));
         Assert.Equal("MarkdownSyntaxTree", Kind(WrpCs_TreeWalk_4DC710F1.call_000_ParentNode(walker)));
+        Assert.Null(Host.TakeError());
+    }
+
+    // Builds a node of each kind through the factory from tokens and strings; the tree writes them as
+    // Markdown, which parses back (pipe tables and task lists too) into the same kinds and text.
+    [Fact]
+    public void FactoryNodesWriteMarkdownThatParsesBackIntoTheSameKinds()
+    {
+        nint tree = Parse(""), f = WrpCs_Markdown_E5950A59.get_SyntaxFactory(tree);
+        nint Tok(string s) => WrpCs_Markdown_8F6198E5.call_001_Token(f, WrpCs_SourceTe_263FCDEE.call_000_From(Host.S(s)));
+        nint Txt(string s) => WrpCs_Markdown_8F6198E5.call_000_Text(f, Host.S(s));
+        nint Add(nint parent, nint child) => WrpCs_Markdown_ABCAC11D.call_000_AppendChild(parent, child);
+        Add(Add(tree, WrpCs_Markdown_8F6198E5.call_002_AtxHeading(f, Tok("###"), Tok("###"))), Txt("H"));
+        nint p = Add(Add(tree, WrpCs_Markdown_8F6198E5.call_000_BlockQuote(f)), WrpCs_Markdown_8F6198E5.call_000_Paragraph(f));
+        Add(p, WrpCs_Markdown_8F6198E5.call_001_InlineLink(f, Host.S("a"), Host.S("/u x"), Host.S("t")));
+        Add(p, Txt(" "));
+        Add(Add(p, WrpCs_Markdown_8F6198E5.call_000_CodeSpan(f, 2)), Txt("c"));
+        Add(Add(tree, WrpCs_Markdown_8F6198E5.call_000_FencedCodeBlock(f, Tok("~~~"), Txt("py"))), Txt("x = 1\n"));
+        nint item = Add(Add(tree, WrpCs_Markdown_8F6198E5.call_000_OrderedList(f)), WrpCs_Markdown_8F6198E5.call_000_OrderedListItem(f, 3));
+        Add(Add(item, WrpCs_Markdown_8F6198E5.call_000_Paragraph(f)), Txt("three"));
+        nint task = WrpCs_Markdown_8F6198E5.call_000_TaskListItem(f, WrpCs_Markdown_8F6198E5.call_001_ListItemMarker(f, Tok("-")),
+            WrpCs_Markdown_8F6198E5.call_000_TaskListItemMarker(f, Tok("["), Tok("x"), Tok("]")));
+        Add(Add(Add(Add(tree, WrpCs_Markdown_8F6198E5.call_000_UnorderedList(f)), task), WrpCs_Markdown_8F6198E5.call_000_Paragraph(f)), Txt("done"));
+        Add(tree, WrpCs_Markdown_8F6198E5.call_000_EmptyLine(f));
+        nint table = Add(tree, WrpCs_Markdown_8F6198E5.call_000_Table(f));
+        foreach (var cells in new[] { new[] { "a", "b" }, new[] { "---", "---" }, new[] { "1", "2" } })
+        {
+            nint row = WrpCs_TableSyn_CAE82C25.call_000_AppendRow(table, WrpCs_Markdown_8F6198E5.call_000_TableRow(f));
+            WrpCs_TableRow_60139EF8.call_000_AppendDelimiter(row, WrpCs_Markdown_8F6198E5.call_000_TableDelimiter(f, Tok("|")));
+            foreach (var cell in cells)
+            {
+                Add(WrpCs_TableRow_60139EF8.call_000_AppendCell(row, WrpCs_Markdown_8F6198E5.call_000_TableCell(f)), Txt(cell));
+                WrpCs_TableRow_60139EF8.call_000_AppendDelimiter(row, WrpCs_Markdown_8F6198E5.call_000_TableDelimiter(f, Tok("|")));
+            }
+        }
+        Add(tree, WrpCs_Markdown_8F6198E5.call_000_EmptyLine(f));
+        Add(tree, WrpCs_Markdown_8F6198E5.call_000_ThematicBreak(f, Tok("***")));
+        Add(tree, WrpCs_Markdown_8F6198E5.call_000_LinkReferenceDefinition(f, Tok("["), Txt("r"), Tok("]:"),
+            WrpCs_Markdown_8F6198E5.call_002_LinkDestination(f, Host.S("/r")), WrpCs_Markdown_8F6198E5.call_002_LinkTitle(f, Host.S("T"))));
+        const string markdown = "### H ###\n> [a](</u x> \"t\") ``c``\n~~~py\nx = 1\n~~~\n3. three\n- [x] done\n\n|a|b|\n|---|---|\n|1|2|\n\n***\n[r]: /r \"T\"\n";
+        Assert.Equal(markdown, Text(tree));
+
+        nint parsed = Parse(markdown);
+        Assert.Equal(markdown, Text(parsed));
+        Assert.Equal(new[] { "AtxHeadingSyntaxNode", "BlockQuoteSyntaxNode", "FencedCodeBlockSyntaxNode", "OrderedListSyntaxNode",
+            "UnorderedListSyntaxNode", "TableSyntaxNode", "ThematicBreakSyntaxNode", "LinkReferenceDefinitionSyntaxNode" }, Children(parsed));
+        Assert.Equal(new[] { "TableDelimiterSyntaxNode", "TableCellSyntaxNode", "TableDelimiterSyntaxNode", "TableCellSyntaxNode", "TableDelimiterSyntaxNode" },
+            Children(WrpCs_TableSyn_CAE82C25.call_000_GetHeader(Next(Next(Next(Next(Next(First(parsed)))))))));
+        Assert.True(WrpCs_TaskList_1EF5CB24.call_000_IsChecked(First(Next(Next(Next(Next(First(parsed))))))));
+        Assert.Null(Host.TakeError());
+    }
+
+    // The parts a node is asked for are read from its text, whether parsed or built; a changed
+    // definition is written anew.
+    [Fact]
+    public void NodesAnswerWithTheirPartsAndADefinitionRewritesItself()
+    {
+        nint tree = Parse("```cs info\nvar a;\n```\n\n7) x\n\n7) y\n\n[l](/d 'ti') `` `c` `` <me@x.org>\n\n[r]: /old\n");
+        nint fence = First(tree), list = Next(fence), paragraph = Next(list), definition = Next(paragraph);
+        Assert.Equal("cs info", Host.Str(WrpCs_FencedCo_076CB43B.call_000_GetInfo(fence)));
+        Assert.Equal("var a;\n", Host.Str(WrpCs_FencedCo_076CB43B.call_000_GetContent(fence)));
+        Assert.Equal(7, WrpCs_OrderedL_C1C48947.call_000_GetStart(list));
+        Assert.Equal(")", Host.Str(WrpCs_OrderedL_C1C48947.call_000_GetDelimiter(list)));
+        Assert.False(WrpCs_ListSynt_EE041C91.call_000_IsTight(list));
+        nint link = First(paragraph), code = Next(Next(link)), auto = Next(Next(code));
+        Assert.Equal("/d", Host.Str(WrpCs_LinkDest_90100766.call_000_GetValue(WrpCs_InlineLi_7DA30FF2.call_000_GetDestination(link))));
+        Assert.Equal("ti", Host.Str(WrpCs_LinkTitl_F4E12E79.call_000_GetValue(WrpCs_InlineLi_7DA30FF2.call_000_GetTitle(link))));
+        Assert.Equal("`c`", Host.Str(WrpCs_CodeSpan_C5D44C02.call_000_GetContent(code)));
+        Assert.True(WrpCs_AutoLink_2BD18D75.call_000_IsMail(auto));
+
+        nint f = WrpCs_Markdown_E5950A59.get_SyntaxFactory(tree);
+        WrpCs_LinkRefe_AA456428.call_000_SetDestination(definition, WrpCs_Markdown_8F6198E5.call_002_LinkDestination(f, Host.S("/new")));
+        WrpCs_LinkRefe_AA456428.call_000_SetTitle(definition, WrpCs_Markdown_8F6198E5.call_002_LinkTitle(f, Host.S("T")));
+        Assert.EndsWith("`` `c` `` <me@x.org>\n\n[r]: /new \"T\"\n", Text(tree));
         Assert.Null(Host.TakeError());
     }
 }

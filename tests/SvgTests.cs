@@ -131,4 +131,18 @@ public unsafe class SvgTests
         Assert.Equal(2, sqGet(list, 1, &item));
         Assert.Null(Host.TakeError());
     }
+
+    [Fact]
+    public void TheCtmComposesAncestorsTransformsAndCurvesAreMeasuredWithSmoothControlsMirrored()
+    {
+        nint doc = Svg("<g transform='translate(10,20)'><g transform='scale(2)'><path id='p' transform='rotate(90)' d='M0 0 Q10 20 20 0 T40 0'/></g></g>");
+        nint path = WrpCs_Document_54DAD3F8.call_000_GetElementById(doc, Host.S("p"));
+        nint m = ((delegate* unmanaged<nint, nint>)&WrpCs_SVGGraph_F6314707.call_000_GetCTM)(path);
+        Assert.Equal((0f, 2f, -2f, 0f, 10f, 20f), (MathF.Round(WrpCs_SVGMatri_3B7FDAFF.get_A(m), 5), WrpCs_SVGMatri_3B7FDAFF.get_B(m),
+            WrpCs_SVGMatri_3B7FDAFF.get_C(m), MathF.Round(WrpCs_SVGMatri_3B7FDAFF.get_D(m), 5), WrpCs_SVGMatri_3B7FDAFF.get_E(m), WrpCs_SVGMatri_3B7FDAFF.get_F(m)));
+        nint box = BBox(path);
+        Assert.Equal((-10f, 20f), (WrpCs_SVGRect_60840990.get_Y(box), WrpCs_SVGRect_60840990.get_Height(box)));
+        Assert.Equal(30f, WrpCs_SVGRect_60840990.get_Height(BBox(Path("M0 0 C0 40 30 40 30 0"))));
+        Assert.Null(Host.TakeError());
+    }
 }

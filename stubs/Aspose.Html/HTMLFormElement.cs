@@ -15,6 +15,6 @@ public partial class HTMLFormElement : global::Aspose.Html.HTMLElement
     public string Method { get => F.Method; set => F.Method = value; }
     public string Name { get => Attr("name"); set => SetAttr("name", value); }
     public void Reset() => F.Reset();
-    public void Submit() => throw new System.NotSupportedException("not provided by the stand-in");
+    public void Submit() => new global::Aspose.Html.Forms.FormSubmitter(this).Submit();
     public string Target { get => Attr("target"); set => SetAttr("target", value); }
 }

@@ -41,5 +41,6 @@ public partial class InputElement : global::Aspose.Html.Forms.FormElement<global
     public void SetColorValue(System.Drawing.Color value) => Value = $"#{value.R:x2}{value.G:x2}{value.B:x2}";
     public global::Aspose.Html.Url GetUrlValue() => new(Value);
     public void SetUrlValue(global::Aspose.Html.Url value) => Value = value.Href;
-    public void AddFile(string arg0) => throw new NotSupportedException("not provided by the stand-in");
+    // The names are kept in the input's Files (a list of names; nothing is read or sent).
+    public void AddFile(string arg0) => ((System.Collections.Generic.List<string>)(HtmlElement.Files ??= new System.Collections.Generic.List<string>())).Add(arg0);
 }

@@ -1,21 +1,36 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: the 2D context of a canvas.
-// Keeps a width*height*4 RGBA bitmap the size of the canvas (a new size clears it): FillRect paints the fill
-// colour over it (source-over, with the global alpha), ClearRect clears, GetImageData reads it. Paths, text,
-// images, transforms and gradients are not drawn.
+// Keeps a width*height*4 RGBA bitmap the size of the canvas (a new size clears it) and the drawing state (Save and
+// Restore stack it). Rectangles, the current path and Path2D outlines go through the current transform; a pixel is
+// painted when its centre is inside (non-zero or even-odd), with the fill or stroke colour over what is there
+// (source-over, with the global alpha). Strokes are bands at least one pixel wide, without joins or caps.
+// Text, images, gradients, patterns, clipping and hit regions are not drawn.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 
 namespace Aspose.Html.Dom.Canvas;
 
 internal sealed class CanvasRenderingContext2D : ICanvasRenderingContext2D
 {
+    sealed class State
+    {
+        internal double[] M = { 1, 0, 0, 1, 0, 0 };
+        internal object Fill = "#000000", Stroke = "#000000";
+        internal double Alpha = 1, Blur, OffsetX, OffsetY, DashOffset, Width = 1, Miter = 10;
+        internal string Composite = "source-over", Shadow = "rgba(0, 0, 0, 0)", Font = "10px sans-serif", Cap = "butt", Join = "miter", Align = "start", Baseline = "alphabetic";
+        internal bool Smoothing = true;
+        internal double[] Dash = Array.Empty<double>();
+        internal State Copy() => (State)MemberwiseClone();
+    }
+
     readonly HTMLCanvasElement canvas;
+    readonly Stack<State> saved = new();
+    State s = new();
+    CanvasPath path;
     byte[] pixels;
     int width, height;
-    object fillStyle = "#000000", strokeStyle = "#000000";
-    double[] dash = Array.Empty<double>();
 
-    internal CanvasRenderingContext2D(HTMLCanvasElement canvas) => this.canvas = canvas;
+    internal CanvasRenderingContext2D(HTMLCanvasElement canvas) { this.canvas = canvas; BeginPath(); }
 
     static NotSupportedException Missing() => new("not provided by the stand-in");
 
@@ -38,53 +53,125 @@ internal sealed class CanvasRenderingContext2D : ICanvasRenderingContext2D
         catch (FormatException) { return old; }
     }
 
-    // Runs paint on each pixel offset of the rectangle, clipped to the bitmap.
-    void Each(double x, double y, double w, double h, Action<byte[], int> paint)
+    (double X, double Y) Map(double x, double y) => (s.M[0] * x + s.M[2] * y + s.M[4], s.M[1] * x + s.M[3] * y + s.M[5]);
+
+    // Runs paint on the offset of each pixel whose centre the outline holds, within the bitmap.
+    void Paint(CanvasPath outline, bool evenOdd, Action<byte[], int> paint)
     {
         var px = Bitmap();
-        int Edge(double v, int size) => (int)Math.Clamp(Math.Round(v), 0, size);
-        int x0 = Edge(Math.Min(x, x + w), width), x1 = Edge(Math.Max(x, x + w), width);
-        int y0 = Edge(Math.Min(y, y + h), height), y1 = Edge(Math.Max(y, y + h), height);
+        var all = outline.Subs.SelectMany(q => q).ToList();
+        if (all.Count == 0) return;
+        int Edge(double v, int size) => (int)Math.Clamp(v, 0, size);
+        int x0 = Edge(Math.Floor(all.Min(q => q.X)), width), x1 = Edge(Math.Ceiling(all.Max(q => q.X)), width);
+        int y0 = Edge(Math.Floor(all.Min(q => q.Y)), height), y1 = Edge(Math.Ceiling(all.Max(q => q.Y)), height);
         for (int j = y0; j < y1; j++)
-            for (int i = x0; i < x1; i++) paint(px, (j * width + i) * 4);
+            for (int i = x0; i < x1; i++)
+                if (outline.Inside(i + 0.5, j + 0.5, evenOdd)) paint(px, (j * width + i) * 4);
     }
 
-    public object Canvas => canvas;
-    public object FillStyle { get => fillStyle; set => fillStyle = Style(value, fillStyle); }
-    public object StrokeStyle { get => strokeStyle; set => strokeStyle = Style(value, strokeStyle); }
-    public double GlobalAlpha { get; set; } = 1;
-    public string GlobalCompositeOperation { get; set; } = "source-over";
-    public bool ImageSmoothingEnabled { get; set; } = true;
-    public double ShadowBlur { get; set; }
-    public string ShadowColor { get; set; } = "rgba(0, 0, 0, 0)";
-    public double ShadowOffsetX { get; set; }
-    public double ShadowOffsetY { get; set; }
-    public string Font { get; set; } = "10px sans-serif";
-    public string LineCap { get; set; } = "butt";
-    public double LineDashOffset { get; set; }
-    public string LineJoin { get; set; } = "miter";
-    public double LineWidth { get; set; } = 1;
-    public double MiterLimit { get; set; } = 10;
-    public string TextAlign { get; set; } = "start";
-    public string TextBaseline { get; set; } = "alphabetic";
-    public object GetLineDash() => dash.ToArray();
-    public void SetLineDash(double[] arg0) => dash = arg0.ToArray();
-
-    public void FillRect(double arg0, double arg1, double arg2, double arg3)
+    Action<byte[], int> Colour(object style)
     {
-        var c = fillStyle is string s ? global::Aspose.Html.Drawing.Color.FromString(s) : throw Missing();
-        double a = c.Alpha * Math.Clamp(GlobalAlpha, 0, 1);
+        var c = style is string str ? global::Aspose.Html.Drawing.Color.FromString(str) : throw Missing();
+        double a = c.Alpha * Math.Clamp(s.Alpha, 0, 1);
         double[] src = { c.Red * 255, c.Green * 255, c.Blue * 255 };
-        Each(arg0, arg1, arg2, arg3, (px, k) =>
+        return (px, k) =>
         {
             double d = px[k + 3] / 255.0, outA = a + d * (1 - a);
             for (int ch = 0; ch < 3; ch++)
                 px[k + ch] = (byte)Math.Round(outA == 0 ? 0 : (src[ch] * a + px[k + ch] * d * (1 - a)) / outA);
             px[k + 3] = (byte)Math.Round(outA * 255);
-        });
+        };
     }
 
-    public void ClearRect(double arg0, double arg1, double arg2, double arg3) => Each(arg0, arg1, arg2, arg3, (px, k) => Array.Clear(px, k, 4));
+    CanvasPath Outline() => new() { Map = Map };
+    CanvasPath RectOutline(double x, double y, double w, double h) { var p = Outline(); p.Rect(x, y, w, h); return p; }
+    CanvasPath Of(Path2D p) => p.Path.Mapped(Map);
+
+    // Each segment becomes a band of the line width (rounded, one pixel at least, scaled by the transform).
+    void StrokeOutline(CanvasPath outline)
+    {
+        double o = Math.Max(1, Math.Round(s.Width)) * Math.Sqrt(Math.Abs(s.M[0] * s.M[3] - s.M[1] * s.M[2])) / 2;
+        var bands = new CanvasPath();
+        foreach (var sub in outline.Subs)
+            for (int i = 1; i < sub.Count; i++)
+            {
+                var (a, b) = (sub[i - 1], sub[i]);
+                double len = Math.Sqrt((b.X - a.X) * (b.X - a.X) + (b.Y - a.Y) * (b.Y - a.Y));
+                if (len == 0) continue;
+                double nx = -(b.Y - a.Y) / len * o, ny = (b.X - a.X) / len * o;
+                bands.MoveTo(a.X + nx, a.Y + ny); bands.LineTo(b.X + nx, b.Y + ny); bands.LineTo(b.X - nx, b.Y - ny); bands.LineTo(a.X - nx, a.Y - ny);
+            }
+        Paint(bands, false, Colour(s.Stroke));
+    }
+
+    public object Canvas => canvas;
+    public object FillStyle { get => s.Fill; set => s.Fill = Style(value, s.Fill); }
+    public object StrokeStyle { get => s.Stroke; set => s.Stroke = Style(value, s.Stroke); }
+    public double GlobalAlpha { get => s.Alpha; set => s.Alpha = value; }
+    public string GlobalCompositeOperation { get => s.Composite; set => s.Composite = value; }
+    public bool ImageSmoothingEnabled { get => s.Smoothing; set => s.Smoothing = value; }
+    public double ShadowBlur { get => s.Blur; set => s.Blur = value; }
+    public string ShadowColor { get => s.Shadow; set => s.Shadow = value; }
+    public double ShadowOffsetX { get => s.OffsetX; set => s.OffsetX = value; }
+    public double ShadowOffsetY { get => s.OffsetY; set => s.OffsetY = value; }
+    public string Font { get => s.Font; set => s.Font = value; }
+    public string LineCap { get => s.Cap; set => s.Cap = value; }
+    public double LineDashOffset { get => s.DashOffset; set => s.DashOffset = value; }
+    public string LineJoin { get => s.Join; set => s.Join = value; }
+    public double LineWidth { get => s.Width; set => s.Width = value; }
+    public double MiterLimit { get => s.Miter; set => s.Miter = value; }
+    public string TextAlign { get => s.Align; set => s.Align = value; }
+    public string TextBaseline { get => s.Baseline; set => s.Baseline = value; }
+    public object GetLineDash() => s.Dash.ToArray();
+    public void SetLineDash(double[] arg0) => s.Dash = arg0.ToArray();
+
+    public void Save() => saved.Push(s.Copy());
+    public void Restore() { if (saved.Count > 0) s = saved.Pop(); }
+    public void Transform(double arg0, double arg1, double arg2, double arg3, double arg4, double arg5)
+    {
+        var m = s.M;
+        s.M = new[] { m[0] * arg0 + m[2] * arg1, m[1] * arg0 + m[3] * arg1, m[0] * arg2 + m[2] * arg3, m[1] * arg2 + m[3] * arg3, m[0] * arg4 + m[2] * arg5 + m[4], m[1] * arg4 + m[3] * arg5 + m[5] };
+    }
+    public void ResetTransform() => s.M = new double[] { 1, 0, 0, 1, 0, 0 };
+    public void SetTransform(double arg0, double arg1, double arg2, double arg3, double arg4, double arg5) { ResetTransform(); Transform(arg0, arg1, arg2, arg3, arg4, arg5); }
+    public void Translate(double arg0, double arg1) => Transform(1, 0, 0, 1, arg0, arg1);
+    public void Scale(double arg0, double arg1) => Transform(arg0, 0, 0, arg1, 0, 0);
+    public void Rotate(double arg0) => Transform(Math.Cos(arg0), Math.Sin(arg0), -Math.Sin(arg0), Math.Cos(arg0), 0, 0);
+
+    public void FillRect(double arg0, double arg1, double arg2, double arg3) => Paint(RectOutline(arg0, arg1, arg2, arg3), false, Colour(s.Fill));
+    public void ClearRect(double arg0, double arg1, double arg2, double arg3) => Paint(RectOutline(arg0, arg1, arg2, arg3), false, (px, k) => Array.Clear(px, k, 4));
+    public void StrokeRect(double arg0, double arg1, double arg2, double arg3)
+    {
+        double x = Math.Min(arg0, arg0 + arg2), y = Math.Min(arg1, arg1 + arg3), w = Math.Abs(arg2), h = Math.Abs(arg3), l = Math.Max(1, Math.Round(s.Width)), o = l / 2;
+        var p = Outline();
+        p.Rect(x - o, y - o, w + l, l); p.Rect(x - o, y + h - o, w + l, l); p.Rect(x - o, y - o, l, h + l); p.Rect(x + w - o, y - o, l, h + l);
+        Paint(p, false, Colour(s.Stroke));
+    }
+    public void Fill() => Fill(CanvasFillRule.NonZero);
+    public void Fill(CanvasFillRule arg0) => Paint(path, arg0 == CanvasFillRule.EvenOdd, Colour(s.Fill));
+    public void Fill(Path2D arg0) => Fill(arg0, CanvasFillRule.NonZero);
+    public void Fill(Path2D arg0, CanvasFillRule arg1) => Paint(Of(arg0), arg1 == CanvasFillRule.EvenOdd, Colour(s.Fill));
+    public void Stroke() => StrokeOutline(path);
+    public void Stroke(Path2D arg0) => StrokeOutline(Of(arg0));
+    public bool IsPointInPath(Path2D arg0, double arg1, double arg2) => Of(arg0).Inside(arg1, arg2, false);
+    public bool IsPointInPath(Path2D arg0, double arg1, double arg2, CanvasFillRule arg3) => Of(arg0).Inside(arg1, arg2, arg3 == CanvasFillRule.EvenOdd);
+    public bool IsPointInPath(double arg0, double arg1) => path.Inside(arg0, arg1, false);
+    public bool IsPointInPath(double arg0, double arg1, CanvasFillRule arg2) => path.Inside(arg0, arg1, arg2 == CanvasFillRule.EvenOdd);
+
+    // The image's pixels (within the dirty rectangle) replace the bitmap's at (dx, dy), untransformed and unblended.
+    public void PutImageData(IImageData arg0, double arg1, double arg2) => PutImageData(arg0, arg1, arg2, 0, 0, arg0.Width, arg0.Height);
+    public void PutImageData(IImageData arg0, double arg1, double arg2, double arg3, double arg4, double arg5, double arg6)
+    {
+        var px = Bitmap();
+        var data = (Uint8ClampedArray)arg0.Data;
+        int dx = (int)arg1, dy = (int)arg2, w = (int)arg0.Width, h = (int)arg0.Height;
+        int x0 = (int)Math.Max(0, Math.Min(arg3, arg3 + arg5)), x1 = (int)Math.Min(w, Math.Max(arg3, arg3 + arg5));
+        int y0 = (int)Math.Max(0, Math.Min(arg4, arg4 + arg6)), y1 = (int)Math.Min(h, Math.Max(arg4, arg4 + arg6));
+        for (int j = y0; j < y1; j++)
+            for (int i = x0; i < x1; i++)
+                if (dx + i >= 0 && dx + i < width && dy + j >= 0 && dy + j < height)
+                    for (int ch = 0; ch < 4; ch++) px[((dy + j) * width + dx + i) * 4 + ch] = data[(j * w + i) * 4 + ch];
+    }
 
     public object GetImageData(double arg0, double arg1, double arg2, double arg3)
     {
@@ -107,7 +194,6 @@ internal sealed class CanvasRenderingContext2D : ICanvasRenderingContext2D
     }
     public object CreateImageData(IImageData arg0) => CreateImageData(arg0.Width, arg0.Height);
 
-    public void BeginPath() => throw Missing();
     public void ClearHitRegions() => throw Missing();
     public void Clip() => throw Missing();
     public void Clip(CanvasFillRule arg0) => throw Missing();
@@ -123,44 +209,25 @@ internal sealed class CanvasRenderingContext2D : ICanvasRenderingContext2D
     public void DrawImage(HTMLImageElement arg0, double arg1, double arg2) => throw Missing();
     public void DrawImage(HTMLImageElement arg0, double arg1, double arg2, double arg3, double arg4) => throw Missing();
     public void DrawImage(HTMLImageElement arg0, double arg1, double arg2, double arg3, double arg4, double arg5, double arg6, double arg7, double arg8) => throw Missing();
-    public void Fill() => throw Missing();
-    public void Fill(CanvasFillRule arg0) => throw Missing();
-    public void Fill(Path2D arg0) => throw Missing();
-    public void Fill(Path2D arg0, CanvasFillRule arg1) => throw Missing();
     public void FillText(string arg0, double arg1, double arg2) => throw Missing();
     public void FillText(string arg0, double arg1, double arg2, double arg3) => throw Missing();
-    public bool IsPointInPath(Path2D arg0, double arg1, double arg2) => throw Missing();
-    public bool IsPointInPath(Path2D arg0, double arg1, double arg2, CanvasFillRule arg3) => throw Missing();
-    public bool IsPointInPath(double arg0, double arg1) => throw Missing();
-    public bool IsPointInPath(double arg0, double arg1, CanvasFillRule arg2) => throw Missing();
     public bool IsPointInStroke(Path2D arg0, double arg1, double arg2) => throw Missing();
     public bool IsPointInStroke(double arg0, double arg1) => throw Missing();
     public object MeasureText(string arg0) => throw Missing();
-    public void PutImageData(IImageData arg0, double arg1, double arg2) => throw Missing();
-    public void PutImageData(IImageData arg0, double arg1, double arg2, double arg3, double arg4, double arg5, double arg6) => throw Missing();
     public void RemoveHitRegion(string arg0) => throw Missing();
-    public void ResetTransform() => throw Missing();
-    public void Restore() => throw Missing();
-    public void Rotate(double arg0) => throw Missing();
-    public void Save() => throw Missing();
-    public void Scale(double arg0, double arg1) => throw Missing();
-    public void SetTransform(double arg0, double arg1, double arg2, double arg3, double arg4, double arg5) => throw Missing();
-    public void Stroke() => throw Missing();
-    public void Stroke(Path2D arg0) => throw Missing();
-    public void StrokeRect(double arg0, double arg1, double arg2, double arg3) => throw Missing();
     public void StrokeText(string arg0, double arg1, double arg2) => throw Missing();
     public void StrokeText(string arg0, double arg1, double arg2, double arg3) => throw Missing();
-    public void Transform(double arg0, double arg1, double arg2, double arg3, double arg4, double arg5) => throw Missing();
-    public void Translate(double arg0, double arg1) => throw Missing();
-    public void Arc(double arg0, double arg1, double arg2, double arg3, double arg4) => throw Missing();
-    public void Arc(double arg0, double arg1, double arg2, double arg3, double arg4, bool arg5) => throw Missing();
     public void ArcTo(double arg0, double arg1, double arg2, double arg3, double arg4) => throw Missing();
-    public void BezierCurveTo(double arg0, double arg1, double arg2, double arg3, double arg4, double arg5) => throw Missing();
-    public void ClosePath() => throw Missing();
-    public void Ellipse(double arg0, double arg1, double arg2, double arg3, double arg4, double arg5, double arg6) => throw Missing();
-    public void Ellipse(double arg0, double arg1, double arg2, double arg3, double arg4, double arg5, double arg6, bool arg7) => throw Missing();
-    public void LineTo(double arg0, double arg1) => throw Missing();
-    public void MoveTo(double arg0, double arg1) => throw Missing();
-    public void QuadraticCurveTo(double arg0, double arg1, double arg2, double arg3) => throw Missing();
-    public void Rect(double arg0, double arg1, double arg2, double arg3) => throw Missing();
+
+    public void BeginPath() => path = Outline();
+    public void Arc(double arg0, double arg1, double arg2, double arg3, double arg4) => path.Ellipse(arg0, arg1, arg2, arg2, 0, arg3, arg4, false);
+    public void Arc(double arg0, double arg1, double arg2, double arg3, double arg4, bool arg5) => path.Ellipse(arg0, arg1, arg2, arg2, 0, arg3, arg4, arg5);
+    public void BezierCurveTo(double arg0, double arg1, double arg2, double arg3, double arg4, double arg5) => path.BezierCurveTo(arg0, arg1, arg2, arg3, arg4, arg5);
+    public void ClosePath() => path.ClosePath();
+    public void Ellipse(double arg0, double arg1, double arg2, double arg3, double arg4, double arg5, double arg6) => path.Ellipse(arg0, arg1, arg2, arg3, arg4, arg5, arg6, false);
+    public void Ellipse(double arg0, double arg1, double arg2, double arg3, double arg4, double arg5, double arg6, bool arg7) => path.Ellipse(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7);
+    public void LineTo(double arg0, double arg1) => path.LineTo(arg0, arg1);
+    public void MoveTo(double arg0, double arg1) => path.MoveTo(arg0, arg1);
+    public void QuadraticCurveTo(double arg0, double arg1, double arg2, double arg3) => path.QuadraticCurveTo(arg0, arg1, arg2, arg3);
+    public void Rect(double arg0, double arg1, double arg2, double arg3) => path.Rect(arg0, arg1, arg2, arg3);
 }

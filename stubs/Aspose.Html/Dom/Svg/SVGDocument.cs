@@ -1,6 +1,6 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Svg.SVGDocument.
 // The markup parses like HTML (AngleSharp), then the first <svg> element becomes the document element.
-// Save writes the serialized markup; the configuration is not used.
+// Save writes the serialized markup (also for SVGZ: it is not packed); the configuration is not used.
 using System.Linq;
 using SaveFormat = global::Aspose.Html.Dom.Svg.Saving.SVGSaveFormat;
 using SaveOptions = global::Aspose.Html.Dom.Svg.Saving.SVGSaveOptions;
@@ -44,10 +44,12 @@ public partial class SVGDocument : global::Aspose.Html.Dom.Document
     public string Referrer => ((AngleSharp.Dom.IDocument)Native).Referrer;
     // AngleSharp's HTML document takes only an <html> element for its document element, so the root is read here.
     public SVGSVGElement RootElement => Wrap(((AngleSharp.Dom.IDocument)Native).FirstElementChild) as SVGSVGElement;
-    public void Save(global::Aspose.Html.Saving.ResourceHandlers.ResourceHandler arg0) => throw new System.NotSupportedException("not provided by the stand-in");
-    public void Save(global::Aspose.Html.Saving.ResourceHandlers.ResourceHandler arg0, SaveFormat arg1) => throw new System.NotSupportedException("not provided by the stand-in");
-    public void Save(global::Aspose.Html.Saving.ResourceHandlers.ResourceHandler arg0, SaveOptions arg1) => throw new System.NotSupportedException("not provided by the stand-in");
-    public void Save(global::Aspose.Html.Saving.ResourceHandlers.ResourceHandler arg0, ZSaveOptions arg1) => throw new System.NotSupportedException("not provided by the stand-in");
+    // A resource handler is handed the page as one resource, document.svg.
+    public void Save(global::Aspose.Html.Saving.ResourceHandlers.ResourceHandler arg0) =>
+        arg0.HandleResource(new global::Aspose.Html.Saving.Resource(global::Aspose.Html.Converters.Converter.Markup(this), "document.svg", "image/svg+xml"), new global::Aspose.Html.Saving.ResourceHandlingContext());
+    public void Save(global::Aspose.Html.Saving.ResourceHandlers.ResourceHandler arg0, SaveFormat arg1) => Save(arg0);
+    public void Save(global::Aspose.Html.Saving.ResourceHandlers.ResourceHandler arg0, SaveOptions arg1) => Save(arg0);
+    public void Save(global::Aspose.Html.Saving.ResourceHandlers.ResourceHandler arg0, ZSaveOptions arg1) => Save(arg0);
     public void Save(string arg0) => System.IO.File.WriteAllText(arg0, global::Aspose.Html.Converters.Converter.Markup(this));
     public void Save(string arg0, SaveFormat arg1) => Save(arg0);
     public void Save(string arg0, SaveOptions arg1) => Save(arg0);

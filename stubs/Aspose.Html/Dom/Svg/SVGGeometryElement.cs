@@ -10,7 +10,14 @@ public partial class SVGGeometryElement : global::Aspose.Html.Dom.Svg.SVGGraphic
 
     static double Distance((double X, double Y) a, (double X, double Y) b) => System.Math.Sqrt((b.X - a.X) * (b.X - a.X) + (b.Y - a.Y) * (b.Y - a.Y));
 
-    public object GetEquivalentPath() => throw new System.NotSupportedException("not provided by the stand-in");
+    // A new <path> of the same outline: the path data of a path (other shapes are not measured here).
+    public object GetEquivalentPath()
+    {
+        string d = this is SVGPathElement ? GetAttribute("d") : throw new System.NotSupportedException("The stand-in measures paths only.");
+        var path = OwnerDocument.CreateElementNS(AngleSharp.Dom.NamespaceNames.SvgUri, "path");
+        path.SetAttribute("d", d);
+        return path;
+    }
 
     public global::Aspose.Html.Dom.Svg.DataTypes.SVGPoint GetPointAtLength(float arg0)
     {

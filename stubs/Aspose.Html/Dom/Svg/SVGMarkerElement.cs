@@ -11,7 +11,7 @@ public partial class SVGMarkerElement : global::Aspose.Html.Dom.Svg.SVGElement
     public object PreserveAspectRatio { get; set; }
     public object RefX { get; set; }
     public object RefY { get; set; }
-    public void SetOrientToAngle(global::Aspose.Html.Dom.Svg.DataTypes.SVGAngle arg0) => throw new System.NotSupportedException("not provided by the stand-in");
-    public void SetOrientToAuto() => throw new System.NotSupportedException("not provided by the stand-in");
+    public void SetOrientToAngle(global::Aspose.Html.Dom.Svg.DataTypes.SVGAngle arg0) => SetAttribute("orient", arg0.ValueAsString);
+    public void SetOrientToAuto() => SetAttribute("orient", "auto");
     public object ViewBox { get; set; }
 }

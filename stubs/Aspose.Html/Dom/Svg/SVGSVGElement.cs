@@ -3,8 +3,11 @@ namespace Aspose.Html.Dom.Svg;
 
 public partial class SVGSVGElement : global::Aspose.Html.Dom.Svg.SVGGraphicsElement
 {
-    public bool AnimationsPaused() => throw new System.NotSupportedException("not provided by the stand-in");
-    public global::Aspose.Html.Dom.Events.DomEvent CreateEvent(string arg0) => throw new System.NotSupportedException("not provided by the stand-in");
+    // The animation clock is kept, not run: it stands where it was set, paused or not.
+    bool paused;
+    float time;
+    public bool AnimationsPaused() => paused;
+    public global::Aspose.Html.Dom.Events.DomEvent CreateEvent(string arg0) => OwnerDocument.CreateEvent(arg0);
     public global::Aspose.Html.Dom.Svg.DataTypes.SVGAngle CreateSVGAngle() => new();
     public global::Aspose.Html.Dom.Svg.DataTypes.SVGLength CreateSVGLength() => new();
     public global::Aspose.Html.Dom.Svg.DataTypes.SVGMatrix CreateSVGMatrix() => new();
@@ -16,14 +19,14 @@ public partial class SVGSVGElement : global::Aspose.Html.Dom.Svg.SVGGraphicsElem
     static global::Aspose.Html.Dom.Svg.DataTypes.SVGTransform Transform(global::Aspose.Html.Dom.Svg.DataTypes.SVGMatrix m) { var t = new global::Aspose.Html.Dom.Svg.DataTypes.SVGTransform(); t.SetMatrix(m); return t; }
     public float CurrentScale { get; set; }
     public global::Aspose.Html.Dom.Svg.DataTypes.SVGPoint CurrentTranslate { get; set; }
-    public float GetCurrentTime() => throw new System.NotSupportedException("not provided by the stand-in");
+    public float GetCurrentTime() => time;
     public global::Aspose.Html.Dom.Svg.SVGElement GetElementById(string arg0) =>
         Wrap(System.Linq.Enumerable.FirstOrDefault(AngleSharp.Dom.ParentNodeExtensions.Descendants<AngleSharp.Dom.IElement>(Native), e => e.Id == arg0)) as global::Aspose.Html.Dom.Svg.SVGElement;
     public global::Aspose.Html.Dom.Svg.IAbstractSVGAnimatedType<global::Aspose.Html.Dom.Svg.DataTypes.SVGLength> Height { get; set; }
-    public void PauseAnimations() => throw new System.NotSupportedException("not provided by the stand-in");
+    public void PauseAnimations() => paused = true;
     public global::Aspose.Html.Dom.Svg.IAbstractSVGAnimatedType<global::Aspose.Html.Dom.Svg.DataTypes.SVGPreserveAspectRatio> PreserveAspectRatio { get; set; }
-    public void SetCurrentTime(float arg0) => throw new System.NotSupportedException("not provided by the stand-in");
-    public void UnpauseAnimations() => throw new System.NotSupportedException("not provided by the stand-in");
+    public void SetCurrentTime(float arg0) => time = arg0;
+    public void UnpauseAnimations() => paused = false;
     public global::Aspose.Html.Dom.Svg.IAbstractSVGAnimatedType<global::Aspose.Html.Dom.Svg.DataTypes.SVGRect> ViewBox { get; set; }
     public global::Aspose.Html.Dom.Svg.IAbstractSVGAnimatedType<global::Aspose.Html.Dom.Svg.DataTypes.SVGLength> Width { get; set; }
     public global::Aspose.Html.Dom.Svg.IAbstractSVGAnimatedType<global::Aspose.Html.Dom.Svg.DataTypes.SVGLength> X { get; set; }

@@ -4,7 +4,7 @@ namespace Aspose.Html.Dom.Svg;
 public partial class SVGTextContentElement : global::Aspose.Html.Dom.Svg.SVGGraphicsElement
 {
     public float GetComputedTextLength() => throw new System.NotSupportedException("not provided by the stand-in");
-    public long GetNumberOfChars() => throw new System.NotSupportedException("not provided by the stand-in");
+    public long GetNumberOfChars() => TextContent.Length;  // the text content's length, as SVG counts characters
     public global::Aspose.Html.Dom.Svg.IAbstractSVGAnimatedType<global::Aspose.Html.Dom.Svg.EnumsNs.SVGTextContentElement.SVGTextContentElementLengthAdjust> LengthAdjust { get; set; }
     public global::Aspose.Html.Dom.Svg.IAbstractSVGAnimatedType<global::Aspose.Html.Dom.Svg.DataTypes.SVGLength> TextLength { get; set; }
 }

@@ -4,6 +4,6 @@ namespace Aspose.Html.Dom.Svg.Events;
 public partial class TimeEvent : global::Aspose.Html.Dom.Events.Event
 {
     public long Detail { get; set; }
-    public void InitTimeEvent(string arg0, global::Aspose.Html.Dom.Views.IAbstractView arg1, long arg2) => throw new System.NotSupportedException("not provided by the stand-in");
+    public void InitTimeEvent(string arg0, global::Aspose.Html.Dom.Views.IAbstractView arg1, long arg2) { InitEvent(arg0, false, false); (View, Detail) = (arg1, arg2); }
     public object View { get; set; }
 }

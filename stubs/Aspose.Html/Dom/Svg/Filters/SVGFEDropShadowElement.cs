@@ -8,7 +8,7 @@ public partial class SVGFEDropShadowElement : global::Aspose.Html.Dom.Svg.SVGEle
     public object Height { get; set; }
     public object In1 { get; set; }
     public object Result { get; set; }
-    public void SetStdDeviation(float arg0, float arg1) => throw new System.NotSupportedException("not provided by the stand-in");
+    public void SetStdDeviation(float arg0, float arg1) => SetAttribute("stdDeviation", System.FormattableString.Invariant($"{arg0} {arg1}"));
     public object StdDeviationX { get; set; }
     public object StdDeviationY { get; set; }
     public object Width { get; set; }

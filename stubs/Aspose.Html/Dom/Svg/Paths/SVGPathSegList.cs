@@ -1,6 +1,6 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Svg.Paths.SVGPathSegList.
 // Parse reads path data (`d`) into segments, up to the first error as SVG renders it; Runs gives
-// the outline of a path of straight segments.
+// the outline of a path of lines and curves.
 using System.Collections.Generic;
 using System.Globalization;
 using System.Text.RegularExpressions;
@@ -66,15 +66,20 @@ public partial class SVGPathSegList : global::Aspose.Html.Dom.Svg.Collections.SV
         return list;
     }
 
-    // One run of points a subpath, in absolute coordinates; curves and arcs are not measured here.
+    // One run of points a subpath, in absolute coordinates; curves are flattened into 32 lines, arcs are not measured here.
     internal List<List<(double X, double Y)>> Runs()
     {
+        const int Steps = 32;
         var runs = new List<List<(double X, double Y)>>();
         List<(double X, double Y)> run = null;
         double x = 0, y = 0, sx = 0, sy = 0;
+        (double X, double Y) ctl = (0, 0);
+        char kind = ' ';
         foreach (var s in items)
         {
-            bool move = s is SVGPathSegMovetoAbs or SVGPathSegMovetoRel;
+            bool move = s is SVGPathSegMovetoAbs or SVGPathSegMovetoRel, afterC = kind == 'C', afterQ = kind == 'Q';
+            (double X, double Y) p0 = (x, y), mirror = (2 * x - ctl.X, 2 * y - ctl.Y);
+            (double X, double Y)? a = null, b = null, q = null;  // a cubic's control points, a quadratic's one
             switch (s)
             {
                 case SVGPathSegMovetoAbs m: x = m.X; y = m.Y; break;
@@ -86,14 +91,32 @@ public partial class SVGPathSegList : global::Aspose.Html.Dom.Svg.Collections.SV
                 case SVGPathSegLinetoVerticalAbs v: y = v.Y; break;
                 case SVGPathSegLinetoVerticalRel v: y += v.Y; break;
                 case SVGPathSegClosePath: x = sx; y = sy; break;
-                default: throw new System.NotSupportedException("The stand-in measures paths of straight segments only.");
+                case SVGPathSegCurvetoCubicAbs c: (a, b, x, y) = ((c.X1, c.Y1), (c.X2, c.Y2), c.X, c.Y); break;
+                case SVGPathSegCurvetoCubicRel c: (a, b, x, y) = ((x + c.X1, y + c.Y1), (x + c.X2, y + c.Y2), x + c.X, y + c.Y); break;
+                case SVGPathSegCurvetoCubicSmoothAbs c: (a, b, x, y) = (afterC ? mirror : p0, (c.X2, c.Y2), c.X, c.Y); break;
+                case SVGPathSegCurvetoCubicSmoothRel c: (a, b, x, y) = (afterC ? mirror : p0, (x + c.X2, y + c.Y2), x + c.X, y + c.Y); break;
+                case SVGPathSegCurvetoQuadraticAbs c: (q, x, y) = ((c.X1, c.Y1), c.X, c.Y); break;
+                case SVGPathSegCurvetoQuadraticRel c: (q, x, y) = ((x + c.X1, y + c.Y1), x + c.X, y + c.Y); break;
+                case SVGPathSegCurvetoQuadraticSmoothAbs c: (q, x, y) = (afterQ ? mirror : p0, c.X, c.Y); break;
+                case SVGPathSegCurvetoQuadraticSmoothRel c: (q, x, y) = (afterQ ? mirror : p0, x + c.X, y + c.Y); break;
+                default: throw new System.NotSupportedException("The stand-in measures paths of lines and curves only.");
             }
+            kind = ' ';
+            if (q is { } k) (a, b, kind, ctl) = ((p0.X + 2 * (k.X - p0.X) / 3, p0.Y + 2 * (k.Y - p0.Y) / 3), (x + 2 * (k.X - x) / 3, y + 2 * (k.Y - y) / 3), 'Q', k);
+            else if (b is { } last) (kind, ctl) = ('C', last);
             if (move || run == null)
             {
                 runs.Add(run = new() { (x, y) });
                 (sx, sy) = (x, y);
+                continue;
             }
-            else run.Add((x, y));
+            if (a is { } c1 && b is { } c2)
+                for (int i = 1; i < Steps; i++)
+                {
+                    double t = (double)i / Steps, u = 1 - t;
+                    run.Add((u * u * u * p0.X + 3 * u * u * t * c1.X + 3 * u * t * t * c2.X + t * t * t * x, u * u * u * p0.Y + 3 * u * u * t * c1.Y + 3 * u * t * t * c2.Y + t * t * t * y));
+                }
+            run.Add((x, y));
         }
         return runs;
     }

@@ -4,6 +4,8 @@ namespace Aspose.Html.Toolkit.Markdown.Syntax;
 public partial class AutoLinkSyntaxNode : global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxNode
 {
     public override void Accept(global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxVisitor visitor) => visitor.VisitLink(this);
-    public string GetUri() => throw new System.NotSupportedException("not provided by the stand-in");
-    public bool IsMail() => throw new System.NotSupportedException("not provided by the stand-in");
+    internal bool? Mail;
+    public string GetUri() => OwnText().Trim('<', '>');
+    // A mail address has no scheme, so no colon.
+    public bool IsMail() => Mail ?? !GetUri().Contains(':');
 }

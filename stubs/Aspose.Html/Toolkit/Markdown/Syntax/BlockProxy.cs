@@ -3,5 +3,7 @@ namespace Aspose.Html.Toolkit.Markdown.Syntax;
 
 public partial class BlockProxy : global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxNode
 {
-    public object GetTarget() => throw new System.NotSupportedException("not provided by the stand-in");
+    internal MarkdownSyntaxNode Target;
+    public MarkdownSyntaxNode GetTarget() => Target;
+    internal override void Write(MarkdownTextWriter writer) => Target.Write(writer);
 }

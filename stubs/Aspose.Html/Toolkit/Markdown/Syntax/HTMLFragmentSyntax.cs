@@ -4,6 +4,6 @@ namespace Aspose.Html.Toolkit.Markdown.Syntax;
 public partial class HTMLFragmentSyntax : global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxNode
 {
     public override void Accept(global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxVisitor visitor) => visitor.VisitHtml(this);
-    public string GetContent() => throw new System.NotSupportedException("not provided by the stand-in");
-    public void SetContent(string arg0) => throw new System.NotSupportedException("not provided by the stand-in");
+    public string GetContent() => Opening.TrimStart('\n');
+    public void SetContent(string content) => Opening = Opening.Substring(0, Opening.Length - GetContent().Length) + (content ?? throw new System.ArgumentNullException(nameof(content)));
 }

@@ -4,5 +4,6 @@ namespace Aspose.Html.Toolkit.Markdown.Syntax;
 public partial class HardBreakSyntaxNode : global::Aspose.Html.Toolkit.Markdown.Syntax.LineBreakSyntaxNode
 {
     public override void Accept(global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxVisitor visitor) => visitor.VisitLineBreak(this);
-    public string GetBreakingTag() => throw new System.NotSupportedException("not provided by the stand-in");
+    // A backslash or the spaces before the line end.
+    public string GetBreakingTag() => OwnText().TrimEnd('\n', '\r');
 }

@@ -4,7 +4,9 @@ namespace Aspose.Html.Toolkit.Markdown.Syntax;
 public partial class InlineImageSyntaxNode : global::Aspose.Html.Toolkit.Markdown.Syntax.InlineSyntaxNode
 {
     public override void Accept(global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxVisitor visitor) => visitor.VisitImage(this);
-    public string GetAltText() => throw new System.NotSupportedException("not provided by the stand-in");
-    public object GetDestination() => throw new System.NotSupportedException("not provided by the stand-in");
-    public object GetTitle() => throw new System.NotSupportedException("not provided by the stand-in");
+    internal LinkDestinationSyntaxNode Destination;
+    internal LinkTitleSyntaxNode Title;
+    public string GetAltText() => string.Concat(Children);
+    public LinkDestinationSyntaxNode GetDestination() => Destination;
+    public LinkTitleSyntaxNode GetTitle() => Title;
 }

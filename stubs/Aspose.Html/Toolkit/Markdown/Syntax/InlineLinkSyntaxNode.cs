@@ -4,6 +4,8 @@ namespace Aspose.Html.Toolkit.Markdown.Syntax;
 public partial class InlineLinkSyntaxNode : global::Aspose.Html.Toolkit.Markdown.Syntax.InlineSyntaxNode
 {
     public override void Accept(global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxVisitor visitor) => visitor.VisitLink(this);
-    public object GetDestination() => throw new System.NotSupportedException("not provided by the stand-in");
-    public object GetTitle() => throw new System.NotSupportedException("not provided by the stand-in");
+    internal LinkDestinationSyntaxNode Destination;
+    internal LinkTitleSyntaxNode Title;
+    public LinkDestinationSyntaxNode GetDestination() => Destination;
+    public LinkTitleSyntaxNode GetTitle() => Title;
 }

@@ -3,6 +3,7 @@ namespace Aspose.Html.Toolkit.Markdown.Syntax;
 
 public partial class InlineProxy : global::Aspose.Html.Toolkit.Markdown.Syntax.InlineSyntaxNode
 {
-    public object GetTarget() => throw new System.NotSupportedException("not provided by the stand-in");
-    public void WriteTo(global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownTextWriter arg0) => throw new System.NotSupportedException("not provided by the stand-in");
+    internal MarkdownSyntaxNode Target;
+    public MarkdownSyntaxNode GetTarget() => Target;
+    internal override void Write(MarkdownTextWriter writer) => Target.Write(writer);
 }

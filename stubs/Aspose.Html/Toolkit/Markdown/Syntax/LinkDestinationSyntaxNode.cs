@@ -3,5 +3,5 @@ namespace Aspose.Html.Toolkit.Markdown.Syntax;
 
 public partial class LinkDestinationSyntaxNode : global::Aspose.Html.Toolkit.Markdown.Syntax.InlineSyntaxNode
 {
-    public string GetValue() => throw new System.NotSupportedException("not provided by the stand-in");
+    public string GetValue() { string text = OwnText(); return text.StartsWith('<') && text.EndsWith('>') ? text[1..^1] : text; }
 }

@@ -4,10 +4,16 @@ namespace Aspose.Html.Toolkit.Markdown.Syntax;
 public partial class LinkReferenceDefinitionSyntaxNode : global::Aspose.Html.Toolkit.Markdown.Syntax.LeafBlockSyntaxNode
 {
     public override void Accept(global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxVisitor visitor) => visitor.VisitLinkReferenceDefinition(this);
-    public object GetDestination() => throw new System.NotSupportedException("not provided by the stand-in");
-    public object GetLabel() => throw new System.NotSupportedException("not provided by the stand-in");
-    public object GetTitle() => throw new System.NotSupportedException("not provided by the stand-in");
-    public void SetDestination(global::Aspose.Html.Toolkit.Markdown.Syntax.LinkDestinationSyntaxNode arg0) => throw new System.NotSupportedException("not provided by the stand-in");
-    public void SetLabel(global::Aspose.Html.Toolkit.Markdown.Syntax.TextSyntaxNode arg0) => throw new System.NotSupportedException("not provided by the stand-in");
-    public void SetTitle(global::Aspose.Html.Toolkit.Markdown.Syntax.LinkTitleSyntaxNode arg0) => throw new System.NotSupportedException("not provided by the stand-in");
+    internal TextSyntaxNode Label;
+    internal LinkDestinationSyntaxNode Destination;
+    internal LinkTitleSyntaxNode Title;
+    // After a change, the definition is written anew from its parts: [label]: destination "title".
+    void Rewrite() => Opening = Opening.Substring(0, Opening.Length - Opening.TrimStart('\n').Length)
+        + "[" + Label + "]: " + Destination + (Title == null ? "" : " " + Title);
+    public LinkDestinationSyntaxNode GetDestination() => Destination;
+    public TextSyntaxNode GetLabel() => Label;
+    public LinkTitleSyntaxNode GetTitle() => Title;
+    public void SetDestination(LinkDestinationSyntaxNode destination) { Destination = destination ?? throw new System.ArgumentNullException(nameof(destination)); Rewrite(); }
+    public void SetLabel(TextSyntaxNode label) { Label = label ?? throw new System.ArgumentNullException(nameof(label)); Rewrite(); }
+    public void SetTitle(LinkTitleSyntaxNode title) { Title = title; Rewrite(); }
 }

@@ -3,5 +3,6 @@ namespace Aspose.Html.Toolkit.Markdown.Syntax;
 
 public partial class LinkTitleSyntaxNode : global::Aspose.Html.Toolkit.Markdown.Syntax.InlineSyntaxNode
 {
-    public string GetValue() => throw new System.NotSupportedException("not provided by the stand-in");
+    // The title without its quotes or parentheses.
+    public string GetValue() { string text = OwnText(); return text.Length >= 2 ? text[1..^1] : text; }
 }

@@ -14,9 +14,11 @@ public partial class MarkdownSyntaxNode : global::Aspose.Html.Toolkit.Markdown.S
     public MarkdownSyntaxNode AppendChild(MarkdownSyntaxNode node) => InsertBefore(node, null);
     public NodeList<MarkdownSyntaxNode> ChildNodes() => new(children);
     public MarkdownSyntaxNode FirstChild => children.Count > 0 ? children[0] : null;
-    public object GetLeadingTrivia() => throw new System.NotSupportedException("not provided by the stand-in");
+    // The blank space before the node's own text (blank lines, indentation) and after it (line end).
+    public TriviaCollection GetLeadingTrivia() => new(Opening.Substring(0, Opening.Length - Opening.TrimStart().Length));
+    internal IReadOnlyList<MarkdownSyntaxNode> Children => children;
     public MarkdownSyntaxTree GetSyntaxTree() { var n = this; while (n.Parent != null) n = n.Parent; return n as MarkdownSyntaxTree; }
-    public object GetTrailingTrivia() => throw new System.NotSupportedException("not provided by the stand-in");
+    public TriviaCollection GetTrailingTrivia() => new(Closing.Substring(Closing.TrimEnd().Length));
     public MarkdownSyntaxNode InsertBefore(MarkdownSyntaxNode node, MarkdownSyntaxNode child)
     {
         if (node == null) throw new System.ArgumentNullException(nameof(node));
@@ -50,7 +52,7 @@ public partial class MarkdownSyntaxNode : global::Aspose.Html.Toolkit.Markdown.S
         return child;
     }
     public void WriteTo(global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownTextWriter writer) { Write(writer); writer.Flush(); }
-    internal void Write(MarkdownTextWriter writer)
+    internal virtual void Write(MarkdownTextWriter writer)
     {
         writer.Write(Opening);
         if (LinePrefix != null) writer.PushPrefix(FirstLinePrefix ?? LinePrefix, LinePrefix);
@@ -58,5 +60,7 @@ public partial class MarkdownSyntaxNode : global::Aspose.Html.Toolkit.Markdown.S
         if (LinePrefix != null) writer.PopPrefix();
         writer.Write(Closing);
     }
+    // The node's own text, without the blank lines before it.
+    internal string OwnText() => ToString().TrimStart('\n');
     public override string ToString() { var writer = new MarkdownTextWriter(); Write(writer); return writer.ToString(); }
 }

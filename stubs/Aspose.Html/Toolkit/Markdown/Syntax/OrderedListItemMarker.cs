@@ -3,6 +3,6 @@ namespace Aspose.Html.Toolkit.Markdown.Syntax;
 
 public partial class OrderedListItemMarker : global::Aspose.Html.Toolkit.Markdown.Syntax.ListItemMarker
 {
-    public string GetDelimiter() => throw new System.NotSupportedException("not provided by the stand-in");
-    public int GetIndex() => throw new System.NotSupportedException("not provided by the stand-in");
+    public string GetDelimiter() => Text.Trim()[^1..];
+    public int GetIndex() => int.Parse(Text.Trim()[..^1]);
 }

@@ -4,6 +4,6 @@ namespace Aspose.Html.Toolkit.Markdown.Syntax;
 public partial class OrderedListSyntaxNode : global::Aspose.Html.Toolkit.Markdown.Syntax.ListSyntaxNode
 {
     public override void Accept(global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxVisitor visitor) => visitor.VisitList(this);
-    public string GetDelimiter() => throw new System.NotSupportedException("not provided by the stand-in");
-    public int GetStart() => throw new System.NotSupportedException("not provided by the stand-in");
+    public string GetDelimiter() => (FirstMarker as OrderedListItemMarker)?.GetDelimiter() ?? ".";
+    public int GetStart() => (FirstMarker as OrderedListItemMarker)?.GetIndex() ?? 1;
 }

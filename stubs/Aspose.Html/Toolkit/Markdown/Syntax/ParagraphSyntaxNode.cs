@@ -4,5 +4,5 @@ namespace Aspose.Html.Toolkit.Markdown.Syntax;
 public partial class ParagraphSyntaxNode : global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxNode
 {
     public override void Accept(global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxVisitor visitor) => visitor.VisitParagraph(this);
-    public object GetContent() => throw new System.NotSupportedException("not provided by the stand-in");
+    public NodeList<MarkdownSyntaxNode> GetContent() => ChildNodes();
 }

@@ -4,6 +4,7 @@ namespace Aspose.Html.Toolkit.Markdown.Syntax;
 public partial class ReferenceImageSyntaxNode : global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxNode
 {
     public override void Accept(global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxVisitor visitor) => visitor.VisitReferenceImage(this);
-    public string GetAltText() => throw new System.NotSupportedException("not provided by the stand-in");
-    public string GetLabel() => throw new System.NotSupportedException("not provided by the stand-in");
+    internal string Label;
+    public string GetAltText() => string.Concat(Children);
+    public string GetLabel() => Label;
 }

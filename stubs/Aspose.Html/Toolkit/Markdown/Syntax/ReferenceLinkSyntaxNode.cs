@@ -4,6 +4,8 @@ namespace Aspose.Html.Toolkit.Markdown.Syntax;
 public partial class ReferenceLinkSyntaxNode : global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxNode
 {
     public override void Accept(global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxVisitor visitor) => visitor.VisitReferenceLink(this);
-    public object GetContent() => throw new System.NotSupportedException("not provided by the stand-in");
-    public object GetLabel() => throw new System.NotSupportedException("not provided by the stand-in");
+    internal InlineContainerSyntaxNode Label;
+    // The link text is the node's one child, an inline container.
+    public InlineContainerSyntaxNode GetContent() => FirstChild as InlineContainerSyntaxNode;
+    public InlineContainerSyntaxNode GetLabel() => Label;
 }

@@ -3,5 +3,5 @@ namespace Aspose.Html.Toolkit.Markdown.Syntax;
 
 public partial class TableCellSyntaxNode : global::Aspose.Html.Toolkit.Markdown.Syntax.LeafBlockSyntaxNode
 {
-    public string GetValue() => throw new System.NotSupportedException("not provided by the stand-in");
+    public string GetValue() => OwnText().Trim();
 }

@@ -3,5 +3,5 @@ namespace Aspose.Html.Toolkit.Markdown.Syntax;
 
 public partial class TaskListItemMarker : global::Aspose.Html.Toolkit.Markdown.Syntax.ListItemMarker
 {
-    public bool IsChecked() => throw new System.NotSupportedException("not provided by the stand-in");
+    public bool IsChecked() => Text.Trim('[', ']', ' ').Length > 0;
 }

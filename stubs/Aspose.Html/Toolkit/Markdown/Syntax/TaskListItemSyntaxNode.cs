@@ -3,5 +3,6 @@ namespace Aspose.Html.Toolkit.Markdown.Syntax;
 
 public partial class TaskListItemSyntaxNode : global::Aspose.Html.Toolkit.Markdown.Syntax.ListItemSyntaxNode
 {
-    public bool IsChecked() => throw new System.NotSupportedException("not provided by the stand-in");
+    internal TaskListItemMarker Task;
+    public bool IsChecked() => Task.IsChecked();
 }

@@ -4,5 +4,5 @@ namespace Aspose.Html.Toolkit.Markdown.Syntax;
 public partial class UnorderedListSyntaxNode : global::Aspose.Html.Toolkit.Markdown.Syntax.ListSyntaxNode
 {
     public override void Accept(global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxVisitor visitor) => visitor.VisitList(this);
-    public string GetMarker() => throw new System.NotSupportedException("not provided by the stand-in");
+    public string GetMarker() => FirstMarker?.Text.Trim() ?? "-";
 }

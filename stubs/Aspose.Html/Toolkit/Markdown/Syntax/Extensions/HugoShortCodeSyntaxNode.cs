@@ -3,7 +3,8 @@ namespace Aspose.Html.Toolkit.Markdown.Syntax.Extensions;
 
 public partial class HugoShortCodeSyntaxNode : global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxNode
 {
-    public object GetParameter(int arg0) => throw new System.NotSupportedException("not provided by the stand-in");
-    public int GetParametersCount() => throw new System.NotSupportedException("not provided by the stand-in");
-    public bool IsEndTag() => throw new System.NotSupportedException("not provided by the stand-in");
+    // The parameters are the node's children.
+    public ShortCodeParameterSyntaxNode GetParameter(int index) => (ShortCodeParameterSyntaxNode)Children[index];
+    public int GetParametersCount() => Children.Count;
+    public bool IsEndTag() => Opening.TrimStart('{', '<', '%', ' ').StartsWith('/');
 }

@@ -3,7 +3,10 @@ namespace Aspose.Html.Toolkit.Markdown.Syntax.Extensions;
 
 public partial class ShortCodeParameterSyntaxNode : global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxNode
 {
-    public string GetName() => throw new System.NotSupportedException("not provided by the stand-in");
-    public string GetValue() => throw new System.NotSupportedException("not provided by the stand-in");
-    public void SetValue(string arg0) => throw new System.NotSupportedException("not provided by the stand-in");
+    // Written as ` name="value"`, or ` "value"` for a parameter given by position.
+    internal string Name, Quote = "", Value;
+    internal void Rewrite() => Opening = " " + (Name == null ? "" : Name + "=") + Quote + Value + Quote;
+    public string GetName() => Name;
+    public string GetValue() => Value;
+    public void SetValue(string value) { Value = value ?? throw new System.ArgumentNullException(nameof(value)); Rewrite(); }
 }

@@ -10,9 +10,11 @@ using Node = global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxNode;
 
 // Parses CommonMark by handing on to Markdig, then maps Markdig's blocks and inlines onto the syntax
 // nodes. Each node keeps the source text it stands for, so the tree writes back what was parsed.
+// GitHub's pipe tables and task lists are understood as well.
 public partial class MarkdownParser
 {
-    static readonly Markdig.MarkdownPipeline Pipeline = Markdig.MarkdownExtensions.UsePreciseSourceLocation(new Markdig.MarkdownPipelineBuilder()).Build();
+    static readonly Markdig.MarkdownPipeline Pipeline = Markdig.MarkdownExtensions.UseTaskLists(Markdig.MarkdownExtensions.UsePipeTables(
+        Markdig.MarkdownExtensions.UsePreciseSourceLocation(new Markdig.MarkdownPipelineBuilder()))).Build();
 
     public MarkdownParser() { }
     public MarkdownSyntaxTree Parse(System.IO.Stream stream) => Parse(new System.IO.StreamReader(stream ?? throw new System.ArgumentNullException(nameof(stream))).ReadToEnd());
@@ -63,7 +65,9 @@ public partial class MarkdownParser
             CodeBlock c => Raw(new IndentedCodeBlockSyntaxNode(), c),
             ThematicBreakBlock t => Raw(new ThematicBreakSyntaxNode(), t),
             HtmlBlock html => Raw(new HTMLFragmentSyntax(), html),
-            LinkReferenceDefinition d => Raw(new LinkReferenceDefinitionSyntaxNode(), d),
+            LinkReferenceDefinition d => Raw(new LinkReferenceDefinitionSyntaxNode { Label = Text(d.LabelSpan), Destination = Part(new LinkDestinationSyntaxNode(), d.UrlSpan),
+                Title = d.TitleSpan.IsEmpty ? null : Part(new LinkTitleSyntaxNode(), d.TitleSpan) }, d),
+            Markdig.Extensions.Tables.Table t => Table(t),
             _ => throw new MarkdownException("The parser gave an unexpected block: " + block.GetType().Name),
         };
 
@@ -78,16 +82,42 @@ public partial class MarkdownParser
         {
             int lineEnd = text.IndexOf('\n', item.Span.Start) is int n && n >= 0 ? n : text.Length;
             string marker = Slice(item.Span.Start, item.Count > 0 ? System.Math.Min(item[0].Span.Start, lineEnd) : lineEnd);
-            return Container(new ListItemSyntaxNode { FirstLinePrefix = marker, LinePrefix = new string(' ', marker.Length) }, item);
+            var task = (item.Count > 0 ? item[0] as ParagraphBlock : null)?.Inline?.FirstChild as Markdig.Extensions.TaskLists.TaskList;
+            ListItemSyntaxNode node = task == null ? new ListItemSyntaxNode() : new TaskListItemSyntaxNode { Task = new TaskListItemMarker { Text = Slice(task.Span.Start, task.Span.End + 1) } };
+            (node.FirstLinePrefix, node.LinePrefix, node.Marker) = (marker, new string(' ', marker.Length), ListItemMarker.Of(marker.TrimEnd() + " "));
+            return Container(node, item);
         }
 
         Node Leaf(Node node, LeafBlock block)
         {
             var inlines = block.Inline;
-            if (inlines?.FirstChild == null) return Raw(node, block);
-            node.Opening = Slice(block.Span.Start, inlines.FirstChild.Span.Start);
-            foreach (var inline in inlines) node.AppendChild(Inline(inline));
-            node.Closing = Unindent(Slice(inlines.LastChild.Span.End + 1, block.Span.End + 1), block.Column) + "\n";
+            // A task item's "[x]" stays in the text before the paragraph's inlines.
+            var first = inlines?.FirstChild is Markdig.Extensions.TaskLists.TaskList ? inlines.FirstChild.NextSibling : inlines?.FirstChild;
+            if (first == null) return Raw(node, block);
+            node.Opening = Slice(block.Span.Start, first.Span.Start);
+            for (var inline = first; inline != null; inline = inline.NextSibling) node.AppendChild(Inline(inline));
+            // The rest of the last line (a heading's closing '#'s lie past the block's span).
+            int end = text.IndexOf('\n', block.Span.End) is int n && n >= 0 ? n : text.Length;
+            node.Closing = Unindent(Slice(inlines.LastChild.Span.End + 1, end), block.Column) + "\n";
+            return node;
+        }
+
+        // Each line of a table is a row of cells between its pipes.
+        Node Table(Markdig.Extensions.Tables.Table table)
+        {
+            var node = new TableSyntaxNode();
+            foreach (var line in Raw(new TableSyntaxNode(), table).Opening.Split('\n'))
+            {
+                var row = new TableRowSyntaxNode { Closing = "\n" };
+                for (int start = 0, i = 0; i <= line.Length; i++)
+                {
+                    if (i < line.Length && (line[i] != '|' || i > 0 && line[i - 1] == '\\')) continue;
+                    if (i > start) row.AppendCell(new TableCellSyntaxNode()).AppendChild(new TextSyntaxNode(SourceText.From(line), new TextSpan(start, i - start)));
+                    if (i < line.Length) row.AppendDelimiter(new TableDelimiterSyntaxNode { Opening = "|" });
+                    start = i + 1;
+                }
+                node.AppendRow(row);
+            }
             return node;
         }
 
@@ -108,15 +138,23 @@ public partial class MarkdownParser
                     return Wrap(new EmphasisSyntaxNode { Type = emphasis.DelimiterCount >= 2 ? Emphasis.Strong : Emphasis.Regular }, emphasis);
                 case LinkInline link:
                     bool reference = link.IsShortcut || link.LocalLabel != LocalLabel.None;
-                    return Wrap(link.IsImage ? (reference ? new ReferenceImageSyntaxNode() : new InlineImageSyntaxNode())
-                        : reference ? new ReferenceLinkSyntaxNode() : new InlineLinkSyntaxNode(), link);
+                    var (to, title) = (Part(new LinkDestinationSyntaxNode(), link.UrlSpan), link.TitleSpan.IsEmpty ? null : Part(new LinkTitleSyntaxNode(), link.TitleSpan));
+                    if (!reference) return Wrap(link.IsImage ? new InlineImageSyntaxNode { Destination = to, Title = title } : new InlineLinkSyntaxNode { Destination = to, Title = title }, link);
+                    if (link.IsImage) return Wrap(new ReferenceImageSyntaxNode { Label = link.Label }, link);
+                    // A reference link's text goes into one inline container, its content.
+                    var content = Wrap(new InlineContainerSyntaxNode(), link);
+                    var (opening, closing) = (content.Opening, content.Closing);
+                    content.Opening = content.Closing = "";
+                    var label = new InlineContainerSyntaxNode();
+                    label.AppendChild(new TextSyntaxNode(SourceText.From(link.Label ?? ""), new TextSpan(0, (link.Label ?? "").Length)));
+                    return new ReferenceLinkSyntaxNode { Opening = opening, Closing = closing, Label = label }.AppendChild(content).Parent;
                 case LineBreakInline lineBreak:
                     return lineBreak.IsHard ? new HardBreakSyntaxNode { Opening = lineBreak.IsBackslash ? "\\\n" : "  \n" } : new SoftBreakSyntaxNode { Opening = "\n" };
             }
             Node node = inline switch
             {
                 CodeInline => new CodeSpanSyntaxNode(),
-                AutolinkInline => new AutoLinkSyntaxNode(),
+                AutolinkInline autolink => new AutoLinkSyntaxNode { Mail = autolink.IsEmail },
                 HtmlInline => new HTMLFragmentSyntax(),
                 HtmlEntityInline => new CharacterReferenceSyntaxNode(),
                 _ => throw new MarkdownException("The parser gave an unexpected inline: " + inline.GetType().Name),
@@ -133,6 +171,9 @@ public partial class MarkdownParser
             node.Closing = Slice(inline.LastChild.Span.End + 1, inline.Span.End + 1);
             return node;
         }
+
+        TextSyntaxNode Text(Markdig.Syntax.SourceSpan span) => new(source, new TextSpan(span.Start, System.Math.Max(0, span.Length)));
+        T Part<T>(T node, Markdig.Syntax.SourceSpan span) where T : Node { node.Opening = span.IsEmpty ? "" : Slice(span.Start, span.End + 1); return node; }
 
         string Slice(int start, int end) => end > start ? text.Substring(start, end - start) : "";
 

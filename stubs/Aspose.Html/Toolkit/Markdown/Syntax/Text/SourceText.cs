@@ -1,25 +1,27 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Toolkit.Markdown.Syntax.Text.SourceText.
 namespace Aspose.Html.Toolkit.Markdown.Syntax.Text;
 
+using System.Linq;
+
 // The text a tree was parsed from, or a node was made from.
 public partial class SourceText
 {
     readonly string text;
-    SourceText(string text) { this.text = text; }
-    public void CopyTo(int arg0, char[] arg1, int arg2, int arg3) => throw new System.NotSupportedException("not provided by the stand-in");
-    public System.Text.Encoding Encoding { get; set; }
-    public static object From(global::Aspose.Html.Toolkit.Markdown.Syntax.Text.SourceText[] arg0) => throw new System.NotSupportedException("not provided by the stand-in");
-    public static SourceText From(string text) => new(text ?? throw new System.ArgumentNullException(nameof(text)));
-    public static object From(string arg0, System.Text.Encoding arg1) => throw new System.NotSupportedException("not provided by the stand-in");
-    public object GetText() => throw new System.NotSupportedException("not provided by the stand-in");
-    public object GetText(int arg0) => throw new System.NotSupportedException("not provided by the stand-in");
-    public object GetText(global::Aspose.Html.Toolkit.Markdown.Syntax.Text.TextSpan arg0) => throw new System.NotSupportedException("not provided by the stand-in");
+    SourceText(string text, System.Text.Encoding encoding) { this.text = text ?? throw new System.ArgumentNullException(nameof(text)); Encoding = encoding; }
+    public void CopyTo(int sourceIndex, char[] destination, int destinationIndex, int count) => text.CopyTo(sourceIndex, destination, destinationIndex, count);
+    public System.Text.Encoding Encoding { get; }
+    public static SourceText From(SourceText[] texts) => new(string.Concat(texts.Select(t => t.text)), texts.FirstOrDefault()?.Encoding);
+    public static SourceText From(string text) => new(text, null);
+    public static SourceText From(string text, System.Text.Encoding encoding) => new(text, encoding);
+    public SourceText GetText() => this;
+    public SourceText GetText(int start) => GetText(new TextSpan(start, text.Length - start));
+    public SourceText GetText(TextSpan span) => new(ToString(span), Encoding);
     public int Length => text.Length;
-    public object Lines { get; set; }
-    public global::Aspose.Html.Toolkit.Markdown.Syntax.Text.TextSpan Span => new(0, text.Length);
-    public ushort this[int index] { get => throw new System.NotSupportedException("not provided by the stand-in"); }
-    public string ToString(int arg0) => throw new System.NotSupportedException("not provided by the stand-in");
-    public string ToString(int arg0, int arg1) => throw new System.NotSupportedException("not provided by the stand-in");
-    public string ToString(global::Aspose.Html.Toolkit.Markdown.Syntax.Text.TextSpan span) => text.Substring(span.Start, span.Length);
+    public TextLineCollection Lines => new(text);
+    public TextSpan Span => new(0, text.Length);
+    public char this[int index] => text[index];
+    public string ToString(int start) => text.Substring(start);
+    public string ToString(int start, int length) => text.Substring(start, length);
+    public string ToString(TextSpan span) => text.Substring(span.Start, span.Length);
     public override string ToString() => text;
 }
