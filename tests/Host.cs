@@ -74,6 +74,9 @@ public static unsafe class Host
         return v;
     }
 
+    /// <summary>Sets the host's own pending error, as a failing host callback does.</summary>
+    public static void Raise(Exception e) => pending = Handle(e);
+
     /// <summary>Takes the host's pending error, leaving none.</summary>
     public static Exception TakeError()
     {

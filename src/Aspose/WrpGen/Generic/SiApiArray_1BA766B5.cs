@@ -301,9 +301,9 @@ public static class SiApiArray_1BA766B5
 			}
 			if (end < 0)
 			{
-				// A negative end gets length + 1 added, not length. With length 5, an end of -1
-				// becomes 5, and an end below -6 stays negative, which makes the range empty.
-				end += (list.Length + 1); 
+				// A negative end gets length added and is clamped at 0. With length 5, an end of -1
+				// becomes 4, and an end below -5 becomes 0, which makes the range empty.
+				end = Math.Max(end + list.Length, 0); 
 			}
 			if (end > list.Length)
 				end = list.Length;

@@ -348,9 +348,9 @@ namespace Aspose.WrpGen.Generic
                     end = array.Length;
                 if (end < 0)
                 {
-                    // A negative end adds Length plus one, so for Length 5 an end of -1 becomes 5
-                    // and -2 becomes 4.
-                    end += array.Length + 1;
+                    // A negative end adds Length and is clamped at 0, so for Length 5 an end of -1
+                    // becomes 4 and -2 becomes 3.
+                    end = Math.Max(end + array.Length, 0);
                 }
                 if (end > array.Length)
                     end = array.Length;

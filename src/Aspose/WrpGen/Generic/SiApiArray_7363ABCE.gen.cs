@@ -323,9 +323,9 @@ namespace Aspose.WrpGen.Generic
                     end = array.Length;
                 if (end < 0)
                 {
-                    // Adds Length + 1, not Length: with length 5, end -1 becomes 5, so negative
-                    // ends work out one place further than a plain offset from the end.
-                    end += array.Length + 1;
+                    // Adds Length and clamps at 0: with length 5, end -1 becomes 4, a plain offset
+                    // from the end.
+                    end = Math.Max(end + array.Length, 0);
                 }
                 if (end > array.Length)
                 {

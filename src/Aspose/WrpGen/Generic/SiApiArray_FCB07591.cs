@@ -222,9 +222,9 @@ namespace Aspose.WrpGen.Generic
 
                 if (hasEnd == 0)
                     end = list.Length;
-                // A negative end adds length + 1, so on length 5 an end of -1 becomes 5, not 4.
+                // A negative end adds length and is clamped at 0, so on length 5 an end of -1 becomes 4.
                 if (end < 0)
-                    end += list.Length + 1;
+                    end = Math.Max(end + list.Length, 0);
                 if (end > list.Length)
                     end = list.Length;
 

@@ -413,9 +413,9 @@ namespace Aspose.WrpGen.Generic
         }
         if (hasEnd == 0)
           end = target.Count;
-        // A negative end is offset by Count + 1, so -1 on five items gives 5.
+        // A negative end is offset by Count and clamped at 0, so -1 on five items gives 4.
         if (end < 0)
-          end += target.Count + 1;
+          end = Math.Max(end + target.Count, 0);
         if (end > target.Count)
           end = target.Count;
         RuleValidationResult x = (RuleValidationResult) GenericMarshaler.ToObjInstance(arg_0);

@@ -433,9 +433,9 @@ namespace Aspose.WrpGen.Generic
                 {
                     if ( end < 0 )
                     {
-                        // A negative end is shifted by Count+1, so with 5 items an end of -1
-                        // becomes 5, then the end is capped at Count.
-                        end += instance.Count+1;
+                        // A negative end is shifted by Count and clamped at 0, so with 5 items an end
+                        // of -1 becomes 4; an end above Count is capped at Count.
+                        end = Math.Max(end + instance.Count, 0);
                     }
                     if ( end > instance.Count )
                         end = instance.Count;

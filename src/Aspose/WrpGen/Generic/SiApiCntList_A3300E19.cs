@@ -402,9 +402,9 @@ namespace Aspose.WrpGen.Generic
                 // items becomes 3.
                 if (start < 0) { start += _list.Count; if (start < 0) { start = 0; } }
                 if (hasEnd == 0) { end = _list.Count; }
-                // A negative end is shifted by Count + 1, so -1 on 5 items becomes 5. An end above
+                // A negative end is shifted by Count, so -1 on 5 items becomes 4. An end above
                 // Count is cut back to Count.
-                if (end < 0) { end += _list.Count + 1; } if (end > _list.Count) { end = _list.Count; }
+                if (end < 0) { end = Math.Max(end + _list.Count, 0); } if (end > _list.Count) { end = _list.Count; }
                 var _item = (Aspose.Html.Dom.Mutations.MutationRecord)GenericMarshaler.ToObjInstance(arg_0);
                 // When the range covers the whole list, the list's own IndexOf is used. Otherwise
                 // the scan uses the default equality comparer over [start, end). Returns -1 when

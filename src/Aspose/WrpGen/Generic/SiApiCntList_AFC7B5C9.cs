@@ -491,10 +491,10 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = list.Count;
 
-                // A negative end adds Count + 1 rather than Count. For example, with Count 5, end
-                // -1 becomes 5, which differs from the host's usual slice semantics.
+                // A negative end adds Count and is clamped at 0. For example, with Count 5, end
+                // -1 becomes 4, as in the host's usual slice semantics.
                 if (end < 0)
-                    end += list.Count + 1;
+                    end = Math.Max(end + list.Count, 0);
                 if (end > list.Count)
                     end = list.Count;
 

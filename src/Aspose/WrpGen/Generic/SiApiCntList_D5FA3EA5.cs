@@ -523,11 +523,11 @@ public static class SiApiCntList_D5FA3EA5
                 end = inst.Count;
             }
                 
-            // Unlike start, a negative end gets Count + 1 added, so with 5 items an end of -1
-            // becomes 5 rather than 4.
+            // Like start, a negative end gets Count added and is clamped at 0, so with 5 items
+            // an end of -1 becomes 4.
             if (end < 0)
             {
-                end += inst.Count + 1;
+                end = Math.Max(end + inst.Count, 0);
             }
 
             if (end > inst.Count)

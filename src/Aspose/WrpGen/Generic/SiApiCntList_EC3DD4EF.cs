@@ -336,10 +336,10 @@ namespace Aspose.WrpGen.Generic
 				}
 				
 				if (hasEnd == 0) end = list.Count;
-				// A negative end gets Count+1 added, not Count. For example, with 5 items an end
-				// of -1 becomes 5, so the last item is still searched.
+				// A negative end gets Count added and is clamped at 0. For example, with 5 items an
+				// end of -1 becomes 4, so the last item is not searched.
 				if (end < 0) {
-					end += list.Count + 1;
+					end = Math.Max(end + list.Count, 0);
 				}
 				if (end > list.Count) end = list.Count;
 				

@@ -586,9 +586,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end gains Count+1 rather than Count. With Count 5, end -1 becomes
-                    // 5, the whole tail, not 4 as Python gives.
-                    end += (list.Count + 1);
+                    // A negative end gains Count and is clamped at 0. With Count 5, end -1 becomes
+                    // 4, as Python gives.
+                    end = Math.Max(end + list.Count, 0);
                 }
                 if (end > list.Count)
                 {

@@ -654,7 +654,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end<0)
                 {
-                    end+=target.Count+1;
+                    end = Math.Max(end + target.Count, 0);
                 }
                 if (end>target.Count)
                 {

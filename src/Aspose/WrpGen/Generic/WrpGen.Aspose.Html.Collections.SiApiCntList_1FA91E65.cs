@@ -632,9 +632,9 @@ namespace Aspose.WrpGen.Generic
                     }
                     if (end < 0)
                     {
-                        // Negative end is shifted by Count + 1 rather than Count. For example,
-                        // with 5 items, end -1 becomes 5.
-                        end += argSelf.Count + 1;
+                        // Negative end is shifted by Count and clamped at 0. For example,
+                        // with 5 items, end -1 becomes 4.
+                        end = Math.Max(end + argSelf.Count, 0);
                     }
                     if (end > argSelf.Count)
                     {

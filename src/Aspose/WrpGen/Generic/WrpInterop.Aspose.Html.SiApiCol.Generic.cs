@@ -274,9 +274,9 @@ public static class SiApiCntList_01D28D09 /*List[MessageHandler]*/ {
             }
             if(hasEnd == 0) end = list.Count;
             if(end < 0) {
-                // A negative end has Count plus 1 added to it. For example, with 5 items, -1
-                // becomes 5.
-                end += 1 + list.Count;
+                // A negative end has Count added to it and is clamped at 0. For example, with
+                // 5 items, -1 becomes 4.
+                end = Math.Max(end + list.Count, 0);
             }
             if(end > list.Count) end = list.Count;
             var arg = (MessageHandler)GenericMarshaler.ToObjInstance(arg_0);

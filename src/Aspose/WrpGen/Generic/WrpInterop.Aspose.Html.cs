@@ -688,9 +688,9 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    // This adds Count + 1, not Count, so end -1 on 5 items becomes 5 and includes
+                    // This adds Count and clamps at 0, so end -1 on 5 items becomes 4 and leaves out
                     // the last item.
-                    end += list.Count + 1;
+                    end = Math.Max(end + list.Count, 0);
                 }
                 if (end > list.Count)
                 {

@@ -11,18 +11,19 @@ namespace Aspose.WrpGen.Interop
 
     public static class PyExceptionFactory
     {
-        /// <summary>The exception for a failed host call: an interrupt when the error is pending on the host, else a callback failure.</summary>
+        /// <summary>The exception for a failed host call: the host already holds its error, so it is the interrupt exception.</summary>
         public static Exception FromOrigin(PyExceptionOrigin origin)
         {
             return origin == PyExceptionOrigin.PyInterrupt ? new PyInterruptContextException() : CallbackInvalidOperation();
         }
 
+        /// <summary>A host callback that reports failure has set its own error, which stays the one pending.</summary>
         public static Exception CallbackInvalidOperation()
         {
-            return new InvalidOperationException("A host callback failed.");
+            return new PyInterruptContextException();
         }
 
-        /// <summary>A negative list callback result: minus IndexError is an index error, anything else a callback failure.</summary>
+        /// <summary>A negative list callback result: minus IndexError is an index error, anything else the host's own pending error.</summary>
         public static Exception FromListCallbackPyResult(int pyResult)
         {
             return pyResult == -(int)WrpExceptionErrCode.IndexError
