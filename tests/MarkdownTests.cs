@@ -1,7 +1,11 @@
 // Issue 7: the Markdown syntax-tree toolkit (parse, build, visit, write), driven through the entry
 // points as the host does.
+using System.Runtime.InteropServices;
 using Aspose.Html.Toolkit.Markdown.Syntax;
+using Aspose.WrpGen.Generic;
+using Aspose.WrpGen.Interop;
 using GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax;
+using GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax.WrpNs_Extensions;
 using GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax.WrpNs_Parser;
 using GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax.WrpNs_Text;
 using Xunit;
@@ -216,6 +220,43 @@ public unsafe class MarkdownTests
         WrpCs_LinkRefe_AA456428.call_000_SetDestination(definition, WrpCs_Markdown_8F6198E5.call_002_LinkDestination(f, Host.S("/new")));
         WrpCs_LinkRefe_AA456428.call_000_SetTitle(definition, WrpCs_Markdown_8F6198E5.call_002_LinkTitle(f, Host.S("T")));
         Assert.EndsWith("`` `c` `` <me@x.org>\n\n[r]: /new \"T\"\n", Text(tree));
+        Assert.Null(Host.TakeError());
+    }
+
+    // The host's string-sequence item function: the string at the index of a host list.
+    [UnmanagedCallersOnly]
+    static int SeqItem(nint list, int index, void** item, PyStringArg* value) { *item = null; *value = *Host.S((string)Host.Obj<List<object>>(list)[index]); return 0; }
+
+    // Issue 19: a Hugo front matter reads its YAML into mapping, sequence and scalar nodes; a changed
+    // scalar is written back with the tree.
+    [Fact]
+    public void FrontMatterFindsKeysAndWritesAChangedScalar()
+    {
+        Host.Set(39, 0, (nint)(delegate* unmanaged<nint, int, void**, PyStringArg*, int>)&SeqItem);
+        nint tree = Parse("# Day one\n"), f = WrpCs_Markdown_E5950A59.get_SyntaxFactory(tree);
+        nint Tok(string s) => WrpCs_Markdown_8F6198E5.call_001_Token(f, WrpCs_SourceTe_263FCDEE.call_000_From(Host.S(s)));
+        nint front = WrpCs_Markdown_8F6198E5.call_000_HugoYamlBasedFrontMatter(f, Tok("---"),
+            WrpCs_Markdown_8F6198E5.call_000_Text(f, Host.S("title: Trip\ntags:\n  - hills\n  - lakes\n")), Tok("---"));
+        WrpCs_Markdown_ABCAC11D.call_000_InsertBefore(tree, front, First(tree));
+        nint Find(string key) => WrpCs_HugoFron_074F20BB.call_000_Find(front, Host.Seq(key));
+        nint title = Find("title"), tags = Find("tags"), item;
+        Assert.Equal("Trip", Host.Str(WrpCs_YamlScal_9FB36C9C.call_000_GetValue(title)));
+        Assert.Equal(2, WrpCs_YamlSequ_AE114425.call_000_Count(tags));
+        Assert.Equal(0, WrpCs_YamlSequ_AE114425.btp_SqGetItem(tags, 1, (void**)&item));
+        Assert.Equal("lakes", Host.Str(WrpCs_YamlScal_9FB36C9C.call_000_GetValue(item)));
+        Assert.Equal(0, Find("nope"));
+
+        PyCollectionArg keys;
+        PyObjectOutArg iterator;
+        WrpCs_YamlMapp_9D285749.get_Keys(WrpCs_HugoYaml_17BBDD68.get_FrontMatterRootNode(front), &keys);
+        SiApiEnumerable_687E8BD3.GetEnumerator(keys.Value, &iterator);
+        var names = new List<string>();
+        for (nint key; SiApiEnumerator_687E8BD3.MoveNext(iterator.Value, (void**)&key) == 0;) names.Add(Host.Str(WrpCs_YamlScal_9FB36C9C.call_000_GetValue(key)));
+        Assert.Equal(new[] { "title", "tags" }, names);
+
+        WrpCs_YamlScal_9FB36C9C.call_000_SetValue(title, Host.S("Hike"));
+        Assert.Equal("---\ntitle: Hike\ntags:\n  - hills\n  - lakes\n---\n# Day one\n", Text(tree));
+        Assert.Equal(2, WrpCs_YamlSequ_AE114425.btp_SqGetItem(tags, 5, (void**)&item));
         Assert.Null(Host.TakeError());
     }
 }

@@ -50,7 +50,7 @@ public partial class MarkdownSyntaxFactory
         parameter.Rewrite();
         return parameter;
     }
-    public HugoYamlBasedFrontMatterSyntaxNode HugoYamlBasedFrontMatter(MarkdownSyntaxToken opening, TextSyntaxNode yaml, MarkdownSyntaxToken closing) => Make(new HugoYamlBasedFrontMatterSyntaxNode(), S(opening) + "\n" + yaml?.Value, S(closing) + "\n");
+    public HugoYamlBasedFrontMatterSyntaxNode HugoYamlBasedFrontMatter(MarkdownSyntaxToken opening, TextSyntaxNode yaml, MarkdownSyntaxToken closing) => new(S(opening) + "\n", yaml?.Value ?? "", S(closing) + "\n");
     public IndentedCodeBlockSyntaxNode IndentedCode() => IndentedCode(4);
     public IndentedCodeBlockSyntaxNode IndentedCode(int indentation) => new() { LinePrefix = new string(' ', System.Math.Max(4, indentation)) };
     public InlineContainerSyntaxNode InlineContainer() => new();

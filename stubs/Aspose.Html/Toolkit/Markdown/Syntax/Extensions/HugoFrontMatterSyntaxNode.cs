@@ -3,6 +3,12 @@ namespace Aspose.Html.Toolkit.Markdown.Syntax.Extensions;
 
 public partial class HugoFrontMatterSyntaxNode : global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxNode
 {
-    public object Find(string[] arg0) => throw new System.NotSupportedException("not provided by the stand-in");
-    public object FrontMatterRootNode { get; set; }
+    // Walks the keys of the path from the root mapping; null when a key is not there.
+    public object Find(string[] arg0)
+    {
+        object node = FrontMatterRootNode;
+        foreach (var key in arg0 ?? throw new System.ArgumentNullException(nameof(arg0))) node = (node as YamlMappingSyntaxNode)?.Get(key);
+        return node;
+    }
+    public object FrontMatterRootNode { get; internal set; }
 }
