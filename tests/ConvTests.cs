@@ -78,6 +78,46 @@ public unsafe class ConvTests
     }
 
     [Fact]
+    public void SavingHandsTheLinkedResourcesAndWritesMhtmlMarkdownXhtmlAndImageNames()
+    {
+        File.WriteAllText(Out("trip.html"), "<link rel=stylesheet href=s.css><h1>Trip</h1><img src=dot.png><ol start=3><li>tent</li><li>stove</li></ol><img src=missing.png>");
+        File.WriteAllText(Out("s.css"), "h1 { color: red }");
+        File.WriteAllBytes(Out("dot.png"), [0x89, 0x50, 0x4E, 0x47, 0, 1, 2, 0xFF]);
+        var doc = WrpCs_HTMLDocu_8993BE45.ctor_004_HTMLDocument(Host.S(Out("trip.html")));
+
+        WrpCs_HTMLDocu_8993BE45.call_001_Save(doc, WrpCs_FileSyst_E7725904.ctor_001_FileSystemResourceHandler(Host.S(Out("out"))));
+        Assert.Equal(File.ReadAllBytes(Out("s.css")), File.ReadAllBytes(Out("out/s.css")));
+        Assert.Equal(File.ReadAllBytes(Out("dot.png")), File.ReadAllBytes(Out("out/dot.png")));
+        Assert.False(File.Exists(Out("out/missing.png")));
+        string page = File.ReadAllText(Out("out/document.html"));
+        Assert.Contains(new Uri(Out("out/s.css")).AbsoluteUri, page);
+        Assert.Contains(new Uri(Out("out/dot.png")).AbsoluteUri, page);
+
+        WrpCs_HTMLDocu_8993BE45.call_012_Save(doc, Host.S(Out("trip.mht")), WrpCs_MHTMLSav_501E35E7.ctor_000_MHTMLSaveOptions());
+        string mht = File.ReadAllText(Out("trip.mht"));
+        Assert.StartsWith("MIME-Version: 1.0\r\nContent-Type: multipart/related;", mht);
+        Assert.Contains("Content-Type: text/html", mht);
+        Assert.Matches(@"Content-Location: file:///\S*dot\.png\r\n", mht);
+
+        WrpCs_HTMLDocu_8993BE45.call_009_Save(doc, Host.S(Out("trip.md")), WrpCs_Markdown_D74DBCC8.ctor_000_MarkdownSaveOptions());
+        Assert.Equal("# Trip\n\n3. tent\n4. stove\n", File.ReadAllText(Out("trip.md")));
+
+        var xhtml = WrpCs_HTMLSave_25325276.ctor_000_HTMLSaveOptions();
+        WrpCs_HTMLSave_25325276.set_DocumentType(xhtml, WrpCs_HTMLSave_25325276.getsa_XHTML());
+        WrpCs_HTMLDocu_8993BE45.call_006_Save(doc, Host.S(Out("trip.xhtml")), xhtml);
+        Assert.Contains("<img src=\"dot.png\" />", File.ReadAllText(Out("trip.xhtml")));
+
+        // ImageFormat.Png is 1.
+        var provider = WrpCs_FileCrea_54ED95F0.ctor_002_FileCreateStreamProvider(Host.S(dir), Host.S("shot"));
+        WrpCs_Converte_3695E927.call_052_ConvertHTML(doc, WrpCs_ImageSav_AF9FBBC1.ctor_001_ImageSaveOptions(1), Host.Variant(0, provider));
+        Assert.True(File.Exists(Out("shot.png")));
+        Assert.Null(Host.TakeError());
+
+        WrpCs_HTMLDocu_8993BE45.call_001_Save(doc, WrpCs_FileSyst_E7725904.ctor_001_FileSystemResourceHandler(Host.S(Out("trip.html"))));
+        Assert.IsType<IOException>(Host.TakeError());
+    }
+
+    [Fact]
     public void MissingSourceReturnsWithTheErrorPendingAndWritesNothing()
     {
         WrpCs_Converte_3695E927.call_003_ConvertHTML(Host.S(Out("none.html")), WrpCs_PdfSaveO_CAB22F6F.ctor_000_PdfSaveOptions(), Host.S(Out("none.pdf")));

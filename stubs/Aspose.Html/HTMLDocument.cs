@@ -34,10 +34,10 @@ public partial class HTMLDocument : global::Aspose.Html.Dom.Document
     public HTMLCollection Links => new(() => H.Links);
     public string Referrer => H.Referrer;
     public void Save(string arg0) => File.WriteAllText(LocalPath(arg0), AngleSharp.FormatExtensions.ToHtml(Native));
-    public void Save(string arg0, global::Aspose.Html.Saving.HTMLSaveOptions arg1) => Save(arg0);
+    public void Save(string arg0, global::Aspose.Html.Saving.HTMLSaveOptions arg1) => File.WriteAllText(LocalPath(arg0), global::Aspose.Html.Converters.Converter.Markup(Native, arg1));
     public void Save(global::Aspose.Html.Url arg0) => Save(arg0.Href);
     public void Save(global::Aspose.Html.Url arg0, global::Aspose.Html.Saving.HTMLSaveFormat arg1) => Save(arg0.Href, arg1);
-    public void Save(global::Aspose.Html.Url arg0, global::Aspose.Html.Saving.HTMLSaveOptions arg1) => Save(arg0.Href);
+    public void Save(global::Aspose.Html.Url arg0, global::Aspose.Html.Saving.HTMLSaveOptions arg1) => Save(arg0.Href, arg1);
     public void Save(global::Aspose.Html.Url arg0, global::Aspose.Html.Saving.MarkdownSaveOptions arg1) => Save(arg0.Href, arg1);
     public void Save(global::Aspose.Html.Url arg0, global::Aspose.Html.Saving.MHTMLSaveOptions arg1) => Save(arg0.Href, arg1);
     public string Title { get => H.Title; set => H.Title = value; }

@@ -1,8 +1,9 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Converters.Converter.
 // Nothing is converted: each conversion loads its source and writes the document's serialized
-// markup (its text for text options, plain Markdown for Markdown options) to the output path or
-// stream provider, whatever the format. Markdown sources become HTML documents (Markdig), and a
-// template's {{name}} placeholders take the values of its JSON or XML data.
+// markup (its text for text options, plain Markdown for Markdown options, a MIME package of the page
+// and its resources for MHTML options) to the output path or stream provider, whatever the format.
+// Markdown sources become HTML documents (Markdig), and a template's {{name}} placeholders take the
+// values of its JSON or XML data.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -14,6 +15,7 @@ using System.Text.RegularExpressions;
 using System.Xml.Linq;
 using AngleSharp;
 using AngleSharp.Dom;
+using AngleSharp.Xhtml;
 using Document = Aspose.Html.Dom.Document;
 using Aspose.Html.Dom;
 using Aspose.Html.Dom.Svg;
@@ -93,7 +95,10 @@ public static partial class Converter
 
     static void Save(Document document, object options, string outputPath, ICreateStreamProvider provider)
     {
-        string text = options switch { MarkdownSaveOptions => MarkdownOf(document), TextSaveOptions => TextOf(document), _ => Markup(document) };
+        string text = options switch
+        {
+            MarkdownSaveOptions => MarkdownOf(document), TextSaveOptions => TextOf(document), MHTMLSaveOptions mhtml => Mhtml(document, mhtml), _ => Markup(document),
+        };
         Write(text, outputPath, null, provider, options switch
         {
             PdfSaveOptions => ".pdf", XpsSaveOptions => ".xps", DocSaveOptions => ".docx", MarkdownSaveOptions => ".md", TextSaveOptions => ".txt",
@@ -117,13 +122,63 @@ public static partial class Converter
 
     internal static string Markup(Document document) => document.Native.ToHtml();
 
+    // DocumentType 2 (XHTML) writes XHTML: void elements self-closed, as XML.
+    internal static string Markup(INode native, HTMLSaveOptions options) => options?.DocumentType == 2 ? native.ToHtml(XhtmlMarkupFormatter.Instance) : native.ToHtml();
+
+    // Hands `take` each resource that `page` (a copy of a document's tree at `baseUri`) links to (img src,
+    // link rel=stylesheet href, script src), resolved and fetched through the configuration's message
+    // handlers, down to the options' MaxHandlingDepth (a style sheet's url(…) are handled below it, before
+    // it); each reference is replaced by the one `take` gives back (it gets the resource and its parent).
+    // Discard or Ignore (Default, or JavaScript for scripts) leaves a resource out, and so does a failed
+    // fetch (its status NotFound): the page keeps those references.
+    internal static void Resources(IDocument page, string baseUri, Configuration configuration, ResourceHandlingOptions options, Resource parent, Func<Resource, Resource, string> take)
+    {
+        var done = new Dictionary<string, string>();
+        foreach (var e in page.QuerySelectorAll("img[src], link[href], script[src]"))
+        {
+            string attribute = e.LocalName == "link" ? "href" : "src";
+            if (e.LocalName == "link" && !(e.GetAttribute("rel") ?? "").Split(' ').Contains("stylesheet", StringComparer.OrdinalIgnoreCase)) continue;
+            if ((e.LocalName == "script" ? options.JavaScript : options.Default) is ResourceHandling.Discard or ResourceHandling.Ignore) continue;
+            if (Handle(e.GetAttribute(attribute), baseUri, 1, parent) is string reference) e.SetAttribute(attribute, reference);
+        }
+
+        string Handle(string reference, string from, int depth, Resource parent)
+        {
+            if (depth > options.MaxHandlingDepth) return null;
+            var url = new Url(reference, from);
+            if (done.TryGetValue(url.Href, out var known)) return known;
+            var resource = Resource.Fetch(url, reference, configuration);
+            if (resource.Status == ResourceStatus.NotFound) return null;
+            if (resource.MimeType.ToString() == "text/css")
+                resource.Content = Encoding.UTF8.GetBytes(Regex.Replace(Encoding.UTF8.GetString(resource.Content), @"url\(\s*(['""]?)([^'""()]+)\1\s*\)",
+                    m => Handle(m.Groups[2].Value, url.Href, depth + 1, resource) is string r ? $"url(\"{r}\")" : m.Value));
+            return done[url.Href] = take(resource, parent);
+        }
+    }
+
+    // A multipart/related MIME package (RFC 2557): the page as text/html at its URL, then each resource
+    // it links to that can be fetched, at its URL; every part base64-encoded.
+    internal static string Mhtml(Document document, Saving.SaveOptions options)
+    {
+        const string boundary = "----=_NextPart_000";
+        var native = (IDocument)document.Native;
+        var parts = new List<Resource> { new(Encoding.UTF8.GetBytes(Markup(document)), native.DocumentUri, "text/html", new Url(native.DocumentUri)) };
+        Resources((IDocument)native.Clone(true), native.BaseUri, document.Configuration, (options ?? new MHTMLSaveOptions()).ResourceHandlingOptions, null,
+            (resource, _) => { parts.Add(resource); return resource.OriginalReference; });
+        var text = new StringBuilder($"MIME-Version: 1.0\r\nContent-Type: multipart/related; type=\"text/html\"; boundary=\"{boundary}\"\r\n\r\n");
+        foreach (var part in parts)
+            text.Append($"--{boundary}\r\nContent-Type: {part.MimeType}{(part == parts[0] ? "; charset=utf-8" : "")}\r\nContent-Transfer-Encoding: base64\r\n")
+                .Append($"Content-Location: {part.OriginalUrl.Href}\r\n\r\n{Convert.ToBase64String(part.Content, Base64FormattingOptions.InsertLineBreaks)}\r\n");
+        return text.Append($"--{boundary}--\r\n").ToString();
+    }
+
     internal static string TextOf(Document document)
     {
         var native = (IDocument)document.Native;
         return ((IElement)native.Body ?? native.DocumentElement)?.TextContent ?? "";
     }
 
-    // Headings, blocks, list items, bold, italics and links; everything else gives its text.
+    // Headings, blocks, lists, bold, italics and links; everything else gives its text.
     internal static string MarkdownOf(Document document)
     {
         var native = (IDocument)document.Native;
@@ -136,7 +191,8 @@ public static partial class Converter
         IElement e => e.LocalName switch
         {
             "h1" or "h2" or "h3" or "h4" or "h5" or "h6" => "\n\n" + new string('#', e.LocalName[1] - '0') + " " + Inner(e).Trim() + "\n\n",
-            "p" or "div" or "ul" or "ol" or "blockquote" or "pre" or "table" or "section" => "\n\n" + Inner(e).Trim() + "\n\n",
+            "p" or "div" or "blockquote" or "pre" or "table" or "section" => "\n\n" + Inner(e).Trim() + "\n\n",
+            "ul" or "ol" => "\n\n" + List(e) + "\n\n",
             "li" or "tr" => "\n- " + Inner(e).Trim(),
             "b" or "strong" => "**" + Inner(e) + "**",
             "i" or "em" => "*" + Inner(e) + "*",
@@ -149,6 +205,19 @@ public static partial class Converter
     };
 
     static string Inner(INode node) => string.Concat(node.ChildNodes.Select(Md));
+
+    // An ol's items are numbered from its start, a ul's bulleted; an item's further lines (a nested
+    // list among them) are indented under its text.
+    static string List(IElement list)
+    {
+        int n = list.LocalName == "ol" && int.TryParse(list.GetAttribute("start"), out int start) ? start : 1;
+        return string.Join("\n", list.Children.Where(c => c.LocalName == "li").Select(li =>
+        {
+            string marker = list.LocalName == "ol" ? n++ + ". " : "- ";
+            string text = string.Concat(li.ChildNodes.Select(c => c is IElement { LocalName: "ul" or "ol" } inner ? "\n" + List(inner) + "\n" : Md(c))).Trim();
+            return marker + Regex.Replace(text, @"\n(?=.)", "\n" + new string(' ', marker.Length));
+        }));
+    }
 
     static HTMLDocument FromMarkdown(string markdown, string baseUri) => new(Markdig.Markdown.ToHtml(markdown), baseUri);
 

@@ -4,5 +4,5 @@ namespace Aspose.Html.Saving;
 public partial class ImageSaveOptions : global::Aspose.Html.Rendering.Image.ImageRenderingOptions
 {
     public ImageSaveOptions() { }
-    public ImageSaveOptions(global::Aspose.Html.Rendering.Image.ImageFormat arg0) { }
+    public ImageSaveOptions(global::Aspose.Html.Rendering.Image.ImageFormat arg0) : base(arg0) { }
 }

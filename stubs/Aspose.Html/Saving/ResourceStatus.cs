@@ -3,5 +3,5 @@ namespace Aspose.Html.Saving;
 
 public enum ResourceStatus
 {
-    Initial, Saved, Embedded
+    Initial, Saved, Embedded, NotFound
 }
