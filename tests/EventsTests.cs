@@ -345,5 +345,62 @@ public unsafe class EventsTests
         Assert.False(WrpCs_ICanvasR_07C3859E.call_003_IsPointInPath(ctx, ring, 5, 5, (int)Aspose.Html.Dom.Canvas.CanvasFillRule.EvenOdd));
         Assert.Null(Host.TakeError());
     }
-}
 
+    [Fact]
+    public void GradientsClipsCanvasImagesAndPngWorkAndOutOfRangeValuesAreIgnored()
+    {
+        static nint Fresh() => Context("<canvas id=c width=8 height=4></canvas>");
+        nint ctx = Fresh();
+        PyObjectOutArg g;
+        WrpCs_ICanvasR_07C3859E.call_000_CreateLinearGradient(ctx, 0, 0, 8, 0, &g);
+        WrpCs_ICanvasG_F2B8CEF7.call_000_AddColorStop(g.Value, 0, Host.S("#000000"));
+        WrpCs_ICanvasG_F2B8CEF7.call_000_AddColorStop(g.Value, 1, Host.S("#ffffff"));
+        WrpCs_ICanvasR_07C3859E.set_FillStyle(ctx, Host.Variant(0, g.Value));
+        WrpCs_ICanvasR_07C3859E.call_000_FillRect(ctx, 0, 0, 8, 4);
+        Assert.True(Pixel(ctx, 0, 0)[0] < 32 && Pixel(ctx, 7, 0)[0] > 224);
+        Assert.InRange(Pixel(ctx, 4, 0)[0], 100, 160);
+
+        ctx = Fresh();
+        WrpCs_ICanvasP_15F4E8E5.call_000_Rect(ctx, 0, 0, 4, 4);
+        WrpCs_ICanvasR_07C3859E.call_000_Clip(ctx);
+        WrpCs_ICanvasR_07C3859E.set_FillStyle(ctx, Host.V("navy"));
+        WrpCs_ICanvasR_07C3859E.call_000_FillRect(ctx, 0, 0, 8, 4);
+        Assert.Equal(new byte[] { 0, 0, 128, 255 }, Pixel(ctx, 1, 1));
+        Assert.NotEqual(new byte[] { 0, 0, 128, 255 }, Pixel(ctx, 6, 1));
+
+        nint lime = Context("<canvas id=c width=2 height=2></canvas>");
+        WrpCs_ICanvasR_07C3859E.set_FillStyle(lime, Host.V("lime"));
+        WrpCs_ICanvasR_07C3859E.call_000_FillRect(lime, 0, 0, 2, 2);
+        ctx = Fresh();
+        WrpCs_ICanvasR_07C3859E.call_001_DrawImage(ctx, WrpCs_ICanvasR_07C3859E.get_Canvas(lime), 6, 2);
+        Assert.Equal(new byte[] { 0, 255, 0, 255 }, Pixel(ctx, 7, 3));
+
+        var url = Host.Str(WrpNs_Html.WrpCs_HTMLCanv_20C404EF.call_000_ToDataURL(WrpCs_ICanvasR_07C3859E.get_Canvas(ctx)));
+        Assert.StartsWith("data:image/png;base64,", url);
+        var png = Convert.FromBase64String(url[22..]);
+        Assert.Equal("IHDR", System.Text.Encoding.ASCII.GetString(png, 12, 4));
+        Assert.Equal(8, System.Buffers.Binary.BinaryPrimitives.ReadInt32BigEndian(png.AsSpan(16)));
+        Assert.Equal(4, System.Buffers.Binary.BinaryPrimitives.ReadInt32BigEndian(png.AsSpan(20)));
+
+        WrpCs_ICanvasD_185D67CE.set_Font(ctx, Host.S("10px sans-serif"));
+        PyObjectOutArg metrics;
+        WrpCs_ICanvasR_07C3859E.call_000_MeasureText(ctx, Host.S("abcd"), &metrics);
+        Assert.Equal(20, WrpCs_ITextMet_66ED3F09.get_Width(metrics.Value));
+        WrpCs_ICanvasR_07C3859E.call_000_FillText(ctx, Host.S("abcd"), 0, 0);
+        WrpCs_ICanvasR_07C3859E.set_GlobalAlpha(ctx, 0.25);
+        WrpCs_ICanvasR_07C3859E.set_GlobalAlpha(ctx, 1.5);
+        Assert.Equal(0.25, WrpCs_ICanvasR_07C3859E.get_GlobalAlpha(ctx));
+        WrpCs_ICanvasD_185D67CE.call_000_SetLineDash(ctx, Host.V(new double[] { 4, 2, 1 }));
+        Assert.Equal(new double[] { 4, 2, 1, 4, 2, 1 }, Host.Obj<double[]>(WrpCs_ICanvasD_185D67CE.call_000_GetLineDash(ctx)));
+        Assert.Null(Host.TakeError());
+
+        var colour = WrpNs_Html.WrpNs_Drawing.WrpCs_Color_08650A42.call_000_FromString(Host.S("rebeccapurple"));
+        Assert.Equal("#663399", Host.Str(WrpNs_Html.WrpNs_Drawing.WrpCs_Color_08650A42.call_000_ToRgbHexString(colour)));
+        Assert.Equal(0, WrpNs_Html.WrpNs_Drawing.WrpCs_Color_08650A42.call_000_FromString(Host.S("notacolour")));
+        Assert.IsType<FormatException>(Host.TakeError());
+
+        byte item;
+        Assert.Equal(2, WrpCs_Uint8Cla_F66488D1.btp_SqGetItem(WrpCs_Uint8Cla_F66488D1.ctor_000_Uint8ClampedArray(4), 9, &item));
+        Assert.Null(Host.TakeError());
+    }
+}

@@ -10,5 +10,8 @@ public partial class HTMLCanvasElement
     public ulong Height { get => Size("height", 150); set => SetAttribute("height", value.ToString()); }
     public ulong Width { get => Size("width", 300); set => SetAttribute("width", value.ToString()); }
 
+    // A copy of the canvas's RGBA pixels (transparent black before a context draws).
+    internal byte[] Pixels() => context is global::Aspose.Html.Dom.Canvas.CanvasRenderingContext2D c ? (byte[])c.Bitmap().Clone() : new byte[Width * Height * 4];
+
     ulong Size(string name, int otherwise) => (ulong)(IntAttr(name, otherwise) is var v && v >= 0 ? v : otherwise);
 }

@@ -1,5 +1,5 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.TypedArray<T>.
-// Items of T read from and written to the viewed bytes of the buffer.
+// Items of T read from and written to the viewed bytes of the buffer; an index outside them is out of range.
 using System;
 using System.Runtime.InteropServices;
 
@@ -21,5 +21,6 @@ public partial class TypedArray<T> : global::Aspose.Html.TypedArray where T : un
     }
 
     Span<T> Items => MemoryMarshal.Cast<byte, T>(Buffer.Data.AsSpan(ByteOffset, ByteLength));
-    public T this[int index] { get => Items[index]; set => Items[index] = value; }
+    int At(int index) => (uint)index < (uint)Length ? index : throw new ArgumentOutOfRangeException(nameof(index), "The index is past the end of the array.");
+    public T this[int index] { get => Items[At(index)]; set => Items[At(index)] = value; }
 }

@@ -1,12 +1,16 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: the 2D context of a canvas.
 // Keeps a width*height*4 RGBA bitmap the size of the canvas (a new size clears it) and the drawing state (Save and
 // Restore stack it). Rectangles, the current path and Path2D outlines go through the current transform; a pixel is
-// painted when its centre is inside (non-zero or even-odd), with the fill or stroke colour over what is there
-// (source-over, with the global alpha). Strokes are bands at least one pixel wide, without joins or caps.
-// Text, images, gradients, patterns, clipping and hit regions are not drawn.
+// painted when its centre is inside (non-zero or even-odd) and inside every clip, with the fill or stroke style over
+// what is there (source-over, with the global alpha): a colour, a gradient's colour or a pattern's pixel at that
+// point of user space. Strokes are bands at least one pixel wide, without joins, caps or dashes. Images come from
+// other canvases, nearest pixel. No font is rasterised: text paints nothing, and measureText takes a character as
+// half the font size (from `font`) wide.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
+using System.Text.RegularExpressions;
 
 namespace Aspose.Html.Dom.Canvas;
 
@@ -20,11 +24,13 @@ internal sealed class CanvasRenderingContext2D : ICanvasRenderingContext2D
         internal string Composite = "source-over", Shadow = "rgba(0, 0, 0, 0)", Font = "10px sans-serif", Cap = "butt", Join = "miter", Align = "start", Baseline = "alphabetic";
         internal bool Smoothing = true;
         internal double[] Dash = Array.Empty<double>();
+        internal (CanvasPath Path, bool EvenOdd)[] Clips = Array.Empty<(CanvasPath, bool)>();
         internal State Copy() => (State)MemberwiseClone();
     }
 
     readonly HTMLCanvasElement canvas;
     readonly Stack<State> saved = new();
+    readonly List<string> hitRegions = new();
     State s = new();
     CanvasPath path;
     byte[] pixels;
@@ -32,19 +38,18 @@ internal sealed class CanvasRenderingContext2D : ICanvasRenderingContext2D
 
     internal CanvasRenderingContext2D(HTMLCanvasElement canvas) { this.canvas = canvas; BeginPath(); }
 
-    static NotSupportedException Missing() => new("not provided by the stand-in");
-
-    byte[] Bitmap()
+    internal byte[] Bitmap()
     {
         var (w, h) = ((int)canvas.Width, (int)canvas.Height);
         if (pixels == null || w != width || h != height) (pixels, width, height) = (new byte[w * h * 4], w, h);
         return pixels;
     }
 
-    // A CSS colour string is kept in its canonical form; one that does not parse leaves the style as it was.
+    // A CSS colour string is kept in its canonical form; one that does not parse, or a value that is no gradient or
+    // pattern, leaves the style as it was.
     static object Style(object value, object old)
     {
-        if (value is not string s) return value ?? old;
+        if (value is not string s) return value is CanvasGradient or CanvasPattern ? value : old;
         try
         {
             var c = global::Aspose.Html.Drawing.Color.FromString(s);
@@ -54,9 +59,10 @@ internal sealed class CanvasRenderingContext2D : ICanvasRenderingContext2D
     }
 
     (double X, double Y) Map(double x, double y) => (s.M[0] * x + s.M[2] * y + s.M[4], s.M[1] * x + s.M[3] * y + s.M[5]);
+    (double X, double Y) Unmap(double x, double y) => CanvasPath.Invert(s.M, x, y);
 
-    // Runs paint on the offset of each pixel whose centre the outline holds, within the bitmap.
-    void Paint(CanvasPath outline, bool evenOdd, Action<byte[], int> paint)
+    // Runs paint on the offset and centre of each pixel whose centre the outline and every clip hold, within the bitmap.
+    void Paint(CanvasPath outline, bool evenOdd, Action<byte[], int, double, double> paint)
     {
         var px = Bitmap();
         var all = outline.Subs.SelectMany(q => q).ToList();
@@ -66,29 +72,40 @@ internal sealed class CanvasRenderingContext2D : ICanvasRenderingContext2D
         int y0 = Edge(Math.Floor(all.Min(q => q.Y)), height), y1 = Edge(Math.Ceiling(all.Max(q => q.Y)), height);
         for (int j = y0; j < y1; j++)
             for (int i = x0; i < x1; i++)
-                if (outline.Inside(i + 0.5, j + 0.5, evenOdd)) paint(px, (j * width + i) * 4);
+                if (outline.Inside(i + 0.5, j + 0.5, evenOdd) && s.Clips.All(c => c.Path.Inside(i + 0.5, j + 0.5, c.EvenOdd)))
+                    paint(px, (j * width + i) * 4, i + 0.5, j + 0.5);
     }
 
-    Action<byte[], int> Colour(object style)
+    // Puts a colour (red, green, blue 0-255, alpha 0-1) over the pixel at offset k.
+    void Blend(byte[] px, int k, double[] src)
     {
-        var c = style is string str ? global::Aspose.Html.Drawing.Color.FromString(str) : throw Missing();
-        double a = c.Alpha * Math.Clamp(s.Alpha, 0, 1);
-        double[] src = { c.Red * 255, c.Green * 255, c.Blue * 255 };
-        return (px, k) =>
-        {
-            double d = px[k + 3] / 255.0, outA = a + d * (1 - a);
-            for (int ch = 0; ch < 3; ch++)
-                px[k + ch] = (byte)Math.Round(outA == 0 ? 0 : (src[ch] * a + px[k + ch] * d * (1 - a)) / outA);
-            px[k + 3] = (byte)Math.Round(outA * 255);
-        };
+        double a = src[3] * Math.Clamp(s.Alpha, 0, 1), d = px[k + 3] / 255.0, outA = a + d * (1 - a);
+        for (int ch = 0; ch < 3; ch++)
+            px[k + ch] = (byte)Math.Round(outA == 0 ? 0 : (src[ch] * a + px[k + ch] * d * (1 - a)) / outA);
+        px[k + 3] = (byte)Math.Round(outA * 255);
     }
 
-    CanvasPath Outline() => new() { Map = Map };
+    Action<byte[], int, double, double> Colour(object style)
+    {
+        Func<double, double, double[]> at;
+        if (style is CanvasGradient g) at = g.At;
+        else if (style is CanvasPattern p) at = p.At;
+        else
+        {
+            var c = global::Aspose.Html.Drawing.Color.FromString((string)style);
+            var rgba = new double[] { c.Red * 255, c.Green * 255, c.Blue * 255, c.Alpha };
+            at = (_, _) => rgba;
+        }
+        return (px, k, x, y) => { var (u, v) = Unmap(x, y); Blend(px, k, at(u, v)); };
+    }
+
+    CanvasPath Outline() => new() { Map = Map, Unmap = Unmap };
     CanvasPath RectOutline(double x, double y, double w, double h) { var p = Outline(); p.Rect(x, y, w, h); return p; }
     CanvasPath Of(Path2D p) => p.Path.Mapped(Map);
 
     // Each segment becomes a band of the line width (rounded, one pixel at least, scaled by the transform).
-    void StrokeOutline(CanvasPath outline)
+    void StrokeOutline(CanvasPath outline) => Paint(Bands(outline), false, Colour(s.Stroke));
+    CanvasPath Bands(CanvasPath outline)
     {
         double o = Math.Max(1, Math.Round(s.Width)) * Math.Sqrt(Math.Abs(s.M[0] * s.M[3] - s.M[1] * s.M[2])) / 2;
         var bands = new CanvasPath();
@@ -101,13 +118,13 @@ internal sealed class CanvasRenderingContext2D : ICanvasRenderingContext2D
                 double nx = -(b.Y - a.Y) / len * o, ny = (b.X - a.X) / len * o;
                 bands.MoveTo(a.X + nx, a.Y + ny); bands.LineTo(b.X + nx, b.Y + ny); bands.LineTo(b.X - nx, b.Y - ny); bands.LineTo(a.X - nx, a.Y - ny);
             }
-        Paint(bands, false, Colour(s.Stroke));
+        return bands;
     }
 
     public object Canvas => canvas;
     public object FillStyle { get => s.Fill; set => s.Fill = Style(value, s.Fill); }
     public object StrokeStyle { get => s.Stroke; set => s.Stroke = Style(value, s.Stroke); }
-    public double GlobalAlpha { get => s.Alpha; set => s.Alpha = value; }
+    public double GlobalAlpha { get => s.Alpha; set { if (value >= 0 && value <= 1) s.Alpha = value; } }
     public string GlobalCompositeOperation { get => s.Composite; set => s.Composite = value; }
     public bool ImageSmoothingEnabled { get => s.Smoothing; set => s.Smoothing = value; }
     public double ShadowBlur { get => s.Blur; set => s.Blur = value; }
@@ -118,12 +135,15 @@ internal sealed class CanvasRenderingContext2D : ICanvasRenderingContext2D
     public string LineCap { get => s.Cap; set => s.Cap = value; }
     public double LineDashOffset { get => s.DashOffset; set => s.DashOffset = value; }
     public string LineJoin { get => s.Join; set => s.Join = value; }
-    public double LineWidth { get => s.Width; set => s.Width = value; }
+    public double LineWidth { get => s.Width; set { if (value > 0 && value < double.PositiveInfinity) s.Width = value; } }
     public double MiterLimit { get => s.Miter; set => s.Miter = value; }
     public string TextAlign { get => s.Align; set => s.Align = value; }
     public string TextBaseline { get => s.Baseline; set => s.Baseline = value; }
     public object GetLineDash() => s.Dash.ToArray();
-    public void SetLineDash(double[] arg0) => s.Dash = arg0.ToArray();
+    public void SetLineDash(double[] arg0)
+    {
+        if (arg0.All(v => double.IsFinite(v) && v >= 0)) s.Dash = arg0.Length % 2 == 0 ? arg0.ToArray() : arg0.Concat(arg0).ToArray();
+    }
 
     public void Save() => saved.Push(s.Copy());
     public void Restore() { if (saved.Count > 0) s = saved.Pop(); }
@@ -139,7 +159,7 @@ internal sealed class CanvasRenderingContext2D : ICanvasRenderingContext2D
     public void Rotate(double arg0) => Transform(Math.Cos(arg0), Math.Sin(arg0), -Math.Sin(arg0), Math.Cos(arg0), 0, 0);
 
     public void FillRect(double arg0, double arg1, double arg2, double arg3) => Paint(RectOutline(arg0, arg1, arg2, arg3), false, Colour(s.Fill));
-    public void ClearRect(double arg0, double arg1, double arg2, double arg3) => Paint(RectOutline(arg0, arg1, arg2, arg3), false, (px, k) => Array.Clear(px, k, 4));
+    public void ClearRect(double arg0, double arg1, double arg2, double arg3) => Paint(RectOutline(arg0, arg1, arg2, arg3), false, (px, k, _, _) => Array.Clear(px, k, 4));
     public void StrokeRect(double arg0, double arg1, double arg2, double arg3)
     {
         double x = Math.Min(arg0, arg0 + arg2), y = Math.Min(arg1, arg1 + arg3), w = Math.Abs(arg2), h = Math.Abs(arg3), l = Math.Max(1, Math.Round(s.Width)), o = l / 2;
@@ -194,30 +214,66 @@ internal sealed class CanvasRenderingContext2D : ICanvasRenderingContext2D
     }
     public object CreateImageData(IImageData arg0) => CreateImageData(arg0.Width, arg0.Height);
 
-    public void ClearHitRegions() => throw Missing();
-    public void Clip() => throw Missing();
-    public void Clip(CanvasFillRule arg0) => throw Missing();
-    public void Clip(Path2D arg0, CanvasFillRule arg1) => throw Missing();
-    public object CreateLinearGradient(double arg0, double arg1, double arg2, double arg3) => throw Missing();
-    public object CreatePattern(HTMLCanvasElement arg0, string arg1) => throw Missing();
-    public object CreatePattern(HTMLImageElement arg0, string arg1) => throw Missing();
-    public object CreateRadialGradient(double arg0, double arg1, double arg2, double arg3, double arg4, double arg5) => throw Missing();
-    public void DrawFocusIfNeeded(Element arg0) => throw Missing();
-    public void DrawImage(HTMLCanvasElement arg0, double arg1, double arg2) => throw Missing();
-    public void DrawImage(HTMLCanvasElement arg0, double arg1, double arg2, double arg3, double arg4) => throw Missing();
-    public void DrawImage(HTMLCanvasElement arg0, double arg1, double arg2, double arg3, double arg4, double arg5, double arg6, double arg7, double arg8) => throw Missing();
-    public void DrawImage(HTMLImageElement arg0, double arg1, double arg2) => throw Missing();
-    public void DrawImage(HTMLImageElement arg0, double arg1, double arg2, double arg3, double arg4) => throw Missing();
-    public void DrawImage(HTMLImageElement arg0, double arg1, double arg2, double arg3, double arg4, double arg5, double arg6, double arg7, double arg8) => throw Missing();
-    public void FillText(string arg0, double arg1, double arg2) => throw Missing();
-    public void FillText(string arg0, double arg1, double arg2, double arg3) => throw Missing();
-    public bool IsPointInStroke(Path2D arg0, double arg1, double arg2) => throw Missing();
-    public bool IsPointInStroke(double arg0, double arg1) => throw Missing();
-    public object MeasureText(string arg0) => throw Missing();
-    public void RemoveHitRegion(string arg0) => throw Missing();
-    public void StrokeText(string arg0, double arg1, double arg2) => throw Missing();
-    public void StrokeText(string arg0, double arg1, double arg2, double arg3) => throw Missing();
-    public void ArcTo(double arg0, double arg1, double arg2, double arg3, double arg4) => throw Missing();
+    // Clips narrow the clipping region (part of the drawing state) to the path as it is now.
+    public void Clip() => Clip(CanvasFillRule.NonZero);
+    public void Clip(CanvasFillRule arg0) => s.Clips = s.Clips.Append((path.Mapped((x, y) => (x, y)), arg0 == CanvasFillRule.EvenOdd)).ToArray();
+    public void Clip(Path2D arg0, CanvasFillRule arg1) => s.Clips = s.Clips.Append((Of(arg0), arg1 == CanvasFillRule.EvenOdd)).ToArray();
+
+    public object CreateLinearGradient(double arg0, double arg1, double arg2, double arg3) => new CanvasGradient(arg0, arg1, 0, arg2, arg3, 0, false);
+    public object CreateRadialGradient(double arg0, double arg1, double arg2, double arg3, double arg4, double arg5) => new CanvasGradient(arg0, arg1, arg2, arg3, arg4, arg5, true);
+    public object CreatePattern(HTMLCanvasElement arg0, string arg1) => new CanvasPattern(Pixels(arg0), (int)arg0.Width, (int)arg0.Height, arg1);
+    // An img has no decoded pixels in the stand-in: as for an image not yet decoded, no pattern and nothing drawn.
+    public object CreatePattern(HTMLImageElement arg0, string arg1) => null;
+    public void DrawImage(HTMLImageElement arg0, double arg1, double arg2) { }
+    public void DrawImage(HTMLImageElement arg0, double arg1, double arg2, double arg3, double arg4) { }
+    public void DrawImage(HTMLImageElement arg0, double arg1, double arg2, double arg3, double arg4, double arg5, double arg6, double arg7, double arg8) { }
+
+    static byte[] Pixels(HTMLCanvasElement source) =>
+        source.Width == 0 || source.Height == 0 ? throw new DOMException("The canvas has no pixels.", "InvalidStateError") : source.Pixels();
+
+    public void DrawImage(HTMLCanvasElement arg0, double arg1, double arg2) => DrawImage(arg0, 0, 0, arg0.Width, arg0.Height, arg1, arg2, arg0.Width, arg0.Height);
+    public void DrawImage(HTMLCanvasElement arg0, double arg1, double arg2, double arg3, double arg4) => DrawImage(arg0, 0, 0, arg0.Width, arg0.Height, arg1, arg2, arg3, arg4);
+    // The source rectangle (arg1-arg4) of the canvas's pixels scaled onto the destination rectangle (arg5-arg8), nearest pixel.
+    public void DrawImage(HTMLCanvasElement arg0, double arg1, double arg2, double arg3, double arg4, double arg5, double arg6, double arg7, double arg8)
+    {
+        var (src, w, h) = (Pixels(arg0), (long)arg0.Width, (long)arg0.Height);
+        static void Span(ref double at, ref double size) { if (size < 0) (at, size) = (at + size, -size); }
+        Span(ref arg1, ref arg3); Span(ref arg2, ref arg4); Span(ref arg5, ref arg7); Span(ref arg6, ref arg8);
+        if (arg3 == 0 || arg4 == 0) return;
+        Paint(RectOutline(arg5, arg6, arg7, arg8), false, (px, k, x, y) =>
+        {
+            var (u, v) = Unmap(x, y);
+            long i = (long)Math.Floor(arg1 + (u - arg5) / arg7 * arg3), j = (long)Math.Floor(arg2 + (v - arg6) / arg8 * arg4), q = (j * w + i) * 4;
+            if (i >= 0 && i < w && j >= 0 && j < h) Blend(px, k, new double[] { src[q], src[q + 1], src[q + 2], src[q + 3] / 255.0 });
+        });
+    }
+
+    // A focused element inside the canvas gets the current path stroked (with the stroke style) as its focus ring.
+    public void DrawFocusIfNeeded(Element arg0)
+    {
+        if (arg0.Native is AngleSharp.Dom.IElement e && e.IsFocused && e != canvas.Native && canvas.Native.Contains(e)) Stroke();
+    }
+
+    public bool IsPointInStroke(Path2D arg0, double arg1, double arg2) => Bands(Of(arg0)).Inside(arg1, arg2, false);
+    public bool IsPointInStroke(double arg0, double arg1) => Bands(path).Inside(arg0, arg1, false);
+
+    // Hit regions are kept by id; none are added through the entry points.
+    public void RemoveHitRegion(string arg0) => hitRegions.Remove(arg0);
+    public void ClearHitRegions() => hitRegions.Clear();
+
+    // No font is rasterised here: text paints nothing, and a character measures half the font size.
+    public void FillText(string arg0, double arg1, double arg2) { }
+    public void FillText(string arg0, double arg1, double arg2, double arg3) { }
+    public void StrokeText(string arg0, double arg1, double arg2) { }
+    public void StrokeText(string arg0, double arg1, double arg2, double arg3) { }
+    public object MeasureText(string arg0) => new TextMetrics(arg0.EnumerateRunes().Count() * FontSize() / 2);
+
+    static readonly Dictionary<string, double> Px = new() { ["px"] = 1, ["pt"] = 4 / 3.0, ["pc"] = 16, ["in"] = 96, ["cm"] = 96 / 2.54, ["mm"] = 96 / 25.4, ["em"] = 16, ["rem"] = 16, ["%"] = 0.16 };
+    // The first length in `font` in px (em and % of the 16px medium size); 10 when there is none.
+    double FontSize() => Regex.Match(s.Font.ToLowerInvariant(), @"(\d*\.?\d+)(px|pt|pc|in|cm|mm|rem|em|%)") is { Success: true } m
+        ? double.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture) * Px[m.Groups[2].Value] : 10;
+
+    public void ArcTo(double arg0, double arg1, double arg2, double arg3, double arg4) => path.ArcTo(arg0, arg1, arg2, arg3, arg4);
 
     public void BeginPath() => path = Outline();
     public void Arc(double arg0, double arg1, double arg2, double arg3, double arg4) => path.Ellipse(arg0, arg1, arg2, arg2, 0, arg3, arg4, false);

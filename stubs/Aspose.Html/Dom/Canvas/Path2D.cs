@@ -15,7 +15,7 @@ public partial class Path2D
         Path.Subs.AddRange(arg0.Path.Mapped((x, y) => (m.A * x + m.C * y + m.E, m.B * x + m.D * y + m.F)).Subs);
     public void Arc(double arg0, double arg1, double arg2, double arg3, double arg4) => Path.Ellipse(arg0, arg1, arg2, arg2, 0, arg3, arg4, false);
     public void Arc(double arg0, double arg1, double arg2, double arg3, double arg4, bool arg5) => Path.Ellipse(arg0, arg1, arg2, arg2, 0, arg3, arg4, arg5);
-    public void ArcTo(double arg0, double arg1, double arg2, double arg3, double arg4) => throw new System.NotSupportedException("not provided by the stand-in");
+    public void ArcTo(double arg0, double arg1, double arg2, double arg3, double arg4) => Path.ArcTo(arg0, arg1, arg2, arg3, arg4);
     public void BezierCurveTo(double arg0, double arg1, double arg2, double arg3, double arg4, double arg5) => Path.BezierCurveTo(arg0, arg1, arg2, arg3, arg4, arg5);
     public void ClosePath() => Path.ClosePath();
     public void Ellipse(double arg0, double arg1, double arg2, double arg3, double arg4, double arg5, double arg6) => Path.Ellipse(arg0, arg1, arg2, arg3, arg4, arg5, arg6, false);
