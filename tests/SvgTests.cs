@@ -1,6 +1,7 @@
 // Issue 6: SVG documents, elements, data types and the optimizer, driven through the entry points
 // as the host does (UnmanagedCallersOnly ones through function pointers).
 using Aspose.Html.Dom.Svg.DataTypes;
+using GarvaLin.WrpNs_Html;
 using GarvaLin.WrpNs_Html.WrpNs_Dom;
 using GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg;
 using GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_DataTypes;
@@ -144,5 +145,23 @@ public unsafe class SvgTests
         Assert.Equal((-10f, 20f), (WrpCs_SVGRect_60840990.get_Y(box), WrpCs_SVGRect_60840990.get_Height(box)));
         Assert.Equal(30f, WrpCs_SVGRect_60840990.get_Height(BBox(Path("M0 0 C0 40 30 40 30 0"))));
         Assert.Null(Host.TakeError());
+    }
+
+    [Fact]
+    public void TheOptimizerDropsHiddenUnusedAndUselessPartsCleansListsAndPathsAndRefusesAnHtmlDocument()
+    {
+        const string Markup = "<svg xmlns='http://www.w3.org/2000/svg' xmlns:x='http://example.org/x'><defs><linearGradient id='unused'/><linearGradient id='used'/></defs>" +
+            "<rect width='4' height='4' fill='url(#used)' stroke='none' stroke-width='3'/><rect width='4' height='4' display='none'/><circle r='0'/>" +
+            "<polyline points='1.000, 2.500   3,4'/><path d='M 10.123456 20 L 30.5 40.25'/></svg>";
+        nint doc = WrpCs_SVGDocum_329396B5.ctor_010_SVGDocument(Host.S(Markup), Host.S(".")), kept = WrpCs_SVGDocum_329396B5.ctor_010_SVGDocument(Host.S(Markup), Host.S("."));
+        WrpCs_SVGOptim_946AD58B.call_000_Optimize(doc);
+        Assert.Equal("<svg xmlns=\"http://www.w3.org/2000/svg\"><defs><linearGradient id=\"used\"></linearGradient></defs><rect width=\"4\" height=\"4\" fill=\"url(#used)\"></rect>" +
+            "<polyline points=\"1 2.5 3 4\"></polyline><path d=\"M10.123 20 30.5 40.25\"></path></svg>", Host.Str(WrpCs_Element_7D4074C3.get_OuterHTML(Root(doc))));
+        nint o = WrpCs_SVGOptim_2EB96D99.ctor_000_SVGOptimizationOptions();
+        WrpCs_SVGOptim_2EB96D99.set_RemoveHiddenElements(o, false);
+        WrpCs_SVGOptim_946AD58B.call_001_Optimize(kept, o);
+        Assert.Contains("<rect width=\"4\" height=\"4\" display=\"none\"></rect><circle r=\"0\"></circle>", Host.Str(WrpCs_Element_7D4074C3.get_OuterHTML(Root(kept))));
+        WrpCs_SVGOptim_946AD58B.call_000_Optimize(WrpCs_HTMLDocu_8993BE45.ctor_006_HTMLDocument(Host.S("<p>x</p>"), Host.S(".")));
+        Assert.IsType<InvalidCastException>(Host.TakeError());
     }
 }
