@@ -145,4 +145,42 @@ public unsafe class SvgTests
         Assert.Equal(30f, WrpCs_SVGRect_60840990.get_Height(BBox(Path("M0 0 C0 40 30 40 30 0"))));
         Assert.Null(Host.TakeError());
     }
+
+    [Fact]
+    public void ElementAttributesReadAndWriteThroughTheDataTypesAndTheBasicShapesAndArcsAreMeasured()
+    {
+        nint doc = WrpCs_SVGDocum_329396B5.ctor_010_SVGDocument(Host.S("<svg xmlns='http://www.w3.org/2000/svg' width='200' height='100' viewBox='0 0 20 10'>" +
+            "<g id='g' transform='translate(5 5)'><rect id='r' x='1' y='2' width='3' height='4'/><circle id='c' cx='10' cy='10' r='5'/>" +
+            "<path id='p' d='M0 0 A10 10 0 0 1 20 0'/><polyline id='l' points='0,0 3,4 3,10'/></g></svg>"), Host.S("."));
+        nint El(string id) => WrpCs_Document_54DAD3F8.call_000_GetElementById(doc, Host.S(id));
+        string Attr(string id, string name) => Host.Str(WrpCs_Element_7D4074C3.call_000_GetAttribute(El(id), Host.S(name)));
+        (float, float, float, float) Box(nint r) => (WrpCs_SVGRect_60840990.get_X(r), WrpCs_SVGRect_60840990.get_Y(r), WrpCs_SVGRect_60840990.get_Width(r), WrpCs_SVGRect_60840990.get_Height(r));
+
+        nint width = WrpCs_SVGAnima_A3729B3E.get_BaseVal(WrpCs_SVGRectE_D31DB319.get_Width(El("r")));
+        Assert.Equal(3f, WrpCs_SVGLengt_54D99629.get_Value(width));
+        WrpCs_SVGLengt_54D99629.set_Value(width, 6);
+        Assert.Equal("6", Attr("r", "width"));
+        Assert.Equal((1f, 2f, 6f, 4f), Box(BBox(El("r"))));
+        Assert.Equal(20f, WrpCs_SVGRect_60840990.get_Width(WrpCs_SVGAnima_E7B07889.get_BaseVal(WrpCs_SVGSVGEl_31F3E0B7.get_ViewBox(Root(doc)))));
+        Assert.Equal(200f, WrpCs_SVGLengt_54D99629.get_Value(WrpCs_SVGAnima_A3729B3E.get_BaseVal(WrpCs_SVGSVGEl_31F3E0B7.get_Width(Root(doc)))));
+
+        nint transforms = WrpCs_SVGAnima_81B8AA1F.get_BaseVal(((delegate* unmanaged<nint, nint>)&WrpCs_SVGGraph_F6314707.get_Transform)(El("g")));
+        Assert.Equal(1ul, ((delegate* unmanaged<nint, ulong>)&WrpCs_SVGTrans_6EF01909.get_NumberOfItems)(transforms));
+        Assert.Equal(5f, Matrix(((delegate* unmanaged<nint, ulong, nint>)&WrpCs_SVGTrans_6EF01909.call_000_GetItem)(transforms, 0)).E);
+
+        Assert.Equal(31.42, Length(El("c")), 2);
+        Assert.Equal((5f, 5f, 10f, 10f), Box(BBox(El("c"))));
+        Assert.Equal(31.42, Length(El("p")), 2);
+        Assert.Equal(11f, Length(El("l")), 4);
+        Assert.Equal(3ul, WrpCs_SVGPoint_667F5789.get_NumberOfItems(WrpCs_SVGPolyl_8FC65C33.get_Points(El("l"))));
+
+        nint segment = WrpCs_SVGPathE_D64D2678.call_000_CreateSVGPathSegLinetoAbs(El("p"), 20, 10);
+        WrpCs_SVGPathS_634A8F9B.call_000_AppendItem(WrpCs_SVGPathE_D64D2678.get_PathSegList(El("p")), segment);
+        Assert.EndsWith("L20 10", Attr("p", "d"));
+        Assert.Null(Host.TakeError());
+
+        WrpCs_SVGLengt_54D99629.set_ValueAsString(width, Host.S("12 parsecs"));
+        Assert.IsType<Aspose.Html.Dom.DOMException>(Host.TakeError());
+        Assert.Equal("6", Attr("r", "width"));
+    }
 }

@@ -3,7 +3,7 @@ namespace Aspose.Html.Dom.Svg;
 
 public partial class SVGElement : global::Aspose.Html.Dom.Element
 {
-    public object ClassName { get; set; }
+    public object ClassName => Attr<global::Aspose.Html.Dom.Svg.DataTypes.SVGAnimatedString>("class", "");
     public SVGSVGElement OwnerSVGElement => Wrap(((AngleSharp.Dom.IElement)Native).ParentElement?.Closest("svg")) as SVGSVGElement;
-    public object ViewportElement { get; set; }
+    public object ViewportElement => OwnerSVGElement;
 }

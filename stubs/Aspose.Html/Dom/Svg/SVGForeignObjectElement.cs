@@ -1,10 +1,12 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Svg.SVGForeignObjectElement.
+using Aspose.Html.Dom.Svg.DataTypes;
+
 namespace Aspose.Html.Dom.Svg;
 
 public partial class SVGForeignObjectElement : global::Aspose.Html.Dom.Svg.SVGGraphicsElement
 {
-    public object Height { get; set; }
-    public object Width { get; set; }
-    public object X { get; set; }
-    public object Y { get; set; }
+    public object Height => Attr<SVGAnimatedLength>("height", "0");
+    public object Width => Attr<SVGAnimatedLength>("width", "0");
+    public object X => Attr<SVGAnimatedLength>("x", "0");
+    public object Y => Attr<SVGAnimatedLength>("y", "0");
 }

@@ -1,19 +1,28 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Svg.SVGGeometryElement.
-// Lengths and points along the outline (Runs), which only paths give here.
+// Lengths and points along the outline (Runs): a path's own, or that of a basic shape's path data (PathData),
+// from its attributes in user units (percentages need a viewport and do not convert here).
 using System.Collections.Generic;
+using System.Linq;
+using Aspose.Html.Dom.Svg.DataTypes;
+using Aspose.Html.Dom.Svg.Paths;
 
 namespace Aspose.Html.Dom.Svg;
 
 public partial class SVGGeometryElement : global::Aspose.Html.Dom.Svg.SVGGraphicsElement
 {
-    internal virtual List<List<(double X, double Y)>> Runs() => throw new System.NotSupportedException("The stand-in measures paths only.");
+    internal virtual List<List<(double X, double Y)>> Runs() => SVGPathSegList.Parse(PathData()).Runs();
+    internal virtual string PathData() => throw new System.NotSupportedException("The stand-in measures paths and the basic shapes only.");
+    internal static float Len(object length) => ((SVGAnimatedLength)length).BaseVal.Value;
+    internal static string I(System.FormattableString s) => System.FormattableString.Invariant(s);
+    internal static string Poly(object points, bool closed) =>
+        "M" + string.Join("L", ((SVGPointList)points).Select(p => I($"{p.X} {p.Y}"))) + (closed ? "z" : "");
 
     static double Distance((double X, double Y) a, (double X, double Y) b) => System.Math.Sqrt((b.X - a.X) * (b.X - a.X) + (b.Y - a.Y) * (b.Y - a.Y));
 
-    // A new <path> of the same outline: the path data of a path (other shapes are not measured here).
+    // A new <path> of the same outline: the path data of a path (not made for the other shapes here).
     public object GetEquivalentPath()
     {
-        string d = this is SVGPathElement ? GetAttribute("d") : throw new System.NotSupportedException("The stand-in measures paths only.");
+        string d = this is SVGPathElement ? GetAttribute("d") : throw new System.NotSupportedException("The stand-in gives the equivalent path of paths only.");
         var path = OwnerDocument.CreateElementNS(AngleSharp.Dom.NamespaceNames.SvgUri, "path");
         path.SetAttribute("d", d);
         return path;
@@ -43,5 +52,5 @@ public partial class SVGGeometryElement : global::Aspose.Html.Dom.Svg.SVGGraphic
         return (float)length;
     }
 
-    public object PathLength { get; set; }
+    public object PathLength => Attr<SVGAnimatedNumber>("pathLength", "0");
 }

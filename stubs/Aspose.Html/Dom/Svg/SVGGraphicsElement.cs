@@ -1,14 +1,14 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Svg.SVGGraphicsElement.
-using System.Globalization;
 using System.Linq;
-using System.Text.RegularExpressions;
 using Aspose.Html.Dom.Svg.DataTypes;
 
 namespace Aspose.Html.Dom.Svg;
 
 public partial class SVGGraphicsElement : global::Aspose.Html.Dom.Svg.SVGElement
 {
-    public object FarthestViewportElement { get; set; }
+    // The viewports from the tree: the nearest and the outermost <svg> around the element.
+    public object FarthestViewportElement =>
+        Wrap(AngleSharp.Dom.NodeExtensions.GetAncestors(Native).OfType<AngleSharp.Dom.IElement>().LastOrDefault(e => e.LocalName == "svg"));
     // The box of the element's own outline; only geometry elements have one here.
     public global::Aspose.Html.Dom.Svg.DataTypes.SVGRect GetBBox()
     {
@@ -26,32 +26,12 @@ public partial class SVGGraphicsElement : global::Aspose.Html.Dom.Svg.SVGElement
     {
         var m = new SVGMatrix();
         for (var e = (AngleSharp.Dom.IElement)Native; e != null && !(toViewport && e != Native && e.LocalName == "svg"); e = e.ParentElement)
-            m = Parse(e.GetAttribute("transform")).Multiply(m);
+            m = SVGTransformList.Parse(e.GetAttribute("transform")).Product().Multiply(m);
         return m;
     }
-    static SVGMatrix Parse(string list)
-    {
-        var m = new SVGMatrix();
-        foreach (Match f in Regex.Matches(list ?? "", @"(\w+)\s*\(([^)]*)\)"))
-        {
-            var v = Regex.Matches(f.Groups[2].Value, @"[-+]?(?:\d+\.?\d*|\.\d+)(?:[eE][-+]?\d+)?").Select(n => float.Parse(n.Value, CultureInfo.InvariantCulture)).ToArray();
-            float V(int i) => i < v.Length ? v[i] : 0;
-            m = f.Groups[1].Value switch
-            {
-                "matrix" => m.Multiply(SVGMatrix.Of(V(0), V(1), V(2), V(3), V(4), V(5))),
-                "translate" => m.Translate(V(0), V(1)),
-                "scale" => m.ScaleNonUniform(V(0), v.Length > 1 ? v[1] : V(0)),
-                "rotate" => m.Translate(V(1), V(2)).Rotate(V(0)).Translate(-V(1), -V(2)),
-                "skewX" => m.SkewX(V(0)),
-                "skewY" => m.SkewY(V(0)),
-                _ => m,
-            };
-        }
-        return m;
-    }
-    public object NearestViewportElement { get; set; }
-    public object RequiredExtensions { get; set; }
-    public object RequiredFeatures { get; set; }
-    public object SystemLanguage { get; set; }
-    public object Transform { get; set; }
+    public object NearestViewportElement => OwnerSVGElement;
+    public object RequiredExtensions => Attr<SVGAnimatedValue<SVGStringList>>("requiredExtensions", "").BaseVal;
+    public object RequiredFeatures => Attr<SVGAnimatedValue<SVGStringList>>("requiredFeatures", "").BaseVal;
+    public object SystemLanguage => Attr<SVGAnimatedValue<SVGStringList>>("systemLanguage", "").BaseVal;
+    public object Transform => Attr<SVGAnimatedTransformList>("transform", "");
 }

@@ -1,12 +1,14 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Svg.SVGImageElement.
+using Aspose.Html.Dom.Svg.DataTypes;
+
 namespace Aspose.Html.Dom.Svg;
 
 public partial class SVGImageElement : global::Aspose.Html.Dom.Svg.SVGGraphicsElement
 {
-    public object Height { get; set; }
-    public object Href { get; set; }
-    public object PreserveAspectRatio { get; set; }
-    public object Width { get; set; }
-    public object X { get; set; }
-    public object Y { get; set; }
+    public object Height => Attr<SVGAnimatedLength>("height", "0");
+    public object Href => Attr<SVGAnimatedString>("href|xlink:href", "");
+    public object PreserveAspectRatio => Attr<SVGAnimatedPreserveAspectRatio>("preserveAspectRatio", "xMidYMid meet");
+    public object Width => Attr<SVGAnimatedLength>("width", "0");
+    public object X => Attr<SVGAnimatedLength>("x", "0");
+    public object Y => Attr<SVGAnimatedLength>("y", "0");
 }

@@ -1,15 +1,17 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Svg.SVGMaskElement.
+using Aspose.Html.Dom.Svg.DataTypes;
+
 namespace Aspose.Html.Dom.Svg;
 
 public partial class SVGMaskElement : global::Aspose.Html.Dom.Svg.SVGElement
 {
-    public object Height { get; set; }
-    public object MaskContentUnits { get; set; }
-    public object MaskUnits { get; set; }
-    public object RequiredExtensions { get; set; }
-    public object RequiredFeatures { get; set; }
-    public object SystemLanguage { get; set; }
-    public object Width { get; set; }
-    public object X { get; set; }
-    public object Y { get; set; }
+    public object Height => Attr<SVGAnimatedLength>("height", "120%");
+    public object MaskContentUnits => Attr<SVGAnimatedEnumeration>("maskContentUnits", "userSpaceOnUse", "userSpaceOnUse objectBoundingBox");
+    public object MaskUnits => Attr<SVGAnimatedEnumeration>("maskUnits", "objectBoundingBox", "userSpaceOnUse objectBoundingBox");
+    public object RequiredExtensions => Attr<SVGAnimatedValue<SVGStringList>>("requiredExtensions", "").BaseVal;
+    public object RequiredFeatures => Attr<SVGAnimatedValue<SVGStringList>>("requiredFeatures", "").BaseVal;
+    public object SystemLanguage => Attr<SVGAnimatedValue<SVGStringList>>("systemLanguage", "").BaseVal;
+    public object Width => Attr<SVGAnimatedLength>("width", "120%");
+    public object X => Attr<SVGAnimatedLength>("x", "-10%");
+    public object Y => Attr<SVGAnimatedLength>("y", "-10%");
 }

@@ -1,5 +1,5 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Svg.SVGPathElement.
-// The segment list is read from the `d` attribute (again whenever `d` changes).
+// The segment list is read from the `d` attribute (again whenever `d` changes); its edits write `d` back.
 using System.Collections.Generic;
 using Aspose.Html.Dom.Svg.Paths;
 
@@ -15,7 +15,12 @@ public partial class SVGPathElement : global::Aspose.Html.Dom.Svg.SVGGeometryEle
         get
         {
             string d = ((AngleSharp.Dom.IElement)Native).GetAttribute("d");
-            if (segments == null || d != parsed) (segments, parsed) = (SVGPathSegList.Parse(d), d);
+            if (segments == null || d != parsed)
+            {
+                var list = SVGPathSegList.Parse(d);
+                list.Changed = () => { segments = list; SetAttribute("d", parsed = list.Text()); };
+                (segments, parsed) = (list, d);
+            }
             return segments;
         }
         set => (segments, parsed) = (value, ((AngleSharp.Dom.IElement)Native).GetAttribute("d"));

@@ -1,8 +1,12 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Svg.SVGPolygonElement.
+using Aspose.Html.Dom.Svg.DataTypes;
+
 namespace Aspose.Html.Dom.Svg;
 
 public partial class SVGPolygonElement : global::Aspose.Html.Dom.Svg.SVGGeometryElement
 {
-    public object AnimatedPoints { get; set; }
-    public object Points { get; set; }
+    public object AnimatedPoints => Points;
+    public object Points => Attr<SVGAnimatedValue<SVGPointList>>("points", "").BaseVal;
+
+    internal override string PathData() => Poly(Points, true);
 }

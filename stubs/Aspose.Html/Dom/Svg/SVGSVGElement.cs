@@ -1,4 +1,6 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Svg.SVGSVGElement.
+using Aspose.Html.Dom.Svg.DataTypes;
+
 namespace Aspose.Html.Dom.Svg;
 
 public partial class SVGSVGElement : global::Aspose.Html.Dom.Svg.SVGGraphicsElement
@@ -22,14 +24,14 @@ public partial class SVGSVGElement : global::Aspose.Html.Dom.Svg.SVGGraphicsElem
     public float GetCurrentTime() => time;
     public global::Aspose.Html.Dom.Svg.SVGElement GetElementById(string arg0) =>
         Wrap(System.Linq.Enumerable.FirstOrDefault(AngleSharp.Dom.ParentNodeExtensions.Descendants<AngleSharp.Dom.IElement>(Native), e => e.Id == arg0)) as global::Aspose.Html.Dom.Svg.SVGElement;
-    public global::Aspose.Html.Dom.Svg.IAbstractSVGAnimatedType<global::Aspose.Html.Dom.Svg.DataTypes.SVGLength> Height { get; set; }
+    public global::Aspose.Html.Dom.Svg.IAbstractSVGAnimatedType<global::Aspose.Html.Dom.Svg.DataTypes.SVGLength> Height => Attr<SVGAnimatedLength>("height", "100%");
     public void PauseAnimations() => paused = true;
-    public global::Aspose.Html.Dom.Svg.IAbstractSVGAnimatedType<global::Aspose.Html.Dom.Svg.DataTypes.SVGPreserveAspectRatio> PreserveAspectRatio { get; set; }
+    public global::Aspose.Html.Dom.Svg.IAbstractSVGAnimatedType<global::Aspose.Html.Dom.Svg.DataTypes.SVGPreserveAspectRatio> PreserveAspectRatio => Attr<SVGAnimatedPreserveAspectRatio>("preserveAspectRatio", "xMidYMid meet");
     public void SetCurrentTime(float arg0) => time = arg0;
     public void UnpauseAnimations() => paused = false;
-    public global::Aspose.Html.Dom.Svg.IAbstractSVGAnimatedType<global::Aspose.Html.Dom.Svg.DataTypes.SVGRect> ViewBox { get; set; }
-    public global::Aspose.Html.Dom.Svg.IAbstractSVGAnimatedType<global::Aspose.Html.Dom.Svg.DataTypes.SVGLength> Width { get; set; }
-    public global::Aspose.Html.Dom.Svg.IAbstractSVGAnimatedType<global::Aspose.Html.Dom.Svg.DataTypes.SVGLength> X { get; set; }
-    public global::Aspose.Html.Dom.Svg.IAbstractSVGAnimatedType<global::Aspose.Html.Dom.Svg.DataTypes.SVGLength> Y { get; set; }
+    public global::Aspose.Html.Dom.Svg.IAbstractSVGAnimatedType<global::Aspose.Html.Dom.Svg.DataTypes.SVGRect> ViewBox => Attr<SVGAnimatedRect>("viewBox", "0 0 0 0");
+    public global::Aspose.Html.Dom.Svg.IAbstractSVGAnimatedType<global::Aspose.Html.Dom.Svg.DataTypes.SVGLength> Width => Attr<SVGAnimatedLength>("width", "100%");
+    public global::Aspose.Html.Dom.Svg.IAbstractSVGAnimatedType<global::Aspose.Html.Dom.Svg.DataTypes.SVGLength> X => Attr<SVGAnimatedLength>("x", "0");
+    public global::Aspose.Html.Dom.Svg.IAbstractSVGAnimatedType<global::Aspose.Html.Dom.Svg.DataTypes.SVGLength> Y => Attr<SVGAnimatedLength>("y", "0");
     public ushort ZoomAndPan { get; set; }
 }

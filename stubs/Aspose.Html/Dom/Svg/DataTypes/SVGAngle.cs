@@ -5,13 +5,13 @@ using System.Text.RegularExpressions;
 
 namespace Aspose.Html.Dom.Svg.DataTypes;
 
-public partial class SVGAngle
+public partial class SVGAngle : global::Aspose.Html.Dom.Svg.DataTypes.SVGValueType
 {
     static readonly string[] suffixes = { null, "", "deg", "rad", "grad" };
     static readonly double[] degrees = { 0, 1, 1, 180 / System.Math.PI, 0.9 };
 
     public ushort UnitType { get; private set; } = 1;
-    public float ValueInSpecifiedUnits { get; set; }
+    public float ValueInSpecifiedUnits { get; set { field = value; Touch(); } }
     public float Value { get => (float)(ValueInSpecifiedUnits * degrees[UnitType]); set => ValueInSpecifiedUnits = (float)(value / degrees[UnitType]); }
 
     public string ValueAsString

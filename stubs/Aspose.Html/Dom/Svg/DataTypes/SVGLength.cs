@@ -6,7 +6,7 @@ using System.Text.RegularExpressions;
 
 namespace Aspose.Html.Dom.Svg.DataTypes;
 
-public partial class SVGLength
+public partial class SVGLength : global::Aspose.Html.Dom.Svg.DataTypes.SVGValueType
 {
     static readonly string[] suffixes = { null, "", "%", "em", "ex", "px", "cm", "mm", "in", "pt", "pc" };
     static readonly double[] pixels = { 0, 1, 0, 0, 0, 1, 96 / 2.54, 96 / 25.4, 96, 96 / 72.0, 16 };
@@ -24,7 +24,7 @@ public partial class SVGLength
     public static ushort SVG_LENGTHTYPE_PC => 10;
 
     public ushort UnitType { get; private set; } = SVG_LENGTHTYPE_NUMBER;
-    public float ValueInSpecifiedUnits { get; set; }
+    public float ValueInSpecifiedUnits { get; set { field = value; Touch(); } }
     public float Value { get => (float)(ValueInSpecifiedUnits * Pixels(UnitType)); set => ValueInSpecifiedUnits = (float)(value / Pixels(UnitType)); }
 
     public string ValueAsString

@@ -1,15 +1,17 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Svg.Filters.SVGFEGaussianBlurElement.
+using Aspose.Html.Dom.Svg.DataTypes;
+
 namespace Aspose.Html.Dom.Svg.Filters;
 
 public partial class SVGFEGaussianBlurElement : global::Aspose.Html.Dom.Svg.SVGElement
 {
-    public object Height { get; set; }
-    public object In1 { get; set; }
-    public object Result { get; set; }
+    public object Height => Attr<SVGAnimatedLength>("height", "100%");
+    public object In1 => Attr<SVGAnimatedString>("in", "");
+    public object Result => Attr<SVGAnimatedString>("result", "");
     public void SetStdDeviation(float arg0, float arg1) => SetAttribute("stdDeviation", System.FormattableString.Invariant($"{arg0} {arg1}"));
-    public object StdDeviationX { get; set; }
-    public object StdDeviationY { get; set; }
-    public object Width { get; set; }
-    public object X { get; set; }
-    public object Y { get; set; }
+    public object StdDeviationX => Attr<SVGAnimatedNumber>("stdDeviation", "0", part: 0);
+    public object StdDeviationY => Attr<SVGAnimatedNumber>("stdDeviation", "0", part: 1);
+    public object Width => Attr<SVGAnimatedLength>("width", "100%");
+    public object X => Attr<SVGAnimatedLength>("x", "0%");
+    public object Y => Attr<SVGAnimatedLength>("y", "0%");
 }

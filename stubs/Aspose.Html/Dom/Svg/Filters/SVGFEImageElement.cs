@@ -1,13 +1,15 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Svg.Filters.SVGFEImageElement.
+using Aspose.Html.Dom.Svg.DataTypes;
+
 namespace Aspose.Html.Dom.Svg.Filters;
 
 public partial class SVGFEImageElement : global::Aspose.Html.Dom.Svg.SVGElement
 {
-    public object Height { get; set; }
-    public object Href { get; set; }
-    public object PreserveAspectRatio { get; set; }
-    public object Result { get; set; }
-    public object Width { get; set; }
-    public object X { get; set; }
-    public object Y { get; set; }
+    public object Height => Attr<SVGAnimatedLength>("height", "100%");
+    public object Href => Attr<SVGAnimatedString>("href|xlink:href", "");
+    public object PreserveAspectRatio => Attr<SVGAnimatedPreserveAspectRatio>("preserveAspectRatio", "xMidYMid meet");
+    public object Result => Attr<SVGAnimatedString>("result", "");
+    public object Width => Attr<SVGAnimatedLength>("width", "100%");
+    public object X => Attr<SVGAnimatedLength>("x", "0%");
+    public object Y => Attr<SVGAnimatedLength>("y", "0%");
 }

@@ -1,14 +1,16 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Svg.Filters.SVGFEOffsetElement.
+using Aspose.Html.Dom.Svg.DataTypes;
+
 namespace Aspose.Html.Dom.Svg.Filters;
 
 public partial class SVGFEOffsetElement : global::Aspose.Html.Dom.Svg.SVGElement
 {
-    public object Dx { get; set; }
-    public object Dy { get; set; }
-    public object Height { get; set; }
-    public object In1 { get; set; }
-    public object Result { get; set; }
-    public object Width { get; set; }
-    public object X { get; set; }
-    public object Y { get; set; }
+    public object Dx => Attr<SVGAnimatedNumber>("dx", "0");
+    public object Dy => Attr<SVGAnimatedNumber>("dy", "0");
+    public object Height => Attr<SVGAnimatedLength>("height", "100%");
+    public object In1 => Attr<SVGAnimatedString>("in", "");
+    public object Result => Attr<SVGAnimatedString>("result", "");
+    public object Width => Attr<SVGAnimatedLength>("width", "100%");
+    public object X => Attr<SVGAnimatedLength>("x", "0%");
+    public object Y => Attr<SVGAnimatedLength>("y", "0%");
 }

@@ -1,17 +1,19 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Svg.Filters.SVGFESpecularLightingElement.
+using Aspose.Html.Dom.Svg.DataTypes;
+
 namespace Aspose.Html.Dom.Svg.Filters;
 
 public partial class SVGFESpecularLightingElement : global::Aspose.Html.Dom.Svg.SVGElement
 {
-    public object Height { get; set; }
-    public object In1 { get; set; }
-    public object KernelUnitLengthX { get; set; }
-    public object KernelUnitLengthY { get; set; }
-    public object Result { get; set; }
-    public object SpecularConstant { get; set; }
-    public object SpecularExponent { get; set; }
-    public object SurfaceScale { get; set; }
-    public object Width { get; set; }
-    public object X { get; set; }
-    public object Y { get; set; }
+    public object Height => Attr<SVGAnimatedLength>("height", "100%");
+    public object In1 => Attr<SVGAnimatedString>("in", "");
+    public object KernelUnitLengthX => Attr<SVGAnimatedNumber>("kernelUnitLength", "0", part: 0);
+    public object KernelUnitLengthY => Attr<SVGAnimatedNumber>("kernelUnitLength", "0", part: 1);
+    public object Result => Attr<SVGAnimatedString>("result", "");
+    public object SpecularConstant => Attr<SVGAnimatedNumber>("specularConstant", "1");
+    public object SpecularExponent => Attr<SVGAnimatedNumber>("specularExponent", "1");
+    public object SurfaceScale => Attr<SVGAnimatedNumber>("surfaceScale", "1");
+    public object Width => Attr<SVGAnimatedLength>("width", "100%");
+    public object X => Attr<SVGAnimatedLength>("x", "0%");
+    public object Y => Attr<SVGAnimatedLength>("y", "0%");
 }
