@@ -1,6 +1,6 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Canvas.Path2D.
 // Records an outline (CanvasPath) in its own coordinates; a context maps it by its transform when it fills it.
-// Path data is read as SVG's `d` (arcs are not measured).
+// Path data is read as SVG's `d`.
 namespace Aspose.Html.Dom.Canvas;
 
 public partial class Path2D
