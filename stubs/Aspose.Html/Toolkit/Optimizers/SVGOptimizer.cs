@@ -144,7 +144,7 @@ public static partial class SVGOptimizer
         int digits = Math.Clamp(o.FloatPrecision, 0, 15);
         if (o.ApplyTransforms && e.GetAttribute("transform") is { } t && !e.Attributes.Any(a => a.Value.Contains("url(")))
         {
-            var m = Transform(t);
+            var m = SVGTransformList.Parse(t).Product();
             if (!Paints(e, "stroke") || m.A == 1 && m.B == 0 && m.C == 0 && m.D == 1)
             {
                 segs = Fold(segs, m);
@@ -242,27 +242,5 @@ public static partial class SVGOptimizer
             folded.Add((k is 'H' or 'V' ? (rel ? 'l' : 'L') : l, n));
         }
         return folded;
-    }
-
-    // The matrix of a transform list (read as the graphics element reads it).
-    static SVGMatrix Transform(string list)
-    {
-        var m = new SVGMatrix();
-        foreach (Match f in Regex.Matches(list, @"(\w+)\s*\(([^)]*)\)"))
-        {
-            var v = Regex.Matches(f.Groups[2].Value, Number).Select(x => float.Parse(x.Value, Inv)).ToArray();
-            float V(int i) => i < v.Length ? v[i] : 0;
-            m = f.Groups[1].Value switch
-            {
-                "matrix" => m.Multiply(SVGMatrix.Of(V(0), V(1), V(2), V(3), V(4), V(5))),
-                "translate" => m.Translate(V(0), V(1)),
-                "scale" => m.ScaleNonUniform(V(0), v.Length > 1 ? v[1] : V(0)),
-                "rotate" => m.Translate(V(1), V(2)).Rotate(V(0)).Translate(-V(1), -V(2)),
-                "skewX" => m.SkewX(V(0)),
-                "skewY" => m.SkewY(V(0)),
-                _ => m,
-            };
-        }
-        return m;
     }
 }
