@@ -2,10 +2,16 @@
 // driven through the entry points as the host does.
 using System.Runtime.InteropServices;
 using Aspose.Html.Dom;
+using Aspose.Html.Dom.Mutations;
+using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using GarvaLin.WrpNs_Html;
 using GarvaLin.WrpNs_Html.WrpNs_Collections;
 using GarvaLin.WrpNs_Html.WrpNs_Dom;
+using GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Mutations;
+using GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Traversal;
+using GarvaLin.WrpNs_Html.WrpNs_Forms;
+using GarvaLin.WrpNs_Html.WrpNs_Net;
 using GarvaLin.WrpNs_Html.WrpNs_Window;
 using Xunit;
 
@@ -122,5 +128,60 @@ public unsafe class DocsTests
         Assert.Equal(0, WrpCs_Node_93B40409.call_000_AppendChild(p, doc));
         Assert.Equal("HierarchyRequestError", Assert.IsType<DOMException>(Host.TakeError()).Name);
         Assert.Equal("<p>x</p>", Outer(p));
+    }
+
+    [Fact]
+    public void MediaQueriesForgivingBase64FormEncodingSelectDefaultIteratorRemovalFilterCopyAndCustomElements()
+    {
+        PyObjectOutArg win, sp, it;
+        WrpCs_Document_54DAD3F8.get_DefaultView(Doc("<p>x</p>", "http://example.com/"), &win);
+        nint w = win.Value;
+        Assert.Equal(new[] { true, false, true, false }, new[] { "all", "print", "(min-width: 1px)", "not all" }
+            .Select(q => WrpCs_MediaQue_E599B8F6.get_Matches(WrpCs_IWindow_0CECD57D.call_000_MatchMedia(w, Host.S(q)))));
+        Assert.Equal("fooba", Host.Str(WrpCs_IWindow_0CECD57D.call_000_Atob(w, Host.S("Zm9vYmE"))));
+        Assert.Equal("fooba", Host.Str(WrpCs_IWindow_0CECD57D.call_000_Atob(w, Host.S("Zm9v YmE="))));
+        Assert.Equal(0, WrpCs_IWindow_0CECD57D.call_000_Atob(w, Host.S("Zm9vY")));
+        Assert.Equal("InvalidCharacterError", Assert.IsType<DOMException>(Host.TakeError()).Name);
+
+        nint url = WrpCs_Url_D8D8F927.ctor_000_Url(Host.S("http://example.com/?a=1"));
+        WrpCs_Url_D8D8F927.get_SearchParams(url, &sp);
+        WrpCs_IUrlSear_2B55E162.call_000_Append(sp.Value, Host.S("q"), Host.S("c++ & más"));
+        Assert.EndsWith("q=c%2B%2B+%26+m%C3%A1s", Host.Str(WrpCs_Url_D8D8F927.get_Href(url)));
+
+        string page = Path.Combine(Path.GetTempPath(), $"page-{Guid.NewGuid():N}.html");
+        File.WriteAllText(page, "<p>ok</p>");
+        nint result = WrpCs_FormSubm_2957E6E5.call_000_Submit(WrpCs_FormSubm_2957E6E5.ctor_001_FormSubmitter(Doc($"<form action='{new Uri(page).AbsoluteUri}' method=post>"
+            + "<input name=msg value='Hi (all)!'><select name=color><option>red<option>blue</select></form>"), 0));
+        nint request = WrpCs_Response_3AA768CC.get_Request(WrpCs_Submissi_F91FF816.get_ResponseMessage(result));
+        Assert.Equal("msg=Hi+%28all%29%21&color=red", Host.Str(WrpCs_Content_83871B3F.call_000_ReadAsString(WrpCs_RequestM_D808E41A.get_Content(request))));
+        File.Delete(page);
+
+        nint doc = Doc("<div id=d><section id=s><p>1</p></section><footer>f</footer></div><p id=t title=t></p><my-widget id=m></my-widget><blink id=b>");
+        nint ById(string id) => WrpCs_Document_54DAD3F8.call_000_GetElementById(doc, Host.S(id));
+        WrpCs_Document_54DAD3F8.call_001_CreateNodeIterator(doc, ById("d"), 1, &it);
+        nint iterator = it.Value;
+        nint Next() => WrpCs_INodeIte_3664EAF1.call_000_NextNode(iterator);
+        Assert.Equal("P", Host.Str(WrpCs_Element_7D4074C3.get_TagName(new[] { Next(), Next(), Next() }[2])));
+        WrpCs_Element_7D4074C3.call_000_Remove(ById("s"));
+        Assert.Equal("FOOTER", Host.Str(WrpCs_Element_7D4074C3.get_TagName(Next())));
+        Assert.Equal(0, Next());
+
+        // MutationObserver has no constructor entry point: the observer is made here, as a host cannot.
+        nint obs = Host.Handle(new MutationObserver((records, observer) => { })), init = WrpCs_Mutation_B4E80199.ctor_000_MutationObserverInit();
+        var filter = new List<object> { "title" };
+        WrpCs_Mutation_B4E80199.set_AttributeFilter(init, Host.Variant(3, Host.Handle(filter)));
+        WrpCs_Mutation_BEB7B403.call_001_Observe(obs, ById("t"), init);
+        filter.Clear();
+        WrpCs_Element_7D4074C3.call_000_SetAttribute(ById("t"), Host.S("title"), Host.S("u"));
+        PyCollectionArg records;
+        WrpCs_Mutation_BEB7B403.call_000_TakeRecords(obs, &records);
+        void* record;
+        Assert.Equal(1, SiApiCntCollection_A3300E19.SqLength(records.Value));
+        Assert.Equal(0, SiApiCntList_A3300E19.SqGetItem(records.Value, 0, &record));
+        Assert.Equal("title", Host.Str(WrpCs_Mutation_A3300E19.get_AttributeName((nint)record)));
+
+        Assert.Equal((1, 0, 1), (WrpCs_HTMLElem_5855EDA3.btp_IsAssignable(ById("m")), WrpCs_HTMLUnkn_8894F45A.btp_IsAssignable(ById("m")),
+            WrpCs_HTMLUnkn_8894F45A.btp_IsAssignable(ById("b"))));
+        Assert.Null(Host.TakeError());
     }
 }

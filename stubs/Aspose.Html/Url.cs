@@ -41,7 +41,7 @@ public partial class Url
     public string Port { get => url.Port; set => url.Port = value; }
     public string Protocol { get => url.Protocol; set => url.Protocol = value; }
     public string Search { get => url.Search; set => url.Search = value; }
-    public IUrlSearchParams SearchParams => new UrlSearchParams(url.SearchParams);
+    public IUrlSearchParams SearchParams => new UrlSearchParams(url);
     public string ToJson() => url.Href;
     public override string ToString() => url.Href;
     public string Username { get => url.UserName; set => url.UserName = value; }

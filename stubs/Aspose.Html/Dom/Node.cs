@@ -50,7 +50,9 @@ public partial class Node : global::Aspose.Html.Dom.EventTarget
         if (e.NamespaceUri == AngleSharp.Dom.NamespaceNames.SvgUri)
             return Find("Aspose.Html.Dom.Svg.SVG" + name + "Element") ?? Find("Aspose.Html.Dom.Svg.Filters.SVG" + name + "Element") ?? typeof(Svg.SVGElement);
         if (e.NamespaceUri != AngleSharp.Dom.NamespaceNames.HtmlUri) return typeof(Element);
-        if (e is AngleSharp.Html.Dom.IHtmlUnknownElement) return typeof(global::Aspose.Html.HTMLUnknownElement);
+        // A valid custom element name (a-z first, a '-', not a reserved name) makes an HTMLElement.
+        if (e is AngleSharp.Html.Dom.IHtmlUnknownElement)
+            return char.IsAsciiLetterLower(name[0]) && AngleSharp.Text.StringExtensions.IsCustomElement(name) ? typeof(global::Aspose.Html.HTMLElement) : typeof(global::Aspose.Html.HTMLUnknownElement);
         string cls = name switch
         {
             "a" => "Anchor", "dl" => "DList", "dir" => "Directory", "img" => "Image", "ol" => "OList", "ul" => "UList",

@@ -9,7 +9,16 @@ public partial class SelectElement : global::Aspose.Html.Forms.FormElement<globa
 {
     public bool Multiple { get => Native.HasAttribute("multiple"); set => OptionElement.Flag(Native, "multiple", value); }
     public OptionCollection Options => new(Native);
-    public IList<OptionElement> SelectedOptions => Options.Items.Where(o => o.Selected).ToList();
+    // HTML's selectedness rule: a single select with no option selected has its first non-disabled option selected.
+    public IList<OptionElement> SelectedOptions
+    {
+        get
+        {
+            var selected = Options.Items.Where(o => o.Selected).ToList();
+            if (selected.Count == 0 && !Multiple && Options.Items.FirstOrDefault(o => !o.Disabled) is { } first) selected.Add(first);
+            return selected;
+        }
+    }
     public string Type => Multiple ? "select-multiple" : "select-one";
     public override string Value { get => SelectedOptions.FirstOrDefault()?.Value ?? ""; set => SelectItems(new[] { value }); }
 

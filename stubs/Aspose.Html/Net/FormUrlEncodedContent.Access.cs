@@ -2,7 +2,7 @@
 // from a form's fields, encoded as application/x-www-form-urlencoded (name=value pairs joined by '&').
 using System.Collections.Generic;
 using System.Linq;
-using System.Net;
+using System.Text;
 
 namespace Aspose.Html.Net;
 
@@ -14,5 +14,11 @@ public partial class FormUrlEncodedContent
     }
 
     internal static string Encode(IEnumerable<KeyValuePair<string, string>> fields) =>
-        string.Join("&", fields.Select(f => WebUtility.UrlEncode(f.Key) + "=" + WebUtility.UrlEncode(f.Value)));
+        string.Join("&", fields.Select(f => Encode(f.Key) + "=" + Encode(f.Value)));
+
+    // The URL standard's form-urlencoded byte serializer over UTF-8: ASCII letters, digits and *-._ stay,
+    // a space is '+', every other byte is %XX.
+    static string Encode(string s) => string.Concat(Encoding.UTF8.GetBytes(s ?? "").Select(b =>
+        char.IsAsciiLetterOrDigit((char)b) || b is (byte)'*' or (byte)'-' or (byte)'.' or (byte)'_' ? ((char)b).ToString()
+        : b == ' ' ? "+" : "%" + b.ToString("X2")));
 }

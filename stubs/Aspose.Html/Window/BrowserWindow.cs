@@ -1,6 +1,7 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: the window of a document
 // (Document.DefaultView). Its location is the document's address; dialogs have no user to ask.
 using System;
+using System.Linq;
 using System.Text;
 
 namespace Aspose.Html.Window;
@@ -14,10 +15,14 @@ internal sealed class BrowserWindow : IWindow
 
     public void Alert(string arg0) { }
     // atob/btoa work on byte strings: one char per byte (Latin-1); anything wider is an error.
+    // atob decodes HTML's forgiving base64: ASCII whitespace goes, and the padding may be left out.
     public string Atob(string arg0)
     {
-        try { return Encoding.Latin1.GetString(Convert.FromBase64String(arg0)); }
-        catch (FormatException) { throw new Dom.DOMException("The string is not valid base64.", "InvalidCharacterError"); }
+        string s = string.Concat(arg0.Where(c => c is not ('\t' or '\n' or '\f' or '\r' or ' ')));
+        if (s.Length % 4 == 0 && s.EndsWith('=')) s = s[..^(s.EndsWith("==") ? 2 : 1)];
+        if (s.Length % 4 == 1 || !s.All(c => char.IsAsciiLetterOrDigit(c) || c is '+' or '/'))
+            throw new Dom.DOMException("The string is not valid base64.", "InvalidCharacterError");
+        return Encoding.Latin1.GetString(Convert.FromBase64String(s.PadRight((s.Length + 3) / 4 * 4, '=')));
     }
     public string Btoa(string arg0)
     {
