@@ -8,10 +8,10 @@ public partial class HTMLAnchorElement : global::Aspose.Html.HTMLElement
     void Change(System.Action<global::Aspose.Html.Url> edit) { var u = Url; edit(u); Href = u.Href; }
 
     public string AccessKey { get => Attr("accesskey"); set => SetAttr("accesskey", value); }
-    public void Blur() { }
+    public void Blur() => ((AngleSharp.Html.Dom.IHtmlElement)Native).DoBlur();
     public string Charset { get => Attr("charset"); set => SetAttr("charset", value); }
     public string Coords { get => Attr("coords"); set => SetAttr("coords", value); }
-    public void Focus() { }
+    public void Focus() => ((AngleSharp.Html.Dom.IHtmlElement)Native).DoFocus();
     public string Hash { get => Url.Hash; set => Change(u => u.Hash = value); }
     public string Host { get => Url.Host; set => Change(u => u.Host = value); }
     public string Hostname { get => Url.Hostname; set => Change(u => u.Hostname = value); }
