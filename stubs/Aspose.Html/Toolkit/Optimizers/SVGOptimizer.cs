@@ -135,12 +135,9 @@ public static partial class SVGOptimizer
     // min(ArcBuildingThreshold x 10^-FloatPrecision, ArcBuildingTolerance % of the radius), becomes an arc (not one that an S
     // continues). Numbers are rounded to FloatPrecision places and written with the shortest separators; a repeated
     // command letter (a lineto after a moveto) is left out.
-    static readonly string[] Fields = { "R1", "R2", "Angle", "LargeArcFlag", "SweepFlag", "X1", "Y1", "X2", "Y2", "X", "Y" };
-
     static string OptimizePath(IElement e, string d, SVGPathOptimizationOptions o)
     {
-        var segs = SVGPathSegList.Parse(d).Select(s => (L: s.PathSegTypeAsLetter[0], N: Fields.Select(f => s.GetType().GetProperty(f)?.GetValue(s))
-            .Where(v => v != null).Select(v => v is bool b ? (b ? 1.0 : 0) : double.Parse(((float)v).ToString("R", Inv), Inv)).ToArray())).ToList();
+        var segs = SVGPathSegList.Parse(d).Select(s => (L: s.PathSegTypeAsLetter[0], N: SVGPathSegList.Numbers(s))).ToList();
         int digits = Math.Clamp(o.FloatPrecision, 0, 15);
         if (o.ApplyTransforms && e.GetAttribute("transform") is { } t && !e.Attributes.Any(a => a.Value.Contains("url(")))
         {

@@ -23,12 +23,16 @@ public partial class SVGPathSegList : global::Aspose.Html.Dom.Svg.Collections.SV
         ['T'] = new[] { "X", "Y" }, ['A'] = new[] { "R1", "R2", "Angle", "LargeArcFlag", "SweepFlag", "X", "Y" },
     };
 
-    internal string Text() => string.Join(" ", items.Select(s => s.PathSegTypeAsLetter + string.Join(" ",
-        numbers[char.ToUpperInvariant(s.PathSegTypeAsLetter[0])].Select(n => s.GetType().GetProperty(n).GetValue(s) switch
+    // A segment's numbers in that order (flags as 0 or 1), each the double its float is written as.
+    internal static double[] Numbers(SVGPathSeg s) => numbers[char.ToUpperInvariant(s.PathSegTypeAsLetter[0])]
+        .Select(n => s.GetType().GetProperty(n).GetValue(s) switch
         {
-            bool flag => flag ? "1" : "0",
-            var v => ((float)v).ToString(CultureInfo.InvariantCulture),
-        }))));
+            bool flag => flag ? 1 : 0,
+            var v => double.Parse(((float)v).ToString("R", CultureInfo.InvariantCulture), CultureInfo.InvariantCulture),
+        }).ToArray();
+
+    internal string Text() => string.Join(" ", items.Select(s => s.PathSegTypeAsLetter + string.Join(" ",
+        Numbers(s).Select(n => n.ToString(CultureInfo.InvariantCulture)))));
 
     internal static SVGPathSegList Parse(string d)
     {
