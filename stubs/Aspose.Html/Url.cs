@@ -23,11 +23,14 @@ public partial class Url
         return Check(new AngleSharp.Dom.Url(cwd, urlOrPath ?? ""), urlOrPath).Href;
     }
 
+    // The response for a URL, asked of the configuration's network service.
+    internal static Net.ResponseMessage Send(Url url, Configuration configuration) =>
+        ((Net.NetworkService)(configuration ?? new Configuration()).GetService(typeof(Services.INetworkService))).Send(new Net.RequestMessage(url));
+
     // The content at a URL, asked of the configuration's network service.
     internal static Stream Fetch(Url url, Configuration configuration)
     {
-        var service = (Net.NetworkService)(configuration ?? new Configuration()).GetService(typeof(Services.INetworkService));
-        var response = service.Send(new Net.RequestMessage(url));
+        var response = Send(url, configuration);
         return response.IsSuccess ? response.Content.ReadAsStream() : throw new Dom.DOMException($"Cannot load '{url.Href}'.", "NetworkError");
     }
 

@@ -22,8 +22,7 @@ public partial class Resource
     // its media type is the response's, else its extension's. One that cannot be fetched is NotFound.
     internal static Resource Fetch(Url url, string reference, Configuration configuration)
     {
-        var service = (Net.NetworkService)(configuration ?? new Configuration()).GetService(typeof(Services.INetworkService));
-        var response = service.Send(new Net.RequestMessage(url));
+        var response = Url.Send(url, configuration);
         string type = response.Content?.Headers.ContentType?.MediaType?.ToString()
             ?? MimeType.FromFileExtension(Path.GetExtension(url.Pathname))?.ToString() ?? "application/octet-stream";
         return new Resource(response.IsSuccess ? response.Content.ReadAsByteArray() : [], reference, type, url)
