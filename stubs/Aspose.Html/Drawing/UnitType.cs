@@ -18,6 +18,10 @@ public partial class UnitType
     public static explicit operator UnitType(string name) =>
         all.Find(t => string.Equals(t.name, name, System.StringComparison.OrdinalIgnoreCase)) ?? throw new System.ArgumentException($"'{name}' is not a unit.", nameof(name));
 
+    /// <summary>The pixels in one unit of a CSS length ("em" and "rem" at the initial 16px); null for a unit that needs a viewport or a font, or is no length.</summary>
+    internal static double? Pixels(string name) => name is "em" or "rem" ? 16
+        : all.Find(t => t.Kind == "length" && t.Factor > 0 && string.Equals(t.name, name, System.StringComparison.OrdinalIgnoreCase))?.Factor;
+
     public static UnitType Auto { get; } = new("auto", "auto", 0);
     public static UnitType Integer { get; } = new("integer", "integer", 1);
     public static UnitType Real { get; } = new("real", "real", 1);

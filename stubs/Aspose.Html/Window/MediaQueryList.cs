@@ -60,11 +60,6 @@ public partial class MediaQueryList
         var m = Regex.Match(text, @"^([+-]?(?:\d+\.?\d*|\.\d+)(?:e[+-]?\d+)?)([a-z]*)$");
         if (!m.Success) return null;
         double n = double.Parse(m.Groups[1].Value, System.Globalization.CultureInfo.InvariantCulture);
-        double? factor = m.Groups[2].Value switch
-        {
-            "px" => 1, "in" => 96, "cm" => 96 / 2.54, "mm" => 96 / 25.4, "q" => 96 / 101.6, "pt" => 96 / 72.0, "pc" => 16,
-            "em" or "rem" => 16, "" when n == 0 => 0, _ => null,
-        };
-        return n * factor;
+        return n * (m.Groups[2].Value == "" && n == 0 ? 0 : UnitType.Pixels(m.Groups[2].Value));
     }
 }

@@ -268,10 +268,9 @@ internal sealed class CanvasRenderingContext2D : ICanvasRenderingContext2D
     public void StrokeText(string arg0, double arg1, double arg2, double arg3) { }
     public object MeasureText(string arg0) => new TextMetrics(arg0.EnumerateRunes().Count() * FontSize() / 2);
 
-    static readonly Dictionary<string, double> Px = new() { ["px"] = 1, ["pt"] = 4 / 3.0, ["pc"] = 16, ["in"] = 96, ["cm"] = 96 / 2.54, ["mm"] = 96 / 25.4, ["em"] = 16, ["rem"] = 16, ["%"] = 0.16 };
     // The first length in `font` in px (em and % of the 16px medium size); 10 when there is none.
     double FontSize() => Regex.Match(s.Font.ToLowerInvariant(), @"(\d*\.?\d+)(px|pt|pc|in|cm|mm|rem|em|%)") is { Success: true } m
-        ? double.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture) * Px[m.Groups[2].Value] : 10;
+        ? double.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture) * (m.Groups[2].Value == "%" ? 0.16 : global::Aspose.Html.Drawing.UnitType.Pixels(m.Groups[2].Value).Value) : 10;
 
     public void ArcTo(double arg0, double arg1, double arg2, double arg3, double arg4) => path.ArcTo(arg0, arg1, arg2, arg3, arg4);
 
