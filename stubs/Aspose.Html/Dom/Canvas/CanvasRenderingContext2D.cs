@@ -30,7 +30,6 @@ internal sealed class CanvasRenderingContext2D : ICanvasRenderingContext2D
 
     readonly HTMLCanvasElement canvas;
     readonly Stack<State> saved = new();
-    readonly List<string> hitRegions = new();
     State s = new();
     CanvasPath path;
     byte[] pixels;
@@ -87,16 +86,11 @@ internal sealed class CanvasRenderingContext2D : ICanvasRenderingContext2D
 
     Action<byte[], int, double, double> Colour(object style)
     {
-        Func<double, double, double[]> at;
-        if (style is CanvasGradient g) at = g.At;
-        else if (style is CanvasPattern p) at = p.At;
-        else
-        {
-            var c = global::Aspose.Html.Drawing.Color.FromString((string)style);
-            var rgba = new double[] { c.Red * 255, c.Green * 255, c.Blue * 255, c.Alpha };
-            at = (_, _) => rgba;
-        }
-        return (px, k, x, y) => { var (u, v) = Unmap(x, y); Blend(px, k, at(u, v)); };
+        Func<double, double, double[]> at = style switch { CanvasGradient g => g.At, CanvasPattern p => p.At, _ => null };
+        if (at != null) return (px, k, x, y) => { var (u, v) = Unmap(x, y); Blend(px, k, at(u, v)); };
+        var c = global::Aspose.Html.Drawing.Color.FromString((string)style);
+        var rgba = new double[] { c.Red * 255, c.Green * 255, c.Blue * 255, c.Alpha };
+        return (px, k, _, _) => Blend(px, k, rgba);
     }
 
     CanvasPath Outline() => new() { Map = Map, Unmap = Unmap };
@@ -257,9 +251,9 @@ internal sealed class CanvasRenderingContext2D : ICanvasRenderingContext2D
     public bool IsPointInStroke(Path2D arg0, double arg1, double arg2) => Bands(Of(arg0)).Inside(arg1, arg2, false);
     public bool IsPointInStroke(double arg0, double arg1) => Bands(path).Inside(arg0, arg1, false);
 
-    // Hit regions are kept by id; none are added through the entry points.
-    public void RemoveHitRegion(string arg0) => hitRegions.Remove(arg0);
-    public void ClearHitRegions() => hitRegions.Clear();
+    // No entry point adds a hit region, so there is none to remove.
+    public void RemoveHitRegion(string arg0) { }
+    public void ClearHitRegions() { }
 
     // No font is rasterised here: text paints nothing, and a character measures half the font size.
     public void FillText(string arg0, double arg1, double arg2) { }
