@@ -202,4 +202,28 @@ public unsafe class SvgTests
         Assert.IsType<Aspose.Html.Dom.DOMException>(Host.TakeError());
         Assert.Equal("6", Attr("r", "width"));
     }
+
+    [Fact]
+    public void ContainersUseAndTextHaveBoxesShapesEquivalentPathsSegmentEditsWriteDAndNestedViewportsPlaceTheCtm()
+    {
+        nint doc = Svg("<g id='g'><rect x='1' y='2' width='3' height='4'/><circle cx='20' cy='20' r='5' transform='translate(10 0)'/></g>" +
+            "<rect id='r' width='10' height='4'/><use id='u' href='#r' x='50' y='60'/><text id='t' font-size='20'>Hello</text><text id='s'>  a   b  </text>" +
+            "<rect id='q' width='3' height='4'/><path id='p' d='M0 0 L6 0'/><svg x='10' y='10' width='50' height='50' viewBox='0 0 100 100'><rect id='n'/></svg>");
+        nint El(string id) => WrpCs_Document_54DAD3F8.call_000_GetElementById(doc, Host.S(id));
+        (float, float, float, float) Box(string id) { nint r = BBox(El(id)); return (WrpCs_SVGRect_60840990.get_X(r), WrpCs_SVGRect_60840990.get_Y(r), WrpCs_SVGRect_60840990.get_Width(r), WrpCs_SVGRect_60840990.get_Height(r)); }
+        Assert.Equal((1f, 2f, 34f, 23f), Box("g"));
+        Assert.Equal((50f, 60f, 10f, 4f), Box("u"));
+        Assert.Equal(50f, WrpCs_SVGTextC_F7234227.call_000_GetComputedTextLength(El("t")));
+        Assert.Equal(3, WrpCs_SVGTextC_F7234227.call_000_GetNumberOfChars(El("s")));
+        Assert.Equal(14f, Length(((delegate* unmanaged<nint, nint>)&WrpCs_SVGGeome_497CCD3A.call_000_GetEquivalentPath)(El("q"))));
+
+        WrpCs_SVGPathS_5463B073.set_X(WrpCs_SVGPathS_634A8F9B.call_000_GetItem(WrpCs_SVGPathE_D64D2678.get_PathSegList(El("p")), 1), 9);
+        Assert.Equal("M0 0 L9 0", Host.Str(WrpCs_Element_7D4074C3.call_000_GetAttribute(El("p"), Host.S("d"))));
+        Assert.Equal(9f, Length(El("p")));
+
+        nint m = ((delegate* unmanaged<nint, nint>)&WrpCs_SVGGraph_F6314707.call_000_GetScreenCTM)(El("n"));
+        Assert.Equal((0.5f, 0f, 0f, 0.5f, 10f, 10f), (WrpCs_SVGMatri_3B7FDAFF.get_A(m), WrpCs_SVGMatri_3B7FDAFF.get_B(m), WrpCs_SVGMatri_3B7FDAFF.get_C(m),
+            WrpCs_SVGMatri_3B7FDAFF.get_D(m), WrpCs_SVGMatri_3B7FDAFF.get_E(m), WrpCs_SVGMatri_3B7FDAFF.get_F(m)));
+        Assert.Null(Host.TakeError());
+    }
 }

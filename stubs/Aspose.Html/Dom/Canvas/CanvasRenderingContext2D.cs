@@ -8,9 +8,7 @@
 // half the font size (from `font`) wide.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
-using System.Text.RegularExpressions;
 
 namespace Aspose.Html.Dom.Canvas;
 
@@ -260,11 +258,7 @@ internal sealed class CanvasRenderingContext2D : ICanvasRenderingContext2D
     public void FillText(string arg0, double arg1, double arg2, double arg3) { }
     public void StrokeText(string arg0, double arg1, double arg2) { }
     public void StrokeText(string arg0, double arg1, double arg2, double arg3) { }
-    public object MeasureText(string arg0) => new TextMetrics(arg0.EnumerateRunes().Count() * FontSize() / 2);
-
-    // The first length in `font` in px (em and % of the 16px medium size); 10 when there is none.
-    double FontSize() => Regex.Match(s.Font.ToLowerInvariant(), @"(\d*\.?\d+)(px|pt|pc|in|cm|mm|rem|em|%)") is { Success: true } m
-        ? double.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture) * (m.Groups[2].Value == "%" ? 0.16 : global::Aspose.Html.Drawing.UnitType.Pixels(m.Groups[2].Value).Value) : 10;
+    public object MeasureText(string arg0) => new TextMetrics(TextMetrics.Measure(arg0, TextMetrics.FontSize(s.Font, 10)));
 
     public void ArcTo(double arg0, double arg1, double arg2, double arg3, double arg4) => path.ArcTo(arg0, arg1, arg2, arg3, arg4);
 

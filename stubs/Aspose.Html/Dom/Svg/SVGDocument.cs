@@ -58,6 +58,7 @@ public partial class SVGDocument : global::Aspose.Html.Dom.Document
     public void Save(global::Aspose.Html.Url arg0, SaveFormat arg1) => Save(arg0);
     public void Save(global::Aspose.Html.Url arg0, SaveOptions arg1) => Save(arg0);
     public void Save(global::Aspose.Html.Url arg0, ZSaveOptions arg1) => Save(arg0);
-    public string Title { get; set; }
+    // The text of the root <svg>'s first <title> child; empty when there is none.
+    public string Title => RootElement?.Native.ChildNodes.OfType<AngleSharp.Dom.IElement>().FirstOrDefault(e => e.LocalName == "title")?.TextContent ?? "";
     public string URL => DocumentURI;
 }

@@ -1,6 +1,6 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Svg.SVGGeometryElement.
 // Lengths and points along the outline (Runs): a path's own, or that of a basic shape's path data (PathData),
-// from its attributes in user units (percentages need a viewport and do not convert here).
+// from its attributes in user units (percentages do not convert here).
 using System.Collections.Generic;
 using System.Linq;
 using Aspose.Html.Dom.Svg.DataTypes;
@@ -12,6 +12,7 @@ public partial class SVGGeometryElement : global::Aspose.Html.Dom.Svg.SVGGraphic
 {
     internal virtual List<List<(double X, double Y)>> Runs() => SVGPathSegList.Parse(PathData()).Runs();
     internal virtual string PathData() => throw new System.NotSupportedException("The stand-in measures paths and the basic shapes only.");
+    internal override IEnumerable<(double X, double Y)> Outline() => Runs().SelectMany(r => r);
     internal static float Len(object length) => ((SVGAnimatedLength)length).BaseVal.Value;
     internal static string I(System.FormattableString s) => System.FormattableString.Invariant(s);
     internal static string Poly(object points, bool closed) =>
@@ -19,10 +20,10 @@ public partial class SVGGeometryElement : global::Aspose.Html.Dom.Svg.SVGGraphic
 
     static double Distance((double X, double Y) a, (double X, double Y) b) => System.Math.Sqrt((b.X - a.X) * (b.X - a.X) + (b.Y - a.Y) * (b.Y - a.Y));
 
-    // A new <path> of the same outline: the path data of a path (not made for the other shapes here).
+    // A new <path> of the same outline: the element's path data.
     public object GetEquivalentPath()
     {
-        string d = this is SVGPathElement ? GetAttribute("d") : throw new System.NotSupportedException("The stand-in gives the equivalent path of paths only.");
+        string d = PathData();
         var path = OwnerDocument.CreateElementNS(AngleSharp.Dom.NamespaceNames.SvgUri, "path");
         path.SetAttribute("d", d);
         return path;

@@ -1,4 +1,5 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Svg.SVGImageElement.
+using System.Collections.Generic;
 using Aspose.Html.Dom.Svg.DataTypes;
 
 namespace Aspose.Html.Dom.Svg;
@@ -11,4 +12,6 @@ public partial class SVGImageElement : global::Aspose.Html.Dom.Svg.SVGGraphicsEl
     public object Width => Attr<SVGAnimatedLength>("width", "0");
     public object X => Attr<SVGAnimatedLength>("x", "0");
     public object Y => Attr<SVGAnimatedLength>("y", "0");
+
+    internal override IEnumerable<(double X, double Y)> Outline() => Rect(SVGGeometryElement.Len(X), SVGGeometryElement.Len(Y), SVGGeometryElement.Len(Width), SVGGeometryElement.Len(Height));
 }

@@ -1,5 +1,6 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Svg.SVGPathElement.
-// The segment list is read from the `d` attribute (again whenever `d` changes); its edits write `d` back.
+// The segment list is read from the `d` attribute (again whenever `d` changes); its edits, its segments' edits and a
+// list assigned to it write `d` back.
 using System.Collections.Generic;
 using Aspose.Html.Dom.Svg.Paths;
 
@@ -15,21 +16,23 @@ public partial class SVGPathElement : global::Aspose.Html.Dom.Svg.SVGGeometryEle
         get
         {
             string d = ((AngleSharp.Dom.IElement)Native).GetAttribute("d");
-            if (segments == null || d != parsed)
-            {
-                var list = SVGPathSegList.Parse(d);
-                list.Changed = () => { segments = list; SetAttribute("d", parsed = list.Text()); };
-                (segments, parsed) = (list, d);
-            }
+            if (segments == null || d != parsed) (segments, parsed) = (Watch(SVGPathSegList.Parse(d)), d);
             return segments;
         }
-        set => (segments, parsed) = (value, ((AngleSharp.Dom.IElement)Native).GetAttribute("d"));
+        set => Watch(value).Touch();
+    }
+    // A change of the list makes it the path's list and writes `d`.
+    SVGPathSegList Watch(SVGPathSegList list)
+    {
+        list.Changed = () => { segments = list; SetAttribute("d", parsed = list.Text()); };
+        return list;
     }
     public SVGPathSegList AnimatedPathSegList => PathSegList;
     object ISVGAnimatedPathData.PathSegList => PathSegList;
     object ISVGAnimatedPathData.AnimatedPathSegList => PathSegList;
 
     internal override List<List<(double X, double Y)>> Runs() => PathSegList.Runs();
+    internal override string PathData() => GetAttribute("d");
 
     public SVGPathSegArcAbs CreateSVGPathSegArcAbs(float arg0, float arg1, float arg2, float arg3, float arg4, bool arg5, bool arg6) => new() { X = arg0, Y = arg1, R1 = arg2, R2 = arg3, Angle = arg4, LargeArcFlag = arg5, SweepFlag = arg6 };
     public SVGPathSegArcRel CreateSVGPathSegArcRel(float arg0, float arg1, float arg2, float arg3, float arg4, bool arg5, bool arg6) => new() { X = arg0, Y = arg1, R1 = arg2, R2 = arg3, Angle = arg4, LargeArcFlag = arg5, SweepFlag = arg6 };

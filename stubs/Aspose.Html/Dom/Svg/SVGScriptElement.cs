@@ -5,7 +5,7 @@ namespace Aspose.Html.Dom.Svg;
 
 public partial class SVGScriptElement : global::Aspose.Html.Dom.Svg.SVGElement
 {
-    public string CrossOrigin { get; set; }
+    public string CrossOrigin { get => GetAttribute("crossorigin") ?? ""; set => SetAttribute("crossorigin", value); }
     public object Href => Attr<SVGAnimatedString>("href|xlink:href", "");
-    public string Type { get; set; }
+    public string Type { get => GetAttribute("type") ?? ""; set => SetAttribute("type", value); }
 }

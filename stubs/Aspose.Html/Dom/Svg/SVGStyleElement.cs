@@ -3,7 +3,7 @@ namespace Aspose.Html.Dom.Svg;
 
 public partial class SVGStyleElement : global::Aspose.Html.Dom.Svg.SVGElement
 {
-    public string Media { get; set; }
-    public string Title { get; set; }
-    public string Type { get; set; }
+    public string Media { get => GetAttribute("media") ?? ""; set => SetAttribute("media", value); }
+    public string Title { get => GetAttribute("title") ?? ""; set => SetAttribute("title", value); }
+    public string Type { get => GetAttribute("type") ?? ""; set => SetAttribute("type", value); }
 }

@@ -83,12 +83,12 @@ public static partial class SVGOptimizer
     }
 
     // A property from the inline style, else from its presentation attribute; Inherited looks up the ancestors too.
-    static string Prop(IElement e, string name)
+    internal static string Prop(IElement e, string name)
     {
         var m = Regex.Match(e.GetAttribute("style") ?? "", $@"(?:^|;)\s*{name}\s*:\s*([^;!]*?)\s*(?:!important\s*)?(?:;|$)");
         return m.Success ? m.Groups[1].Value : e.GetAttribute(name)?.Trim();
     }
-    static string Inherited(IElement e, string name)
+    internal static string Inherited(IElement e, string name)
     {
         for (; e != null; e = e.ParentElement)
             if (Prop(e, name) is { } v && v != "inherit") return v;

@@ -19,7 +19,7 @@ public partial class SVGListBase<T> : global::Aspose.Html.Dom.Svg.DataTypes.SVGV
     public ulong NumberOfItems => (ulong)items.Count;
     public T RemoveItem(ulong arg0) { var item = GetItem(arg0); items.RemoveAt((int)arg0); Touch(); return item; }
     public T ReplaceItem(T arg0, ulong arg1) { items[At(arg1)] = Own(arg0); Touch(); return arg0; }
-    T Own(T item) { if (item is global::Aspose.Html.Dom.Svg.DataTypes.SVGValueType v) v.Changed = Touch; return item; }
+    internal T Own(T item) { if (item is global::Aspose.Html.Dom.Svg.DataTypes.SVGValueType v) v.Changed = Touch; return item; }
     public T this[ulong index] { get => GetItem(index); set => ReplaceItem(value, index); }
     public IEnumerator<T> GetEnumerator() => items.GetEnumerator();
     IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();

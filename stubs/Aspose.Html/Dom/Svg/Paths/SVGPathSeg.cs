@@ -1,7 +1,7 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Svg.Paths.SVGPathSeg.
 namespace Aspose.Html.Dom.Svg.Paths;
 
-public partial class SVGPathSeg
+public partial class SVGPathSeg : global::Aspose.Html.Dom.Svg.DataTypes.SVGValueType
 {
     internal SVGPathSeg(ushort type) => PathSegType = type;
 

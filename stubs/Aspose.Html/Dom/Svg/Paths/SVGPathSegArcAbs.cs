@@ -4,11 +4,11 @@ namespace Aspose.Html.Dom.Svg.Paths;
 public partial class SVGPathSegArcAbs : global::Aspose.Html.Dom.Svg.Paths.SVGPathSeg
 {
     internal SVGPathSegArcAbs() : base(10) { }
-    public float Angle { get; set; }
-    public bool LargeArcFlag { get; set; }
-    public float R1 { get; set; }
-    public float R2 { get; set; }
-    public bool SweepFlag { get; set; }
-    public float X { get; set; }
-    public float Y { get; set; }
+    public float Angle { get; set { field = value; Touch(); } }
+    public bool LargeArcFlag { get; set { field = value; Touch(); } }
+    public float R1 { get; set { field = value; Touch(); } }
+    public float R2 { get; set { field = value; Touch(); } }
+    public bool SweepFlag { get; set { field = value; Touch(); } }
+    public float X { get; set { field = value; Touch(); } }
+    public float Y { get; set { field = value; Touch(); } }
 }

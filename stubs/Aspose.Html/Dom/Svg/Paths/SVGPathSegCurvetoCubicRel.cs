@@ -4,10 +4,10 @@ namespace Aspose.Html.Dom.Svg.Paths;
 public partial class SVGPathSegCurvetoCubicRel : global::Aspose.Html.Dom.Svg.Paths.SVGPathSeg
 {
     internal SVGPathSegCurvetoCubicRel() : base(7) { }
-    public float X { get; set; }
-    public float X1 { get; set; }
-    public float X2 { get; set; }
-    public float Y { get; set; }
-    public float Y1 { get; set; }
-    public float Y2 { get; set; }
+    public float X { get; set { field = value; Touch(); } }
+    public float X1 { get; set { field = value; Touch(); } }
+    public float X2 { get; set { field = value; Touch(); } }
+    public float Y { get; set { field = value; Touch(); } }
+    public float Y1 { get; set { field = value; Touch(); } }
+    public float Y2 { get; set { field = value; Touch(); } }
 }

@@ -4,8 +4,8 @@ namespace Aspose.Html.Dom.Svg.Paths;
 public partial class SVGPathSegCurvetoCubicSmoothRel : global::Aspose.Html.Dom.Svg.Paths.SVGPathSeg
 {
     internal SVGPathSegCurvetoCubicSmoothRel() : base(17) { }
-    public float X { get; set; }
-    public float X2 { get; set; }
-    public float Y { get; set; }
-    public float Y2 { get; set; }
+    public float X { get; set { field = value; Touch(); } }
+    public float X2 { get; set { field = value; Touch(); } }
+    public float Y { get; set { field = value; Touch(); } }
+    public float Y2 { get; set { field = value; Touch(); } }
 }

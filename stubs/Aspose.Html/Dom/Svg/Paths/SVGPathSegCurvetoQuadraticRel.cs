@@ -4,8 +4,8 @@ namespace Aspose.Html.Dom.Svg.Paths;
 public partial class SVGPathSegCurvetoQuadraticRel : global::Aspose.Html.Dom.Svg.Paths.SVGPathSeg
 {
     internal SVGPathSegCurvetoQuadraticRel() : base(9) { }
-    public float X { get; set; }
-    public float X1 { get; set; }
-    public float Y { get; set; }
-    public float Y1 { get; set; }
+    public float X { get; set { field = value; Touch(); } }
+    public float X1 { get; set { field = value; Touch(); } }
+    public float Y { get; set { field = value; Touch(); } }
+    public float Y1 { get; set { field = value; Touch(); } }
 }

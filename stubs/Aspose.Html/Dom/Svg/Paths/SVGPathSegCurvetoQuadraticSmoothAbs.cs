@@ -4,6 +4,6 @@ namespace Aspose.Html.Dom.Svg.Paths;
 public partial class SVGPathSegCurvetoQuadraticSmoothAbs : global::Aspose.Html.Dom.Svg.Paths.SVGPathSeg
 {
     internal SVGPathSegCurvetoQuadraticSmoothAbs() : base(18) { }
-    public float X { get; set; }
-    public float Y { get; set; }
+    public float X { get; set { field = value; Touch(); } }
+    public float Y { get; set { field = value; Touch(); } }
 }

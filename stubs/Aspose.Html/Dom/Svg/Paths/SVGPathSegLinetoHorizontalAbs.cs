@@ -4,5 +4,5 @@ namespace Aspose.Html.Dom.Svg.Paths;
 public partial class SVGPathSegLinetoHorizontalAbs : global::Aspose.Html.Dom.Svg.Paths.SVGPathSeg
 {
     internal SVGPathSegLinetoHorizontalAbs() : base(12) { }
-    public float X { get; set; }
+    public float X { get; set { field = value; Touch(); } }
 }

@@ -4,5 +4,5 @@ namespace Aspose.Html.Dom.Svg.Paths;
 public partial class SVGPathSegLinetoHorizontalRel : global::Aspose.Html.Dom.Svg.Paths.SVGPathSeg
 {
     internal SVGPathSegLinetoHorizontalRel() : base(13) { }
-    public float X { get; set; }
+    public float X { get; set { field = value; Touch(); } }
 }

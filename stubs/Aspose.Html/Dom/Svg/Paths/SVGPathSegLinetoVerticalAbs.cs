@@ -4,5 +4,5 @@ namespace Aspose.Html.Dom.Svg.Paths;
 public partial class SVGPathSegLinetoVerticalAbs : global::Aspose.Html.Dom.Svg.Paths.SVGPathSeg
 {
     internal SVGPathSegLinetoVerticalAbs() : base(14) { }
-    public float Y { get; set; }
+    public float Y { get; set { field = value; Touch(); } }
 }

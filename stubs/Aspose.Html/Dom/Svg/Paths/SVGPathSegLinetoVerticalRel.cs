@@ -4,5 +4,5 @@ namespace Aspose.Html.Dom.Svg.Paths;
 public partial class SVGPathSegLinetoVerticalRel : global::Aspose.Html.Dom.Svg.Paths.SVGPathSeg
 {
     internal SVGPathSegLinetoVerticalRel() : base(15) { }
-    public float Y { get; set; }
+    public float Y { get; set { field = value; Touch(); } }
 }

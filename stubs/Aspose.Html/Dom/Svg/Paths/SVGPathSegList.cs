@@ -13,7 +13,7 @@ public partial class SVGPathSegList : global::Aspose.Html.Dom.Svg.Collections.SV
     static readonly Regex number = new(@"\G[-+]?(?:\d+\.?\d*|\.\d+)(?:[eE][-+]?\d+)?");
 
     public SVGPathSegList() { }
-    public SVGPathSegList(System.Collections.Generic.IEnumerable<global::Aspose.Html.Dom.Svg.Paths.SVGPathSeg> arg0) => items.AddRange(arg0);
+    public SVGPathSegList(System.Collections.Generic.IEnumerable<global::Aspose.Html.Dom.Svg.Paths.SVGPathSeg> arg0) => items.AddRange(arg0.Select(Own));
 
     // The numbers of each kind of segment, in the order path data writes them.
     static readonly Dictionary<char, string[]> numbers = new()
@@ -57,7 +57,7 @@ public partial class SVGPathSegList : global::Aspose.Html.Dom.Svg.Collections.SV
                 if (char.IsLetter(d[p])) cmd = d[p++];
                 else if (cmd is ' ' or 'Z' or 'z') break;
                 else if (cmd is 'M' or 'm') cmd = cmd == 'M' ? 'L' : 'l';  // pairs after a moveto are linetos
-                list.items.Add(cmd switch
+                list.items.Add(list.Own(cmd switch
                 {
                     'Z' or 'z' => new SVGPathSegClosePath(),
                     'M' => new SVGPathSegMovetoAbs { X = Num(), Y = Num() },
@@ -79,7 +79,7 @@ public partial class SVGPathSegList : global::Aspose.Html.Dom.Svg.Collections.SV
                     'A' => new SVGPathSegArcAbs { R1 = Num(), R2 = Num(), Angle = Num(), LargeArcFlag = Flag(), SweepFlag = Flag(), X = Num(), Y = Num() },
                     'a' => new SVGPathSegArcRel { R1 = Num(), R2 = Num(), Angle = Num(), LargeArcFlag = Flag(), SweepFlag = Flag(), X = Num(), Y = Num() },
                     _ => throw new System.FormatException(),
-                });
+                }));
             }
         }
         catch (System.FormatException) { }
