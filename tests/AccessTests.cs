@@ -146,8 +146,7 @@ public unsafe class AccessTests
         var editor = WrpCs_FormEdit_BF5150B3.call_001_Create(Doc("<form action='http://localhost/x'><input name=q></form>", config), 0);
         var input = Item(editor, 0, &WrpCs_FormEdit_BF5150B3.btp_SqGetItem);
         WrpCs_FormElem_B856C06D.set_Value(input, Host.S("hello"));
-        Assert.Equal("<form action=\"http://localhost/x\"><input name=\"q\" value=\"hello\"></form>",
-            Host.Str(WrpCs_Element_7D4074C3.get_OuterHTML(WrpCs_FormEdit_BF5150B3.get_Form(editor))));
+        Assert.Equal("hello", Host.Str(WrpCs_HTMLInpu_C6A8B955.get_Value(WrpCs_InputEle_10275CCB.get_HtmlElement(input))));
 
         var result = WrpCs_FormSubm_2957E6E5.call_000_Submit(WrpCs_FormSubm_2957E6E5.ctor_003_FormSubmitter(editor));
         Assert.Equal("http://localhost/x?q=hello", handler.Seen.RequestUri.Href);

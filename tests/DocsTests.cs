@@ -12,6 +12,7 @@ using GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Mutations;
 using GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Traversal;
 using GarvaLin.WrpNs_Html.WrpNs_Forms;
 using GarvaLin.WrpNs_Html.WrpNs_Net;
+using GarvaLin.WrpNs_Html.WrpNs_Net.WrpNs_Headers;
 using GarvaLin.WrpNs_Html.WrpNs_Window;
 using Xunit;
 
@@ -182,6 +183,42 @@ public unsafe class DocsTests
 
         Assert.Equal((1, 0, 1), (WrpCs_HTMLElem_5855EDA3.btp_IsAssignable(ById("m")), WrpCs_HTMLUnkn_8894F45A.btp_IsAssignable(ById("m")),
             WrpCs_HTMLUnkn_8894F45A.btp_IsAssignable(ById("b"))));
+        Assert.Null(Host.TakeError());
+    }
+
+    [Fact]
+    public void FormSendsTheControlsCurrentStateLeavesDisabledOnesOutAndUrlSettersKeepTheRest()
+    {
+        string page = Path.Combine(Path.GetTempPath(), $"form-{Guid.NewGuid():N}.html");
+        File.WriteAllText(page, "<p>ok</p>");
+        nint doc = Doc($"<form action='{new Uri(page).AbsoluteUri}' method=post><input id=t name=t value=orig><input id=c type=checkbox name=c value=y>"
+            + "<textarea id=m name=m>old</textarea><select id=p name=p><option>x<option>y</select>"
+            + "<select name=zone><optgroup label=old disabled><option>north</optgroup><option value=s>south</select>"
+            + "<fieldset disabled><input name=a value=1></fieldset><input type=time value='08:30:15'></form>");
+        nint ById(string id) => WrpCs_Document_54DAD3F8.call_000_GetElementById(doc, Host.S(id));
+        WrpCs_HTMLInpu_C6A8B955.set_Value(ById("t"), Host.S("typed"));
+        WrpCs_HTMLInpu_C6A8B955.set_Checked(ById("c"), true);
+        WrpCs_HTMLText_32248A9F.set_Value(ById("m"), Host.S("new"));
+        WrpCs_HTMLSele_6093B17A.set_SelectedIndex(ById("p"), 1);
+
+        nint editor = WrpCs_FormEdit_BF5150B3.call_001_Create(doc, 0);
+        nint Item(int index) { void* item; Assert.Equal(0, WrpCs_FormEdit_BF5150B3.btp_SqGetItem(editor, index, &item)); return (nint)item; }
+        Assert.Equal(new[] { "typed", "new", "y", "s" }, new[] { 0, 2, 3, 4 }.Select(i => Host.Str(WrpCs_FormElem_B856C06D.get_Value(Item(i)))));
+        Assert.True(WrpCs_InputEle_10275CCB.call_000_GetCheckboxValue(Item(1)));
+        Assert.Equal(new TimeSpan(8, 30, 15).Ticks, WrpCs_InputEle_10275CCB.call_000_GetTimeValue(Item(6)));
+
+        nint response = WrpCs_Submissi_F91FF816.get_ResponseMessage(WrpCs_FormSubm_2957E6E5.call_000_Submit(WrpCs_FormSubm_2957E6E5.ctor_001_FormSubmitter(doc, 0)));
+        nint request = WrpCs_Response_3AA768CC.get_Request(response);
+        Assert.Equal("t=typed&c=y&m=new&p=y&zone=s", Host.Str(WrpCs_Content_83871B3F.call_000_ReadAsString(WrpCs_RequestM_D808E41A.get_Content(request))));
+        nint type = WrpCs_ContentT_C5873638.get_MediaType(WrpCs_ContentH_EF700074.get_ContentType(WrpCs_Content_83871B3F.get_Headers(WrpCs_Response_3AA768CC.get_Content(response))));
+        Assert.True(WrpCs_MimeType_37019A19.call_000_Equals(type, WrpCs_MimeType_37019A19.ctor_000_MimeType(Host.S("text/html"))));
+        File.Delete(page);
+
+        nint url = WrpCs_Url_D8D8F927.ctor_000_Url(Host.S("https://a.test/p?a=1#t"));
+        WrpCs_Url_D8D8F927.set_Pathname(url, Host.S("/x y/z"));
+        Assert.Equal("https://a.test/x%20y/z?a=1#t", Host.Str(WrpCs_Url_D8D8F927.get_Href(url)));
+        WrpCs_Url_D8D8F927.set_Protocol(url, Host.S("http"));
+        Assert.StartsWith("http://", Host.Str(WrpCs_Url_D8D8F927.get_Href(url)));
         Assert.Null(Host.TakeError());
     }
 }

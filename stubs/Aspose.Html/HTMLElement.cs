@@ -6,7 +6,10 @@ public partial class HTMLElement : global::Aspose.Html.Dom.Element
 {
     internal string Attr(string name) => GetAttribute(name) ?? "";
     internal void SetAttr(string name, string value) => SetAttribute(name, value);
-    internal int IntAttr(string name, int otherwise) => int.TryParse(GetAttribute(name), out var v) ? v : otherwise;
+    // HTML's rules for parsing integers: leading white space, a sign and digits; what follows them is ignored.
+    internal int IntAttr(string name, int otherwise) =>
+        System.Text.RegularExpressions.Regex.Match(GetAttribute(name) ?? "", @"^[\t\n\f\r ]*([-+]?[0-9]+)") is { Success: true } m
+        && int.TryParse(m.Groups[1].Value, System.Globalization.NumberStyles.AllowLeadingSign, System.Globalization.CultureInfo.InvariantCulture, out var v) ? v : otherwise;
     // The form named by the form attribute, or else the nearest form around the element.
     internal HTMLFormElement OwnerForm => GetAttribute("form") is { } id
         ? OwnerDocument?.GetElementById(id) as HTMLFormElement

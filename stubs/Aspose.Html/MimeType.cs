@@ -1,5 +1,6 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.MimeType.
-// A "type/subtype" media type; file extensions map to the common types of web documents.
+// A "type/subtype" media type, equal to another of the same type and subtype (in any case); file extensions map to the
+// common types of web documents.
 using System;
 using System.Collections.Generic;
 
@@ -30,6 +31,9 @@ public partial class MimeType
     public string SubType { get; }
     public string Type { get; }
     public override string ToString() => Type + "/" + SubType;
+    public override bool Equals(object obj) =>
+        obj is MimeType m && string.Equals(Type, m.Type, StringComparison.OrdinalIgnoreCase) && string.Equals(SubType, m.SubType, StringComparison.OrdinalIgnoreCase);
+    public override int GetHashCode() => StringComparer.OrdinalIgnoreCase.GetHashCode(ToString());
 
     public static explicit operator MimeType(string value) => new(value);
     public static explicit operator string(MimeType value) => value?.ToString();

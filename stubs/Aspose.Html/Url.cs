@@ -40,9 +40,10 @@ public partial class Url
     public string Href { get => url.Href; set => url = Check(new AngleSharp.Dom.Url(value), value); }
     public string Origin => url.Origin;
     public string Password { get => url.Password; set => url.Password = value; }
-    public string Pathname { get => url.PathName; set => url.PathName = value; }
+    // The URL standard's setters: a new path keeps the query (AngleSharp's drops it); the scheme is parsed up to a colon.
+    public string Pathname { get => url.PathName; set { var query = url.Query; url.PathName = value; url.Query = query; } }
     public string Port { get => url.Port; set => url.Port = value; }
-    public string Protocol { get => url.Protocol; set => url.Protocol = value; }
+    public string Protocol { get => url.Protocol; set => url.Protocol = value + ":"; }
     public string Search { get => url.Search; set => url.Search = value; }
     public IUrlSearchParams SearchParams => new UrlSearchParams(url);
     public string ToJson() => url.Href;

@@ -13,7 +13,15 @@ public partial class DOMTokenList
     internal DOMTokenList(AngleSharp.Dom.IElement owner, string attribute) { this.owner = owner; this.attribute = attribute; }
 
     string[] Tokens => (owner.GetAttribute(attribute) ?? "").Split(new[] { ' ', '\t', '\n', '\f', '\r' }, StringSplitOptions.RemoveEmptyEntries).Distinct().ToArray();
-    void Write(string[] tokens) => owner.SetAttribute(attribute, string.Join(" ", tokens));
+    // The DOM's update steps: no tokens on a missing attribute leave it missing.
+    void Write(string[] tokens)
+    {
+        if (tokens.Length > 0 || owner.HasAttribute(attribute)) owner.SetAttribute(attribute, string.Join(" ", tokens));
+    }
+
+    // HTML's supported tokens of rel: those that change what the user agent does with the link.
+    static readonly string[] LinkRel = ["alternate", "dns-prefetch", "expect", "icon", "manifest", "modulepreload", "next", "pingback", "preconnect", "prefetch", "preload", "search", "stylesheet"];
+    static readonly string[] AnchorRel = ["noopener", "noreferrer", "opener"];
 
     static string Check(string token)
     {
@@ -33,7 +41,12 @@ public partial class DOMTokenList
         Write(t.Select(x => x == arg0 ? Check(arg1) : x).Distinct().ToArray());
         return true;
     }
-    public bool Supports(string arg0) => throw new InvalidOperationException($"The {attribute} attribute has no supported tokens.");
+    public bool Supports(string arg0) => (attribute, owner.LocalName) switch
+    {
+        ("rel", "link") => LinkRel.Contains(arg0.ToLowerInvariant()),
+        ("rel", "a" or "area") => AnchorRel.Contains(arg0.ToLowerInvariant()),
+        _ => throw new InvalidOperationException($"The {attribute} attribute has no supported tokens."),
+    };
     public string this[uint index] => index < Tokens.Length ? Tokens[index] : null;
     public bool Toggle(string arg0) => Toggle(arg0, !Contains(arg0));
     public bool Toggle(string arg0, bool arg1)

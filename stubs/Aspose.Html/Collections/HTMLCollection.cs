@@ -15,7 +15,7 @@ public partial class HTMLCollection : global::Aspose.Html.Dom.DOMObject, IEnumer
     internal HTMLCollection(Func<IEnumerable<AngleSharp.Dom.IElement>> items) { this.items = items; }
 
     public int Length => items().Count();
-    public Element NamedItem(string arg0) => Node.Wrap<Element>(items().FirstOrDefault(e => e.Id == arg0 || e.GetAttribute("name") == arg0));
+    public Element NamedItem(string arg0) => arg0 == "" ? null : Node.Wrap<Element>(items().FirstOrDefault(e => e.Id == arg0 || e.GetAttribute("name") == arg0));
     public Element this[int index] => Node.Wrap<Element>(items().ElementAtOrDefault(index));
     public IEnumerator<Element> GetEnumerator() => items().Select(Node.Wrap<Element>).ToList().GetEnumerator();
     IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();

@@ -37,18 +37,18 @@ public partial class FormSubmitter
         return new SubmissionResult(network.Send(request), configuration);
     }
 
-    // What a control sends: nothing without a name or when disabled; checkboxes and radios only when checked;
-    // buttons and file inputs nothing; a select its selected options.
+    // What a control sends: nothing without a name or when disabled (HTML's :disabled, a disabled fieldset's too);
+    // checkboxes and radios only when checked; buttons and file inputs nothing; a select its enabled selected options.
     static IEnumerable<KeyValuePair<string, string>> Fields(FormElement e)
     {
-        if (e.Name == "" || e.Native.HasAttribute("disabled")) return [];
+        if (e.Name == "" || e.Native.Matches(":disabled")) return [];
         return e switch
         {
             InputElement { Type: InputElementType.Checkbox or InputElementType.Radio } i =>
                 i.GetCheckboxValue() ? [new(e.Name, e.Native.GetAttribute("value") ?? "on")] : [],
             InputElement { Type: InputElementType.Submit or InputElementType.Reset or InputElementType.Button or InputElementType.Image or InputElementType.File } => [],
             ButtonElement => [],
-            SelectElement s => s.SelectedOptions.Select(o => new KeyValuePair<string, string>(e.Name, o.Value)),
+            SelectElement s => s.SelectedOptions.Where(o => !o.Disabled).Select(o => new KeyValuePair<string, string>(e.Name, o.Value)),
             _ => [new(e.Name, e.Value)],
         };
     }

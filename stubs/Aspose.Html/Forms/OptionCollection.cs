@@ -17,8 +17,8 @@ public partial class OptionCollection
     public int Count => Items.Count();
     public void Remove(OptionElement option)
     {
-        if (option == null || option.Native.ParentElement != owner) throw new System.ArgumentException("The option is not in this collection.");
-        owner.RemoveChild(option.Native);
+        if (option == null || !Items.Contains(option)) throw new System.ArgumentException("The option is not in this collection.");
+        option.Native.Remove();
     }
     public OptionElement this[int index] => Items.ElementAtOrDefault(index) ?? throw new System.ArgumentOutOfRangeException(nameof(index));
 }

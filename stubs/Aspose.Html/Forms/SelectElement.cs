@@ -1,5 +1,6 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Forms.SelectElement.
-// The value is the first selected option's; selecting sets the options' selected attributes.
+// The value is the first selected option's; selecting sets the options' selectedness (AngleSharp's, which follows HTML:
+// a single select has one option selected, the last `selected` one, else its first enabled one).
 using System.Collections.Generic;
 using System.Linq;
 
@@ -9,16 +10,7 @@ public partial class SelectElement : global::Aspose.Html.Forms.FormElement<globa
 {
     public bool Multiple { get => Native.HasAttribute("multiple"); set => OptionElement.Flag(Native, "multiple", value); }
     public OptionCollection Options => new(Native);
-    // HTML's selectedness rule: a single select with no option selected has its first non-disabled option selected.
-    public IList<OptionElement> SelectedOptions
-    {
-        get
-        {
-            var selected = Options.Items.Where(o => o.Selected).ToList();
-            if (selected.Count == 0 && !Multiple && Options.Items.FirstOrDefault(o => !o.Disabled) is { } first) selected.Add(first);
-            return selected;
-        }
-    }
+    public IList<OptionElement> SelectedOptions => Options.Items.Where(o => o.Selected).ToList();
     public string Type => Multiple ? "select-multiple" : "select-one";
     public override string Value { get => SelectedOptions.FirstOrDefault()?.Value ?? ""; set => SelectItems(new[] { value }); }
 

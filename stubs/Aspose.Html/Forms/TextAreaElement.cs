@@ -4,5 +4,5 @@ namespace Aspose.Html.Forms;
 public partial class TextAreaElement : global::Aspose.Html.Forms.FormElement<global::Aspose.Html.HTMLTextAreaElement>
 {
     public string Type => "textarea";
-    public override string Value { get => Native.TextContent; set => Native.TextContent = value; }
+    public override string Value { get => ((AngleSharp.Html.Dom.IHtmlTextAreaElement)Native).Value; set => ((AngleSharp.Html.Dom.IHtmlTextAreaElement)Native).Value = value; }
 }
