@@ -100,7 +100,7 @@ public unsafe class ConvTests
         Assert.Matches(@"Content-Location: file:///\S*dot\.png\r\n", mht);
 
         WrpCs_HTMLDocu_8993BE45.call_009_Save(doc, Host.S(Out("trip.md")), WrpCs_Markdown_D74DBCC8.ctor_000_MarkdownSaveOptions());
-        Assert.Equal("# Trip\n\n3. tent\n4. stove\n", File.ReadAllText(Out("trip.md")));
+        Assert.Equal("# Trip\n\n![](dot.png)\n\n3. tent\n4. stove\n\n![](missing.png)\n", File.ReadAllText(Out("trip.md")));
 
         var xhtml = WrpCs_HTMLSave_25325276.ctor_000_HTMLSaveOptions();
         WrpCs_HTMLSave_25325276.set_DocumentType(xhtml, WrpCs_HTMLSave_25325276.getsa_XHTML());

@@ -259,4 +259,57 @@ public unsafe class MarkdownTests
         Assert.Equal(2, WrpCs_YamlSequ_AE114425.btp_SqGetItem(tags, 5, (void**)&item));
         Assert.Null(Host.TakeError());
     }
+
+    // Issue 27: reference links and images keep their labels; a table's cells and body rows are lists
+    // the host counts and walks, and its alignments are one a column; character references and an ATX
+    // heading's tags are placed in the document. HTML saved as Markdown keeps images, code, code
+    // blocks, quotes and breaks, and a page saved with SerializeInputValue writes an input's DOM value.
+    [Fact]
+    public void ParsedNodesKeepLabelsCellsAndPlacesAndHtmlSavesFullMarkdownAndInputValues()
+    {
+        nint links = First(Parse("[text][lab], [lab][] and [lab]; ![alt][img]\n\n[lab]: /u\n[img]: /i.png\n"));
+        var labels = new List<string>();
+        for (nint n = First(links); n != 0; n = Next(n))
+            if (WrpCs_Referenc_C03AD714.btp_IsAssignable(n) == 1) labels.Add("!" + Host.Str(WrpCs_Referenc_C03AD714.call_000_GetLabel(n)));
+            else if (WrpCs_Referenc_3FFC267B.btp_IsAssignable(n) == 1) labels.Add(Host.Obj<object>(WrpCs_Referenc_3FFC267B.call_000_GetLabel(n)).ToString());
+        Assert.Equal(new[] { "lab", "lab", "lab", "!img" }, labels);
+
+        nint table = First(Parse("| a | b |\n|---|:-:|\n| 1 | 2 |\n"));
+        PyCollectionArg rows, cells, alignment;
+        PyObjectOutArg iterator;
+        WrpCs_TableSyn_CAE82C25.call_000_GetBodyRows(table, &rows);
+        Assert.Equal(1, WrpCs_NodeList_8FF997F4.get_Count(rows.Value));
+        WrpCs_TableRow_60139EF8.call_000_GetCells(WrpCs_NodeList_8FF997F4.call_000_Get(rows.Value, 0), &cells);
+        Assert.Equal(2, WrpCs_NodeList_8FF997F4.get_Count(cells.Value));
+        SiApiEnumerable_44C870B1.GetEnumerator(cells.Value, &iterator);
+        var values = new List<string>();
+        for (nint cell; SiApiEnumerator_44C870B1.MoveNext(iterator.Value, (void**)&cell) == 0;) values.Add(Host.Str(WrpCs_TableCel_44C870B1.call_000_GetValue(cell)));
+        Assert.Equal(new[] { "1", "2" }, values);
+        WrpCs_TableSyn_CAE82C25.call_000_GetAlignment(table, &alignment);
+        SiApiEnumerable_CBE911FC.GetEnumerator(alignment.Value, &iterator);
+        values.Clear();
+        for (nint a; SiApiEnumerator_CBE911FC.MoveNext(iterator.Value, (void**)&a) == 0;) values.Add(Host.Str(a));
+        Assert.Equal(new[] { "none", "center" }, values);
+
+        int Place(nint span) => WrpCs_TextSpan_17EA4190.get_Start(span) * 100 + WrpCs_TextSpan_17EA4190.get_Length(span);
+        nint reference = Next(First(First(Parse("x &amp; y"))));
+        Assert.Equal("&", Host.Str(WrpCs_Characte_4E1A5556.get_Value(reference)));
+        Assert.Equal(205, Place(WrpCs_Characte_4E1A5556.get_Span(reference)));
+        nint heading = Next(First(Parse("Intro\n\n## Title ##\n")));
+        Assert.Equal(702, Place(WrpCs_Markdown_C02E9E54.get_Span(WrpCs_AtxHeadi_C9EF5A19.call_000_GetOpeningTag(heading))));
+        Assert.Equal(1602, Place(WrpCs_Markdown_C02E9E54.get_Span(WrpCs_AtxHeadi_C9EF5A19.call_000_GetClosingTag(heading))));
+
+        string md = Path.Combine(Path.GetTempPath(), $"md-{Guid.NewGuid():N}.md"), html = Path.ChangeExtension(md, ".html");
+        WrpNs_Html.WrpNs_Converters.WrpCs_Converte_3695E927.call_026_ConvertHTML(Host.S("<p>See <img src='a.png' alt='pic'> and <code>x&lt;y</code></p><pre><code>line1\nline2</code></pre>"
+            + "<blockquote><p>quoted</p></blockquote><hr>"), Host.S("."), WrpNs_Html.WrpNs_Saving.WrpCs_Markdown_D74DBCC8.ctor_000_MarkdownSaveOptions(), Host.S(md));
+        Assert.Equal("See ![pic](a.png) and `x<y`\n\n```\nline1\nline2\n```\n\n> quoted\n\n***\n", File.ReadAllText(md));
+
+        nint doc = WrpNs_Html.WrpCs_HTMLDocu_8993BE45.ctor_006_HTMLDocument(Host.S("<input id=i value=old>"), Host.S("."));
+        WrpNs_Html.WrpCs_HTMLInpu_C6A8B955.set_Value(WrpNs_Html.WrpNs_Dom.WrpCs_Document_54DAD3F8.call_000_GetElementById(doc, Host.S("i")), Host.S("typed"));
+        nint options = WrpNs_Html.WrpNs_Saving.WrpCs_HTMLSave_25325276.ctor_000_HTMLSaveOptions();
+        WrpNs_Html.WrpNs_Saving.WrpCs_HTMLSave_25325276.set_SerializeInputValue(options, true);
+        WrpNs_Html.WrpCs_HTMLDocu_8993BE45.call_006_Save(doc, Host.S(html), options);
+        Assert.Contains("value=\"typed\"", File.ReadAllText(html));
+        Assert.Null(Host.TakeError());
+    }
 }

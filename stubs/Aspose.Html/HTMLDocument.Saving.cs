@@ -22,14 +22,14 @@ public partial class HTMLDocument
     {
         HTMLSaveFormat.Markdown => Converter.MarkdownOf(this), HTMLSaveFormat.MHTML => Converter.Mhtml(this, null), _ => Converter.Markup(this),
     });
-    public void Save(string path, MarkdownSaveOptions options) => Save(path, HTMLSaveFormat.Markdown);
+    public void Save(string path, MarkdownSaveOptions options) => File.WriteAllText(LocalPath(path), Converter.MarkdownOf(this, options));
     public void Save(string path, MHTMLSaveOptions options) => File.WriteAllText(LocalPath(path), Converter.Mhtml(this, options));
 
     void Save(ResourceHandler handler, HTMLSaveFormat format, SaveOptions options)
     {
         var page = format switch
         {
-            HTMLSaveFormat.Markdown => new Resource(Converter.MarkdownOf(this), "document.md", "text/markdown"),
+            HTMLSaveFormat.Markdown => new Resource(Converter.MarkdownOf(this, options as MarkdownSaveOptions), "document.md", "text/markdown"),
             HTMLSaveFormat.MHTML => new Resource(Converter.Mhtml(this, options), "document.mht", "multipart/related"),
             _ => new Resource("", "document.html", "text/html"),
         };

@@ -1,6 +1,6 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Converters.Converter.
 // Nothing is converted: each conversion loads its source and writes the document's serialized
-// markup (its text for text options, plain Markdown for Markdown options, a MIME package of the page
+// markup (its text for text options, Markdown for Markdown options, a MIME package of the page
 // and its resources for MHTML options) to the output path or stream provider, whatever the format.
 // Markdown sources become HTML documents (Markdig), and a template's {{name}} placeholders take the
 // values of its JSON or XML data.
@@ -30,53 +30,54 @@ public static partial class Converter
     // The save options are taken as object: the stand-in writes the same thing for every format.
     public static void ConvertHTML(object source, object options, string outputPath) => Save(Load(source, null, false), options, outputPath, null);
     public static void ConvertHTML(object source, object options, ICreateStreamProvider provider) => Save(Load(source, null, false), options, null, provider);
-    public static void ConvertHTML(object source, Configuration configuration, object options, string outputPath) => Save(Load(source, null, false), options, outputPath, null);
-    public static void ConvertHTML(object source, Configuration configuration, object options, ICreateStreamProvider provider) => Save(Load(source, null, false), options, null, provider);
+    public static void ConvertHTML(object source, Configuration configuration, object options, string outputPath) => Save(Load(source, null, false, configuration), options, outputPath, null);
+    public static void ConvertHTML(object source, Configuration configuration, object options, ICreateStreamProvider provider) => Save(Load(source, null, false, configuration), options, null, provider);
     public static void ConvertHTML(object content, string baseUri, object options, string outputPath) => Save(Load(content, baseUri, false), options, outputPath, null);
     public static void ConvertHTML(object content, string baseUri, object options, ICreateStreamProvider provider) => Save(Load(content, baseUri, false), options, null, provider);
-    public static void ConvertHTML(object content, string baseUri, Configuration configuration, object options, string outputPath) => Save(Load(content, baseUri, false), options, outputPath, null);
-    public static void ConvertHTML(object content, string baseUri, Configuration configuration, object options, ICreateStreamProvider provider) => Save(Load(content, baseUri, false), options, null, provider);
+    public static void ConvertHTML(object content, string baseUri, Configuration configuration, object options, string outputPath) => Save(Load(content, baseUri, false, configuration), options, outputPath, null);
+    public static void ConvertHTML(object content, string baseUri, Configuration configuration, object options, ICreateStreamProvider provider) => Save(Load(content, baseUri, false, configuration), options, null, provider);
 
     public static void ConvertSVG(object source, object options, string outputPath) => Save(Load(source, null, true), options, outputPath, null);
     public static void ConvertSVG(object source, object options, ICreateStreamProvider provider) => Save(Load(source, null, true), options, null, provider);
-    public static void ConvertSVG(object source, Configuration configuration, object options, string outputPath) => Save(Load(source, null, true), options, outputPath, null);
-    public static void ConvertSVG(object source, Configuration configuration, object options, ICreateStreamProvider provider) => Save(Load(source, null, true), options, null, provider);
+    public static void ConvertSVG(object source, Configuration configuration, object options, string outputPath) => Save(Load(source, null, true, configuration), options, outputPath, null);
+    public static void ConvertSVG(object source, Configuration configuration, object options, ICreateStreamProvider provider) => Save(Load(source, null, true, configuration), options, null, provider);
     public static void ConvertSVG(object content, string baseUri, object options, string outputPath) => Save(Load(content, baseUri, true), options, outputPath, null);
     public static void ConvertSVG(object content, string baseUri, object options, ICreateStreamProvider provider) => Save(Load(content, baseUri, true), options, null, provider);
-    public static void ConvertSVG(object content, string baseUri, Configuration configuration, object options, string outputPath) => Save(Load(content, baseUri, true), options, outputPath, null);
-    public static void ConvertSVG(object content, string baseUri, Configuration configuration, object options, ICreateStreamProvider provider) => Save(Load(content, baseUri, true), options, null, provider);
+    public static void ConvertSVG(object content, string baseUri, Configuration configuration, object options, string outputPath) => Save(Load(content, baseUri, true, configuration), options, outputPath, null);
+    public static void ConvertSVG(object content, string baseUri, Configuration configuration, object options, ICreateStreamProvider provider) => Save(Load(content, baseUri, true, configuration), options, null, provider);
 
     // EPUB and MHTML sources are not unpacked: they are read as markup.
     public static void ConvertEPUB(object source, object options, string outputPath) => Save(Load(source, null, false), options, outputPath, null);
     public static void ConvertEPUB(object source, object options, ICreateStreamProvider provider) => Save(Load(source, null, false), options, null, provider);
-    public static void ConvertEPUB(object source, Configuration configuration, object options, string outputPath) => Save(Load(source, null, false), options, outputPath, null);
-    public static void ConvertEPUB(object source, Configuration configuration, object options, ICreateStreamProvider provider) => Save(Load(source, null, false), options, null, provider);
+    public static void ConvertEPUB(object source, Configuration configuration, object options, string outputPath) => Save(Load(source, null, false, configuration), options, outputPath, null);
+    public static void ConvertEPUB(object source, Configuration configuration, object options, ICreateStreamProvider provider) => Save(Load(source, null, false, configuration), options, null, provider);
     public static void ConvertMHTML(object source, object options, string outputPath) => Save(Load(source, null, false), options, outputPath, null);
     public static void ConvertMHTML(object source, object options, ICreateStreamProvider provider) => Save(Load(source, null, false), options, null, provider);
-    public static void ConvertMHTML(object source, Configuration configuration, object options, string outputPath) => Save(Load(source, null, false), options, outputPath, null);
-    public static void ConvertMHTML(object source, Configuration configuration, object options, ICreateStreamProvider provider) => Save(Load(source, null, false), options, null, provider);
+    public static void ConvertMHTML(object source, Configuration configuration, object options, string outputPath) => Save(Load(source, null, false, configuration), options, outputPath, null);
+    public static void ConvertMHTML(object source, Configuration configuration, object options, ICreateStreamProvider provider) => Save(Load(source, null, false, configuration), options, null, provider);
 
-    public static HTMLDocument ConvertMarkdown(string sourcePath) => FromMarkdown(File.ReadAllText(sourcePath), Path.GetFullPath(sourcePath));
-    public static HTMLDocument ConvertMarkdown(string sourcePath, Configuration configuration) => ConvertMarkdown(sourcePath);
+    public static HTMLDocument ConvertMarkdown(string sourcePath) => ConvertMarkdown(sourcePath, (Configuration)null);
+    public static HTMLDocument ConvertMarkdown(string sourcePath, Configuration configuration) => FromMarkdown(File.ReadAllText(sourcePath), Path.GetFullPath(sourcePath), configuration);
     public static void ConvertMarkdown(string sourcePath, string outputPath) => File.WriteAllText(outputPath, Markup(ConvertMarkdown(sourcePath)));
-    public static void ConvertMarkdown(string sourcePath, Configuration configuration, string outputPath) => ConvertMarkdown(sourcePath, outputPath);
-    public static HTMLDocument ConvertMarkdown(Stream source, string baseUri) => FromMarkdown(new StreamReader(source).ReadToEnd(), baseUri);
-    public static HTMLDocument ConvertMarkdown(Stream source, string baseUri, Configuration configuration) => ConvertMarkdown(source, baseUri);
+    public static void ConvertMarkdown(string sourcePath, Configuration configuration, string outputPath) => File.WriteAllText(outputPath, Markup(ConvertMarkdown(sourcePath, configuration)));
+    public static HTMLDocument ConvertMarkdown(Stream source, string baseUri) => ConvertMarkdown(source, baseUri, (Configuration)null);
+    public static HTMLDocument ConvertMarkdown(Stream source, string baseUri, Configuration configuration) => FromMarkdown(new StreamReader(source).ReadToEnd(), baseUri, configuration);
     public static void ConvertMarkdown(Stream source, string baseUri, string outputPath) => File.WriteAllText(outputPath, Markup(ConvertMarkdown(source, baseUri)));
-    public static void ConvertMarkdown(Stream source, string baseUri, Configuration configuration, string outputPath) => ConvertMarkdown(source, baseUri, outputPath);
+    public static void ConvertMarkdown(Stream source, string baseUri, Configuration configuration, string outputPath) => File.WriteAllText(outputPath, Markup(ConvertMarkdown(source, baseUri, configuration)));
 
     public static HTMLDocument ConvertTemplate(object source, TemplateData data, TemplateLoadOptions options) => Fill(Load(source, null, false), data, options);
-    public static HTMLDocument ConvertTemplate(object source, Configuration configuration, TemplateData data, TemplateLoadOptions options) => Fill(Load(source, null, false), data, options);
+    public static HTMLDocument ConvertTemplate(object source, Configuration configuration, TemplateData data, TemplateLoadOptions options) => Fill(Load(source, null, false, configuration), data, options);
     public static HTMLDocument ConvertTemplate(object content, string baseUri, TemplateData data, TemplateLoadOptions options) => Fill(Load(content, baseUri, false), data, options);
-    public static HTMLDocument ConvertTemplate(object content, string baseUri, Configuration configuration, TemplateData data, TemplateLoadOptions options) => Fill(Load(content, baseUri, false), data, options);
+    public static HTMLDocument ConvertTemplate(object content, string baseUri, Configuration configuration, TemplateData data, TemplateLoadOptions options) => Fill(Load(content, baseUri, false, configuration), data, options);
     public static void ConvertTemplate(object source, TemplateData data, TemplateLoadOptions options, string outputPath) => File.WriteAllText(outputPath, Markup(ConvertTemplate(source, data, options)));
-    public static void ConvertTemplate(object source, Configuration configuration, TemplateData data, TemplateLoadOptions options, string outputPath) => ConvertTemplate(source, data, options, outputPath);
+    public static void ConvertTemplate(object source, Configuration configuration, TemplateData data, TemplateLoadOptions options, string outputPath) => File.WriteAllText(outputPath, Markup(ConvertTemplate(source, configuration, data, options)));
     public static void ConvertTemplate(object content, string baseUri, TemplateData data, TemplateLoadOptions options, string outputPath) => File.WriteAllText(outputPath, Markup(ConvertTemplate(content, baseUri, data, options)));
-    public static void ConvertTemplate(object content, string baseUri, Configuration configuration, TemplateData data, TemplateLoadOptions options, string outputPath) => ConvertTemplate(content, baseUri, data, options, outputPath);
+    public static void ConvertTemplate(object content, string baseUri, Configuration configuration, TemplateData data, TemplateLoadOptions options, string outputPath) => File.WriteAllText(outputPath, Markup(ConvertTemplate(content, baseUri, configuration, data, options)));
 
     // A document is taken as it is and a stream is read as markup; a string is the markup itself
-    // when a base URI comes with it and a file path otherwise; a Url names a file.
-    static Document Load(object source, string baseUri, bool svg)
+    // when a base URI comes with it and a file path otherwise; a Url names a file. A loaded document
+    // takes the configuration.
+    static Document Load(object source, string baseUri, bool svg, Configuration configuration = null)
     {
         if (source is Document document) return document;
         string text;
@@ -88,7 +89,9 @@ public static partial class Converter
             text = File.ReadAllText(path);
             baseUri = Path.GetFullPath(path);
         }
-        return svg ? new SVGDocument(text, baseUri ?? ".") : new HTMLDocument(text, baseUri ?? ".");
+        Document loaded = svg ? new SVGDocument(text, baseUri ?? ".") : new HTMLDocument(text, baseUri ?? ".");
+        loaded.Configuration = configuration;
+        return loaded;
     }
 
     internal static string PathOf(Url url) => Uri.TryCreate(url.Href, UriKind.Absolute, out var uri) && uri.IsFile ? uri.LocalPath : url.Href;
@@ -97,7 +100,7 @@ public static partial class Converter
     {
         string text = options switch
         {
-            MarkdownSaveOptions => MarkdownOf(document), TextSaveOptions => TextOf(document), MHTMLSaveOptions mhtml => Mhtml(document, mhtml), _ => Markup(document),
+            MarkdownSaveOptions markdown => MarkdownOf(document, markdown), TextSaveOptions => TextOf(document), MHTMLSaveOptions mhtml => Mhtml(document, mhtml), _ => Markup(document),
         };
         Write(text, outputPath, null, provider, options switch
         {
@@ -122,8 +125,18 @@ public static partial class Converter
 
     internal static string Markup(Document document) => document.Native.ToHtml();
 
-    // DocumentType 2 (XHTML) writes XHTML: void elements self-closed, as XML.
-    internal static string Markup(INode native, HTMLSaveOptions options) => options?.DocumentType == 2 ? native.ToHtml(XhtmlMarkupFormatter.Instance) : native.ToHtml();
+    // DocumentType 2 (XHTML) writes XHTML: void elements self-closed, as XML. SerializeInputValue writes
+    // each input's current value as its value attribute (in a copy: the document keeps its markup).
+    internal static string Markup(INode native, HTMLSaveOptions options)
+    {
+        if (options?.SerializeInputValue == true && native is IDocument document)
+        {
+            native = document.Clone(true);
+            foreach (var (copy, input) in ((IDocument)native).QuerySelectorAll("input").Zip(document.QuerySelectorAll("input")))
+                copy.SetAttribute("value", ((AngleSharp.Html.Dom.IHtmlInputElement)input).Value);
+        }
+        return options?.DocumentType == 2 ? native.ToHtml(XhtmlMarkupFormatter.Instance) : native.ToHtml();
+    }
 
     // Hands `take` each resource that `page` (a copy of a document's tree at `baseUri`) links to (img src,
     // link rel=stylesheet href, script src), resolved and fetched through the configuration's message
@@ -178,48 +191,74 @@ public static partial class Converter
         return ((IElement)native.Body ?? native.DocumentElement)?.TextContent ?? "";
     }
 
-    // Headings, blocks, lists, bold, italics and links; everything else gives its text.
-    internal static string MarkdownOf(Document document)
+    // Headings, blocks, quotes, code, lists, thematic breaks, bold, italics, links and images;
+    // everything else gives its text. The Git formatter also writes tables as pipe tables and
+    // struck-out text between "~~".
+    internal static string MarkdownOf(Document document, MarkdownSaveOptions options = null)
     {
         var native = (IDocument)document.Native;
-        return Regex.Replace(Md((INode)native.Body ?? native.DocumentElement), @"\n{3,}", "\n\n").Trim() + "\n";
+        return Regex.Replace(Md((INode)native.Body ?? native.DocumentElement, options?.Formatter == MarkdownFormatter.Git), @"\n{3,}", "\n\n").Trim() + "\n";
     }
 
-    static string Md(INode node) => node switch
+    static string Md(INode node, bool git) => node switch
     {
         IText text => Regex.Replace(text.Data, @"\s+", " "),
         IElement e => e.LocalName switch
         {
-            "h1" or "h2" or "h3" or "h4" or "h5" or "h6" => "\n\n" + new string('#', e.LocalName[1] - '0') + " " + Inner(e).Trim() + "\n\n",
-            "p" or "div" or "blockquote" or "pre" or "table" or "section" => "\n\n" + Inner(e).Trim() + "\n\n",
-            "ul" or "ol" => "\n\n" + List(e) + "\n\n",
-            "li" or "tr" => "\n- " + Inner(e).Trim(),
-            "b" or "strong" => "**" + Inner(e) + "**",
-            "i" or "em" => "*" + Inner(e) + "*",
-            "a" => "[" + Inner(e) + "](" + e.GetAttribute("href") + ")",
+            "h1" or "h2" or "h3" or "h4" or "h5" or "h6" => "\n\n" + new string('#', e.LocalName[1] - '0') + " " + Inner(e, git).Trim() + "\n\n",
+            "blockquote" => "\n\n" + string.Join("\n", Regex.Replace(Inner(e, git).Trim(), @"\n{3,}", "\n\n").Split('\n').Select(line => ("> " + line).TrimEnd())) + "\n\n",
+            "pre" => "\n\n" + Code(e.TextContent.TrimEnd('\n'), 3, "\n") + "\n\n",
+            "table" when git => "\n\n" + Table(e, git) + "\n\n",
+            "p" or "div" or "table" or "section" => "\n\n" + Inner(e, git).Trim() + "\n\n",
+            "hr" => "\n\n***\n\n",
+            "ul" or "ol" => "\n\n" + List(e, git) + "\n\n",
+            "li" or "tr" => "\n- " + Inner(e, git).Trim(),
+            "b" or "strong" => "**" + Inner(e, git) + "**",
+            "i" or "em" => "*" + Inner(e, git) + "*",
+            "del" or "s" when git => "~~" + Inner(e, git) + "~~",
+            "code" => Code(e.TextContent.Replace('\n', ' '), 1, ""),
+            "a" => "[" + Inner(e, git) + "](" + e.GetAttribute("href") + ")",
+            "img" => "![" + e.GetAttribute("alt") + "](" + e.GetAttribute("src") + ")",
             "br" => "\n",
             "head" or "script" or "style" or "template" => "",
-            _ => Inner(e),
+            _ => Inner(e, git),
         },
         _ => "",
     };
 
-    static string Inner(INode node) => string.Concat(node.ChildNodes.Select(Md));
+    static string Inner(INode node, bool git) => string.Concat(node.ChildNodes.Select(c => Md(c, git)));
+
+    // Code between runs of backticks (at least `least`, and longer than any run in it), set apart by `gap`.
+    static string Code(string code, int least, string gap)
+    {
+        var fence = new string('`', Math.Max(least, Regex.Matches(code, "`+").Select(m => m.Length + 1).DefaultIfEmpty(0).Max()));
+        return fence + gap + code + gap + fence;
+    }
+
+    // The first row is the header, then the delimiter row; a cell's text stays on its line, its pipes escaped.
+    static string Table(IElement table, bool git)
+    {
+        var rows = table.QuerySelectorAll("tr").Where(r => r.Closest("table") == table)
+            .Select(r => r.Children.Where(c => c.LocalName is "td" or "th").Select(c => Regex.Replace(Inner(c, git).Trim(), @"\s*\n\s*", " ").Replace("|", "\\|")).ToList()).ToList();
+        int columns = rows.Select(r => r.Count).DefaultIfEmpty(0).Max();
+        if (rows.Count > 0) rows.Insert(1, Enumerable.Repeat("---", columns).ToList());
+        return string.Join("\n", rows.Select(r => "| " + string.Join(" | ", r.Concat(Enumerable.Repeat("", columns - r.Count))) + " |"));
+    }
 
     // An ol's items are numbered from its start, a ul's bulleted; an item's further lines (a nested
     // list among them) are indented under its text.
-    static string List(IElement list)
+    static string List(IElement list, bool git)
     {
         int n = list.LocalName == "ol" && int.TryParse(list.GetAttribute("start"), out int start) ? start : 1;
         return string.Join("\n", list.Children.Where(c => c.LocalName == "li").Select(li =>
         {
             string marker = list.LocalName == "ol" ? n++ + ". " : "- ";
-            string text = string.Concat(li.ChildNodes.Select(c => c is IElement { LocalName: "ul" or "ol" } inner ? "\n" + List(inner) + "\n" : Md(c))).Trim();
+            string text = string.Concat(li.ChildNodes.Select(c => c is IElement { LocalName: "ul" or "ol" } inner ? "\n" + List(inner, git) + "\n" : Md(c, git))).Trim();
             return marker + Regex.Replace(text, @"\n(?=.)", "\n" + new string(' ', marker.Length));
         }));
     }
 
-    static HTMLDocument FromMarkdown(string markdown, string baseUri) => new(Markdig.Markdown.ToHtml(markdown), baseUri);
+    static HTMLDocument FromMarkdown(string markdown, string baseUri, Configuration configuration) => new(Markdig.Markdown.ToHtml(markdown), baseUri, configuration);
 
     // The data's top-level JSON properties, or the XML root's child elements, by name.
     static HTMLDocument Fill(Document template, TemplateData data, TemplateLoadOptions options)
@@ -232,6 +271,6 @@ public static partial class Converter
             foreach (var p in JsonDocument.Parse(content).RootElement.EnumerateObject())
                 values.TryAdd(p.Name, p.Value.ValueKind == JsonValueKind.String ? p.Value.GetString() : p.Value.GetRawText());
         string markup = Regex.Replace(Markup(template), @"\{\{\s*([^{}\s]+)\s*\}\}", m => values.TryGetValue(m.Groups[1].Value, out var v) ? WebUtility.HtmlEncode(v) : m.Value);
-        return new HTMLDocument(markup, template.BaseURI ?? ".");
+        return new HTMLDocument(markup, template.BaseURI ?? ".", template.Configuration);
     }
 }

@@ -19,7 +19,7 @@ public partial class MarkdownSyntaxFactory
         heading.AppendChild(Text(text));
         return heading;
     }
-    public AtxHeadingSyntaxNode AtxHeading(MarkdownSyntaxToken opening, MarkdownSyntaxToken closing) => Make(new AtxHeadingSyntaxNode(), S(opening) + " ", (closing == null ? "" : " " + S(closing)) + "\n");
+    public AtxHeadingSyntaxNode AtxHeading(MarkdownSyntaxToken opening, MarkdownSyntaxToken closing) => Make(new AtxHeadingSyntaxNode { OpeningTag = opening, ClosingTag = closing }, S(opening) + " ", (closing == null ? "" : " " + S(closing)) + "\n");
     public AutoLinkSyntaxNode AutoLink(MarkdownSyntaxToken opening, TextSyntaxNode uri, MarkdownSyntaxToken closing) => AutoLink(opening, uri, closing, !uri.Value.Contains(':'));
     public AutoLinkSyntaxNode AutoLink(MarkdownSyntaxToken opening, TextSyntaxNode uri, MarkdownSyntaxToken closing, bool mail) => With(Make(new AutoLinkSyntaxNode { Mail = mail }, S(opening), S(closing)), uri);
     public BlockProxy BlockProxy(MarkdownSyntaxNode target) => new() { Target = target ?? throw new System.ArgumentNullException(nameof(target)) };

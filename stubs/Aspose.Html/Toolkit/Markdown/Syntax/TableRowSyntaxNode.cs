@@ -7,5 +7,5 @@ public partial class TableRowSyntaxNode : global::Aspose.Html.Toolkit.Markdown.S
 {
     public TableCellSyntaxNode AppendCell(TableCellSyntaxNode cell) => (TableCellSyntaxNode)AppendChild(cell);
     public TableDelimiterSyntaxNode AppendDelimiter(TableDelimiterSyntaxNode delimiter) => (TableDelimiterSyntaxNode)AppendChild(delimiter);
-    public NodeList<TableCellSyntaxNode> GetCells() => new(Children.OfType<TableCellSyntaxNode>());
+    public NodeList<MarkdownSyntaxNode> GetCells() => new NodeList.Of<TableCellSyntaxNode>(Children.OfType<TableCellSyntaxNode>());
 }

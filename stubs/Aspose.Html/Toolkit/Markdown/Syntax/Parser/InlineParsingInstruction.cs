@@ -3,7 +3,7 @@ namespace Aspose.Html.Toolkit.Markdown.Syntax.Parser;
 
 public partial struct InlineParsingInstruction
 {
-    public static global::Aspose.Html.Toolkit.Markdown.Syntax.Parser.InlineParsingInstruction Handled { get; set; }
+    public static global::Aspose.Html.Toolkit.Markdown.Syntax.Parser.InlineParsingInstruction Handled { get; } = new() { Instruction = 1 };
     public int Instruction { get; set; }
-    public static global::Aspose.Html.Toolkit.Markdown.Syntax.Parser.InlineParsingInstruction None { get; set; }
+    public static global::Aspose.Html.Toolkit.Markdown.Syntax.Parser.InlineParsingInstruction None { get; }
 }

@@ -25,6 +25,7 @@ public partial class MarkdownParser
     {
         readonly string text;
         readonly SourceText source;
+        readonly MarkdownSyntaxFactory factory = new();
         readonly List<int> lineStarts = new() { 0 };
 
         internal Mapper(string text)
@@ -56,7 +57,7 @@ public partial class MarkdownParser
 
         Node Block(Block block) => block switch
         {
-            HeadingBlock h => Leaf(h.IsSetext ? new SetextHeadingSyntaxNode { Level = h.Level } : new AtxHeadingSyntaxNode(), h),
+            HeadingBlock h => Leaf(h.IsSetext ? new SetextHeadingSyntaxNode { Level = h.Level } : AtxHeading(h), h),
             ParagraphBlock p => Leaf(new ParagraphSyntaxNode(), p),
             QuoteBlock q => Container(new BlockQuoteSyntaxNode { LinePrefix = "> " }, q),
             ListBlock l => Container(l.IsOrdered ? new OrderedListSyntaxNode() : new UnorderedListSyntaxNode(), l),
@@ -71,6 +72,17 @@ public partial class MarkdownParser
             _ => throw new MarkdownException("The parser gave an unexpected block: " + block.GetType().Name),
         };
 
+        // An ATX heading keeps its run of '#' and the run that closes its line (after a space), placed
+        // in the document.
+        Node AtxHeading(HeadingBlock heading)
+        {
+            int start = heading.Span.Start;
+            string line = Slice(start, LineEnd(start)).TrimEnd();
+            int open = line.Length - line.TrimStart('#').Length, close = line.Length - line.TrimEnd('#').Length;
+            return factory.AtxHeading(factory.Token(source, new TextSpan(start, open)),
+                close > 0 && close < line.Length - open && line[^(close + 1)] == ' ' ? factory.Token(source, new TextSpan(start + line.Length - close, close)) : null);
+        }
+
         Node Container(Node node, ContainerBlock block)
         {
             AddBlocks(node, block, LineOf(block.Span.Start));
@@ -80,7 +92,7 @@ public partial class MarkdownParser
         // The marker ("- ", "3) ") starts the item's first line; the lines after it are indented as far.
         Node ListItem(ListItemBlock item)
         {
-            int lineEnd = text.IndexOf('\n', item.Span.Start) is int n && n >= 0 ? n : text.Length;
+            int lineEnd = LineEnd(item.Span.Start);
             string marker = Slice(item.Span.Start, item.Count > 0 ? System.Math.Min(item[0].Span.Start, lineEnd) : lineEnd);
             var task = (item.Count > 0 ? item[0] as ParagraphBlock : null)?.Inline?.FirstChild as Markdig.Extensions.TaskLists.TaskList;
             ListItemSyntaxNode node = task == null ? new ListItemSyntaxNode() : new TaskListItemSyntaxNode { Task = new TaskListItemMarker { Text = Slice(task.Span.Start, task.Span.End + 1) } };
@@ -95,10 +107,9 @@ public partial class MarkdownParser
             var first = inlines?.FirstChild is Markdig.Extensions.TaskLists.TaskList ? inlines.FirstChild.NextSibling : inlines?.FirstChild;
             if (first == null) return Raw(node, block);
             node.Opening = Slice(block.Span.Start, first.Span.Start);
-            for (var inline = first; inline != null; inline = inline.NextSibling) node.AppendChild(Inline(inline));
+            AddInlines(node, first);
             // The rest of the last line (a heading's closing '#'s lie past the block's span).
-            int end = text.IndexOf('\n', block.Span.End) is int n && n >= 0 ? n : text.Length;
-            node.Closing = Unindent(Slice(inlines.LastChild.Span.End + 1, end), block.Column) + "\n";
+            node.Closing = Unindent(Slice(inlines.LastChild.Span.End + 1, LineEnd(block.Span.End)), block.Column) + "\n";
             return node;
         }
 
@@ -128,16 +139,27 @@ public partial class MarkdownParser
             return node;
         }
 
+        // A backslash escape starts a literal: it is an escaped character, and the rest goes on as text.
+        void AddInlines(Node node, Inline first)
+        {
+            for (var inline = first; inline != null; inline = inline.NextSibling)
+            {
+                if (inline is not LiteralInline { IsFirstCharacterEscaped: true } literal) { node.AppendChild(Inline(inline)); continue; }
+                node.AppendChild(factory.EscapedCharacter(source, new TextSpan(literal.Span.Start, 2)));
+                if (literal.Span.Length > 2) node.AppendChild(new TextSyntaxNode(source, new TextSpan(literal.Span.Start + 2, literal.Span.Length - 2), literal.Content.ToString().Substring(1)));
+            }
+        }
+
         Node Inline(Inline inline)
         {
             switch (inline)
             {
                 case LiteralInline literal:
-                    return new TextSyntaxNode(source, new TextSpan(literal.Span.Start, System.Math.Max(0, literal.Span.Length)), literal.Content.ToString());
+                    return new TextSyntaxNode(source, Span(literal.Span), literal.Content.ToString());
                 case EmphasisInline emphasis:
                     return Wrap(new EmphasisSyntaxNode { Type = emphasis.DelimiterCount >= 2 ? Emphasis.Strong : Emphasis.Regular }, emphasis);
                 case LinkInline link:
-                    bool reference = link.IsShortcut || link.LocalLabel != LocalLabel.None;
+                    bool reference = link.Reference != null;
                     var (to, title) = (Part(new LinkDestinationSyntaxNode(), link.UrlSpan), link.TitleSpan.IsEmpty ? null : Part(new LinkTitleSyntaxNode(), link.TitleSpan));
                     if (!reference) return Wrap(link.IsImage ? new InlineImageSyntaxNode { Destination = to, Title = title } : new InlineLinkSyntaxNode { Destination = to, Title = title }, link);
                     if (link.IsImage) return Wrap(new ReferenceImageSyntaxNode { Label = link.Label }, link);
@@ -148,15 +170,21 @@ public partial class MarkdownParser
                     var label = new InlineContainerSyntaxNode();
                     label.AppendChild(new TextSyntaxNode(SourceText.From(link.Label ?? ""), new TextSpan(0, (link.Label ?? "").Length)));
                     return new ReferenceLinkSyntaxNode { Opening = opening, Closing = closing, Label = label }.AppendChild(content).Parent;
+                // A break's span is its line end; a hard break's tag (a backslash, or spaces) comes before it.
                 case LineBreakInline lineBreak:
-                    return lineBreak.IsHard ? new HardBreakSyntaxNode { Opening = lineBreak.IsBackslash ? "\\\n" : "  \n" } : new SoftBreakSyntaxNode { Opening = "\n" };
+                    var end = new TextSpan(lineBreak.Span.End, 1);
+                    if (!lineBreak.IsHard) return factory.SoftBreak(source, end);
+                    int tag = end.Start - 1;
+                    while (!lineBreak.IsBackslash && tag > 0 && text[tag - 1] == ' ') tag--;
+                    return factory.HardBreak(factory.Token(source, TextSpan.CreateFromStartEnd(tag, end.Start)), source, end);
+                case HtmlEntityInline entity:
+                    return factory.CharacterReference(source, Span(entity.Span), entity.Transcoded.ToString());
             }
             Node node = inline switch
             {
                 CodeInline => new CodeSpanSyntaxNode(),
                 AutolinkInline autolink => new AutoLinkSyntaxNode { Mail = autolink.IsEmail },
                 HtmlInline => new HTMLFragmentSyntax(),
-                HtmlEntityInline => new CharacterReferenceSyntaxNode(),
                 _ => throw new MarkdownException("The parser gave an unexpected inline: " + inline.GetType().Name),
             };
             node.Opening = Slice(inline.Span.Start, inline.Span.End + 1);
@@ -167,15 +195,18 @@ public partial class MarkdownParser
         {
             if (inline.FirstChild == null) { node.Opening = Slice(inline.Span.Start, inline.Span.End + 1); return node; }
             node.Opening = Slice(inline.Span.Start, inline.FirstChild.Span.Start);
-            foreach (var child in inline) node.AppendChild(Inline(child));
+            AddInlines(node, inline.FirstChild);
             node.Closing = Slice(inline.LastChild.Span.End + 1, inline.Span.End + 1);
             return node;
         }
 
-        TextSyntaxNode Text(Markdig.Syntax.SourceSpan span) => new(source, new TextSpan(span.Start, System.Math.Max(0, span.Length)));
+        TextSyntaxNode Text(Markdig.Syntax.SourceSpan span) => new(source, Span(span));
+        static TextSpan Span(Markdig.Syntax.SourceSpan span) => new(span.Start, System.Math.Max(0, span.Length));
         T Part<T>(T node, Markdig.Syntax.SourceSpan span) where T : Node { node.Opening = span.IsEmpty ? "" : Slice(span.Start, span.End + 1); return node; }
 
         string Slice(int start, int end) => end > start ? text.Substring(start, end - start) : "";
+
+        int LineEnd(int position) => text.IndexOf('\n', position) is int n && n >= 0 ? n : text.Length;
 
         int LineOf(int position) { int i = lineStarts.BinarySearch(position); return i >= 0 ? i : ~i - 1; }
 
