@@ -8,6 +8,7 @@ using Aspose.WrpGen.Interop;
 using GarvaLin.WrpNs_Html;
 using GarvaLin.WrpNs_Html.WrpNs_Collections;
 using GarvaLin.WrpNs_Html.WrpNs_Dom;
+using GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Css;
 using GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Mutations;
 using GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Traversal;
 using GarvaLin.WrpNs_Html.WrpNs_Forms;
@@ -182,6 +183,53 @@ public unsafe class DocsTests
 
         Assert.Equal((1, 0, 1), (WrpCs_HTMLElem_5855EDA3.btp_IsAssignable(ById("m")), WrpCs_HTMLUnkn_8894F45A.btp_IsAssignable(ById("m")),
             WrpCs_HTMLUnkn_8894F45A.btp_IsAssignable(ById("b"))));
+        Assert.Null(Host.TakeError());
+    }
+
+    [Fact]
+    public void BaseUrlLinkedAndImportedSheetsWriteForeignAttributesAndHslColours()
+    {
+        nint based = Doc("<base href='http://example.com/dir/'><a href='y.html'>y</a>", "http://host/page.html");
+        Assert.Equal("http://example.com/dir/", Host.Str(WrpCs_Node_93B40409.get_BaseURI(based)));
+        Assert.Equal("http://example.com/dir/y.html", Host.Str(WrpCs_HTMLAnch_5921F04C.get_Href(WrpCs_Document_54DAD3F8.call_000_QuerySelector(based, Host.S("a")))));
+
+        string dir = Directory.CreateTempSubdirectory("docs-").FullName, page = Path.Combine(dir, "page.html");
+        File.WriteAllText(Path.Combine(dir, "x.css"), "p { color: red } a { color: blue }");
+        File.WriteAllText(Path.Combine(dir, "y.css"), "b { color: green }");
+        File.WriteAllText(page, "<link id=l rel=stylesheet href=x.css><style>@import url(\"y.css\"); p{color:red}</style>");
+        nint doc = WrpCs_HTMLDocu_8993BE45.ctor_004_HTMLDocument(Host.S(page));
+        int RuleCount(nint sheet)
+        {
+            PyObjectOutArg rules;
+            WrpCs_ICSSStyl_C449AE2E.get_CSSRules(sheet, &rules);
+            return WrpCs_ICSSRule_78FFD779.get_Length(rules.Value);
+        }
+        PyObjectOutArg link, sheets, en, sheet, imported;
+        WrpCs_HTMLLink_E81663BC.get_Sheet(WrpCs_Document_54DAD3F8.call_000_GetElementById(doc, Host.S("l")), &link);
+        Assert.Equal(2, RuleCount(link.Value));
+        WrpCs_Document_54DAD3F8.get_StyleSheets(doc, &sheets);
+        SiApiEnumerable_C449AE2E.GetEnumerator(sheets.Value, &en);
+        var all = new List<nint>();
+        while (SiApiEnumerator_C449AE2E.MoveNext(en.Value, &sheet) == 0) all.Add(sheet.Value);
+        Assert.Equal(2, all.Count);
+        PyObjectOutArg rules, import;
+        WrpCs_ICSSStyl_C449AE2E.get_CSSRules(all[1], &rules);
+        Assert.Equal(0, WrpCs_ICSSRule_78FFD779.btp_SqGetItem(rules.Value, 0, &import));
+        WrpCs_ICSSImpo_BF5901CB.get_StyleSheet(import.Value, &imported);
+        Assert.Equal(1, RuleCount(imported.Value));
+        Directory.Delete(dir, true);
+
+        nint written = Doc("<p>old</p>");
+        WrpCs_Document_54DAD3F8.call_000_Write(written, Host.Seq("<p>new</p>"));
+        Assert.Equal("<p>new</p>", Host.Str(WrpCs_Element_7D4074C3.get_InnerHTML(WrpCs_HTMLDocu_8993BE45.get_Body(written))));
+
+        nint svg = Doc("<svg><use xlink:href='#a'/></svg><p style='color: hsl(120, 100%, 50%)'>c</p>");
+        Assert.Equal("#a", Host.Str(WrpCs_Element_7D4074C3.call_000_GetAttribute(WrpCs_Document_54DAD3F8.call_000_QuerySelector(svg, Host.S("use")), Host.S("xlink:href"))));
+        PyObjectOutArg style;
+        WrpCs_HTMLElem_5855EDA3.get_Style(WrpCs_Document_54DAD3F8.call_000_QuerySelector(svg, Host.S("p")), &style);
+        nint rgb = WrpCs_CSSPrimi_5F133222.call_000_GetRGBColorValue(WrpCs_ICSSStyl_FB5B734F.call_000_GetPropertyCSSValue(style.Value, Host.S("color")));
+        Assert.Equal(new[] { 0f, 255f, 0f }, new[] { WrpCs_RGBColor_2C2F47A9.get_Red(rgb), WrpCs_RGBColor_2C2F47A9.get_Green(rgb), WrpCs_RGBColor_2C2F47A9.get_Blue(rgb) }
+            .Select(c => WrpCs_CSSPrimi_5F133222.call_000_GetFloatValue(c, 1)));
         Assert.Null(Host.TakeError());
     }
 }

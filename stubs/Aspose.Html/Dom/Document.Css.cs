@@ -1,5 +1,5 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: a document's style sheets
-// (one per style element, in document order) and its override styles (one per element and pseudo-element).
+// (those of its style and link elements, in document order) and its override styles (one per element and pseudo-element).
 using System.Collections.Generic;
 using System.Linq;
 using Aspose.Html.Dom.Css;
@@ -11,7 +11,7 @@ public partial class Document : IDocumentStyle, IDocumentCSS
     readonly Dictionary<(Element, string), CSSStyleDeclaration> overrides = new();
 
     public object StyleSheets =>
-        ((AngleSharp.Dom.IParentNode)Native).QuerySelectorAll("style").Select(e => (ICSSStyleSheet)CSSStyleSheet.Of(e)).ToList();
+        ((AngleSharp.Dom.IParentNode)Native).QuerySelectorAll("style, link").Select(CSSStyleSheet.Of).Where(s => s != null).Cast<ICSSStyleSheet>().ToList();
 
     public ICSSStyleDeclaration GetOverrideStyle(Element elt, string pseudoElt)
     {

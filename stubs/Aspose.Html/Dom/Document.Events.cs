@@ -11,9 +11,14 @@ public partial class Document : IDocumentEvent, IDocumentTraversal, IXPathEvalua
     /// <summary>A new event of the named interface (or its legacy plural name), not yet initialised.</summary>
     public Event CreateEvent(string arg0)
     {
-        var name = arg0?.ToLowerInvariant() switch { "events" or "htmlevents" => "Event", "uievents" => "UIEvent", "mouseevents" => "MouseEvent", var n => n };
-        var type = name == null ? null : typeof(Event).Assembly.GetType("Aspose.Html.Dom.Events." + name, false, true);
-        if (type == null || !typeof(Event).IsAssignableFrom(type) || type.GetConstructor(new[] { typeof(string) }) is not { } ctor)
+        var name = arg0?.ToLowerInvariant() switch
+        {
+            "events" or "htmlevents" or "svgevents" => "Events.Event", "uievents" => "Events.UIEvent", "mouseevents" => "Events.MouseEvent",
+            "svgzoomevents" or "svgzoomevent" => "Svg.Events.SVGZoomEvent", "timeevents" or "timeevent" => "Svg.Events.TimeEvent", var n => "Events." + n,
+        };
+        var type = arg0 == null ? null : typeof(Event).Assembly.GetType("Aspose.Html.Dom." + name, false, true);
+        const System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic;
+        if (type == null || !typeof(Event).IsAssignableFrom(type) || type.GetConstructor(flags, new[] { typeof(string) }) is not { } ctor)
             throw new DOMException($"There is no event interface '{arg0}'.", "NotSupportedError");
         return (Event)ctor.Invoke(new object[] { "" });
     }

@@ -50,7 +50,7 @@ public partial class Element : global::Aspose.Html.Dom.Node, IParentNode, IChild
     public Attr SetAttributeNode(global::Aspose.Html.Dom.Attr arg0) => Guard(() => Wrap<Attr>(E.Attributes.SetNamedItem((AngleSharp.Dom.IAttr)arg0.Native)));
     public Attr SetAttributeNodeNS(global::Aspose.Html.Dom.Attr arg0) => Guard(() => Wrap<Attr>(E.Attributes.SetNamedItemWithNamespaceUri((AngleSharp.Dom.IAttr)arg0.Native)));
     public void SetAttributeNS(string arg0, string arg1, string arg2) => Guard(() => E.SetAttribute(arg0, arg1, arg2));
-    public ShadowRoot ShadowRoot => Wrap<ShadowRoot>(E.ShadowRoot);
+    public ShadowRoot ShadowRoot => E.ShadowRoot is { Mode: AngleSharp.Dom.ShadowRootMode.Open } root ? Wrap<ShadowRoot>(root) : null;
     public string TagName => E.TagName;
     public bool ToggleAttribute(string arg0) => ToggleAttribute(arg0, !HasAttribute(arg0));
     public bool ToggleAttribute(string arg0, bool arg1)

@@ -81,7 +81,7 @@ public partial class Node : global::Aspose.Html.Dom.EventTarget
 
     public object AppendChild(global::Aspose.Html.Dom.Node arg0) => Guard(() => Wrap(Native.AppendChild(arg0.Native)));
     public static ushort ATTRIBUTE_NODE => 2;
-    public string BaseURI => (Native as AngleSharp.Dom.IDocument ?? Native.Owner) is { } d ? Wrap<Document>(d).DocumentURI : null;
+    public string BaseURI => Native.BaseUri;
     public static ushort CDATA_SECTION_NODE => 4;
     public global::Aspose.Html.Collections.NodeList ChildNodes => new(() => Native.ChildNodes);
     public object CloneNode() => CloneNode(false);
@@ -105,7 +105,7 @@ public partial class Node : global::Aspose.Html.Dom.EventTarget
     public string LookupPrefix(string arg0) => Native.LookupPrefix(arg0);
     public string NamespaceURI => (Native as AngleSharp.Dom.IElement)?.NamespaceUri ?? (Native as AngleSharp.Dom.IAttr)?.NamespaceUri;
     public Node NextSibling => Wrap(Native.NextSibling);
-    public string NodeName => Native.NodeName;
+    public string NodeName => Native is AngleSharp.Dom.IShadowRoot ? "#document-fragment" : Native.NodeName;
     public ushort NodeType => (ushort)Native.NodeType;
     public string NodeValue { get => Native.NodeValue; set => Native.NodeValue = value; }
     public void Normalize() => Native.Normalize();

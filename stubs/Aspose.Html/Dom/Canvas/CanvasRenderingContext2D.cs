@@ -122,7 +122,7 @@ internal sealed class CanvasRenderingContext2D : ICanvasRenderingContext2D
     public string GlobalCompositeOperation { get => s.Composite; set => s.Composite = value; }
     public bool ImageSmoothingEnabled { get => s.Smoothing; set => s.Smoothing = value; }
     public double ShadowBlur { get => s.Blur; set => s.Blur = value; }
-    public string ShadowColor { get => s.Shadow; set => s.Shadow = value; }
+    public string ShadowColor { get => s.Shadow; set => s.Shadow = (string)Style(value, s.Shadow); }
     public double ShadowOffsetX { get => s.OffsetX; set => s.OffsetX = value; }
     public double ShadowOffsetY { get => s.OffsetY; set => s.OffsetY = value; }
     public string Font { get => s.Font; set => s.Font = value; }

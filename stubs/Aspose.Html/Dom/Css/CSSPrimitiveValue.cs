@@ -1,6 +1,7 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Css.CSSPrimitiveValue.
 // The type codes are the wrappers' CSS_* codes (0 unknown, 1 number, 2 %, 3 em ... 37 style value);
-// numbers convert between units of one kind (lengths, angles, times, frequencies, resolutions).
+// numbers convert between units of one kind (lengths, angles, times, frequencies, resolutions); a rect is
+// the list of its four values (top, right, bottom, left).
 using System.Globalization;
 using System.Text.RegularExpressions;
 
@@ -8,7 +9,7 @@ namespace Aspose.Html.Dom.Css;
 
 public partial class CSSPrimitiveValue : global::Aspose.Html.Dom.Css.CSSValue
 {
-    const ushort DIMENSION = 18, STRING = 21, URI = 22, IDENT = 23, ATTR = 24, COUNTER = 25, RGBCOLOR = 27;
+    const ushort DIMENSION = 18, STRING = 21, URI = 22, IDENT = 23, ATTR = 24, COUNTER = 25, RECT = 26, RGBCOLOR = 27;
 
     static readonly string[] units =
     {
@@ -39,18 +40,22 @@ public partial class CSSPrimitiveValue : global::Aspose.Html.Dom.Css.CSSValue
         set
         {
             string t = (value ?? "").Trim();
-            var fn = Regex.Match(t, @"^(url|attr|counters?)\((.*)\)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            var fn = Regex.Match(t, @"^(url|attr|counters?|rect)\((.*)\)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
             var num = Regex.Match(t, @"^([-+]?(?:\d+\.?\d*|\.\d+)(?:e[-+]?\d+)?)([a-z%]*)$", RegexOptions.IgnoreCase);
             (type, text, unit, item) = (0, t, null, null);
             if (t.Length >= 2 && (t[0] == '"' || t[0] == '\'') && t[^1] == t[0]) (type, text) = (STRING, t[1..^1]);
             else if (fn.Success && fn.Groups[1].Value.ToLowerInvariant() is "url" or "attr")
                 (type, text) = (fn.Groups[1].Value.ToLowerInvariant() == "url" ? URI : ATTR, CSSParser.Unquote(fn.Groups[2].Value));
+            else if (fn.Success && fn.Groups[1].Value.ToLowerInvariant() == "rect")
+            {
+                if (Item(fn.Groups[2].Value) is CSSValueList { Length: 4 } sides) (type, item) = (RECT, sides);
+            }
             else if (fn.Success)
             {
                 var a = fn.Groups[2].Value.Split(',');
                 bool plural = fn.Groups[1].Value.Length == 8;
-                string Arg(int i) => i < a.Length ? CSSParser.Unquote(a[i]) : "";
-                (type, item) = (COUNTER, new Counter(Arg(0), plural ? Arg(1) : "", Arg(plural ? 2 : 1)));
+                string Arg(int i, string none = "") => i < a.Length ? CSSParser.Unquote(a[i]) : none;
+                (type, item) = (COUNTER, new Counter(Arg(0), plural ? Arg(1) : "", Arg(plural ? 2 : 1, "decimal")));
             }
             else if (RGBColor.Parse(t) is { } color) (type, item) = (RGBCOLOR, color);
             else if (num.Success)
@@ -102,5 +107,5 @@ public partial class CSSPrimitiveValue : global::Aspose.Html.Dom.Css.CSSValue
 
     public object GetCounterValue() => type == COUNTER ? item : throw Access("The value " + CSSText + " is not a counter");
     public object GetRGBColorValue() => type == RGBCOLOR ? item : throw Access("The value " + CSSText + " is not a colour");
-    public object GetRectValue() => throw Access("The value " + CSSText + " is not a rect");
+    public object GetRectValue() => type == RECT ? item : throw Access("The value " + CSSText + " is not a rect");
 }

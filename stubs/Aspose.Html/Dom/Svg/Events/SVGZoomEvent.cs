@@ -3,6 +3,7 @@ namespace Aspose.Html.Dom.Svg.Events;
 
 public partial class SVGZoomEvent : global::Aspose.Html.Dom.Events.UIEvent
 {
+    internal SVGZoomEvent(string arg0) : base(arg0) { }
     public float NewScale { get; set; }
     public object NewTranslate { get; set; }
     public float PreviousScale { get; set; }
