@@ -249,7 +249,7 @@ public static partial class Converter
     // list among them) are indented under its text.
     static string List(IElement list, bool git)
     {
-        int n = list.LocalName == "ol" && int.TryParse(list.GetAttribute("start"), out int start) ? start : 1;
+        int n = list.LocalName == "ol" ? Aspose.Html.Dom.Node.Wrap<HTMLElement>(list).IntAttr("start", 1) : 1;
         return string.Join("\n", list.Children.Where(c => c.LocalName == "li").Select(li =>
         {
             string marker = list.LocalName == "ol" ? n++ + ". " : "- ";
