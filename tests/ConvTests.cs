@@ -121,7 +121,7 @@ public unsafe class ConvTests
     public void MissingSourceReturnsWithTheErrorPendingAndWritesNothing()
     {
         WrpCs_Converte_3695E927.call_003_ConvertHTML(Host.S(Out("none.html")), WrpCs_PdfSaveO_CAB22F6F.ctor_000_PdfSaveOptions(), Host.S(Out("none.pdf")));
-        Assert.IsType<FileNotFoundException>(Host.TakeError());
+        Assert.IsType<Aspose.Html.Dom.DOMException>(Host.TakeError());
         Assert.False(File.Exists(Out("none.pdf")));
     }
 }

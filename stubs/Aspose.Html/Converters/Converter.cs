@@ -75,23 +75,15 @@ public static partial class Converter
     public static void ConvertTemplate(object content, string baseUri, Configuration configuration, TemplateData data, TemplateLoadOptions options, string outputPath) => File.WriteAllText(outputPath, Markup(ConvertTemplate(content, baseUri, configuration, data, options)));
 
     // A document is taken as it is and a stream is read as markup; a string is the markup itself
-    // when a base URI comes with it and a file path otherwise; a Url names a file. A loaded document
-    // takes the configuration.
+    // when a base URI comes with it and a file path otherwise. A document is loaded with the configuration,
+    // from a path or Url through its message handlers.
     static Document Load(object source, string baseUri, bool svg, Configuration configuration = null)
     {
         if (source is Document document) return document;
-        string text;
-        if (source is Stream stream) text = new StreamReader(stream).ReadToEnd();
-        else if (baseUri != null) text = (string)source;
-        else
-        {
-            string path = source is Url url ? PathOf(url) : (string)source;
-            text = File.ReadAllText(path);
-            baseUri = Path.GetFullPath(path);
-        }
-        Document loaded = svg ? new SVGDocument(text, baseUri ?? ".") : new HTMLDocument(text, baseUri ?? ".");
-        loaded.Configuration = configuration;
-        return loaded;
+        if (source is Stream stream) source = new StreamReader(stream).ReadToEnd();
+        else if (baseUri == null) return svg ? new SVGDocument(source as Url ?? new Url(Url.Absolute((string)source)), configuration)
+            : new HTMLDocument(source as Url ?? new Url(Url.Absolute((string)source)), configuration);
+        return svg ? new SVGDocument((string)source, baseUri ?? ".", configuration) : new HTMLDocument((string)source, baseUri ?? ".", configuration);
     }
 
     internal static string PathOf(Url url) => Uri.TryCreate(url.Href, UriKind.Absolute, out var uri) && uri.IsFile ? uri.LocalPath : url.Href;

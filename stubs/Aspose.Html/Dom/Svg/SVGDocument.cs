@@ -1,6 +1,6 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Svg.SVGDocument.
 // The markup parses like HTML (AngleSharp), then the first <svg> element becomes the document element.
-// Save writes the serialized markup (also for SVGZ: it is not packed); the configuration is not used.
+// Save writes the serialized markup (also for SVGZ: it is not packed); a configuration given loads the document.
 using System.Linq;
 using SaveFormat = global::Aspose.Html.Dom.Svg.Saving.SVGSaveFormat;
 using SaveOptions = global::Aspose.Html.Dom.Svg.Saving.SVGSaveOptions;
@@ -13,21 +13,21 @@ public partial class SVGDocument : global::Aspose.Html.Dom.Document
     const string Empty = "<svg xmlns='http://www.w3.org/2000/svg'></svg>";
 
     public SVGDocument() : this(Empty, "") { }
-    public SVGDocument(global::Aspose.Html.Configuration arg0) : this() { }
+    public SVGDocument(global::Aspose.Html.Configuration arg0) : this() => Configuration = arg0;
     public SVGDocument(global::Aspose.Html.Net.RequestMessage arg0) => Root(() => Navigate(arg0));
-    public SVGDocument(global::Aspose.Html.Net.RequestMessage arg0, global::Aspose.Html.Configuration arg1) : this(arg0) { }
+    public SVGDocument(global::Aspose.Html.Net.RequestMessage arg0, global::Aspose.Html.Configuration arg1) { Configuration = arg1; Root(() => Navigate(arg0)); }
     public SVGDocument(System.IO.Stream arg0, string arg1) => Root(() => Navigate(arg0, arg1));
-    public SVGDocument(System.IO.Stream arg0, string arg1, global::Aspose.Html.Configuration arg2) : this(arg0, arg1) { }
+    public SVGDocument(System.IO.Stream arg0, string arg1, global::Aspose.Html.Configuration arg2) { Configuration = arg2; Root(() => Navigate(arg0, arg1)); }
     public SVGDocument(System.IO.Stream arg0, global::Aspose.Html.Url arg1) => Root(() => Navigate(arg0, arg1));
-    public SVGDocument(System.IO.Stream arg0, global::Aspose.Html.Url arg1, global::Aspose.Html.Configuration arg2) : this(arg0, arg1) { }
+    public SVGDocument(System.IO.Stream arg0, global::Aspose.Html.Url arg1, global::Aspose.Html.Configuration arg2) { Configuration = arg2; Root(() => Navigate(arg0, arg1)); }
     public SVGDocument(string arg0) => Root(() => Navigate(arg0));
-    public SVGDocument(string arg0, global::Aspose.Html.Configuration arg1) : this(arg0) { }
+    public SVGDocument(string arg0, global::Aspose.Html.Configuration arg1) { Configuration = arg1; Root(() => Navigate(arg0)); }
     public SVGDocument(string arg0, string arg1) => Root(() => Navigate(arg0, arg1));
-    public SVGDocument(string arg0, string arg1, global::Aspose.Html.Configuration arg2) : this(arg0, arg1) { }
+    public SVGDocument(string arg0, string arg1, global::Aspose.Html.Configuration arg2) { Configuration = arg2; Root(() => Navigate(arg0, arg1)); }
     public SVGDocument(string arg0, global::Aspose.Html.Url arg1) => Root(() => Navigate(arg0, arg1));
-    public SVGDocument(string arg0, global::Aspose.Html.Url arg1, global::Aspose.Html.Configuration arg2) : this(arg0, arg1) { }
+    public SVGDocument(string arg0, global::Aspose.Html.Url arg1, global::Aspose.Html.Configuration arg2) { Configuration = arg2; Root(() => Navigate(arg0, arg1)); }
     public SVGDocument(global::Aspose.Html.Url arg0) => Root(() => Navigate(arg0));
-    public SVGDocument(global::Aspose.Html.Url arg0, global::Aspose.Html.Configuration arg1) : this(arg0) { }
+    public SVGDocument(global::Aspose.Html.Url arg0, global::Aspose.Html.Configuration arg1) { Configuration = arg1; Root(() => Navigate(arg0)); }
 
     void Root(System.Action load)
     {
