@@ -81,8 +81,11 @@ public static partial class Converter
     {
         if (source is Document document) return document;
         if (source is Stream stream) source = new StreamReader(stream).ReadToEnd();
-        else if (baseUri == null) return svg ? new SVGDocument(source as Url ?? new Url(Url.Absolute((string)source)), configuration)
-            : new HTMLDocument(source as Url ?? new Url(Url.Absolute((string)source)), configuration);
+        else if (baseUri == null)
+        {
+            var url = source as Url ?? new Url(Url.Absolute((string)source));
+            return svg ? new SVGDocument(url, configuration) : new HTMLDocument(url, configuration);
+        }
         return svg ? new SVGDocument((string)source, baseUri ?? ".", configuration) : new HTMLDocument((string)source, baseUri ?? ".", configuration);
     }
 
@@ -142,7 +145,7 @@ public static partial class Converter
         foreach (var e in page.QuerySelectorAll("img[src], link[href], script[src]"))
         {
             string attribute = e.LocalName == "link" ? "href" : "src";
-            if (e.LocalName == "link" && !(e.GetAttribute("rel") ?? "").Split(' ').Contains("stylesheet", StringComparer.OrdinalIgnoreCase)) continue;
+            if (e.LocalName == "link" && !global::Aspose.Html.Dom.Css.CSSStyleSheet.IsStyleSheetLink(e)) continue;
             if ((e.LocalName == "script" ? options.JavaScript : options.Default) is ResourceHandling.Discard or ResourceHandling.Ignore) continue;
             if (Handle(e.GetAttribute(attribute), baseUri, 1, parent) is string reference) e.SetAttribute(attribute, reference);
         }

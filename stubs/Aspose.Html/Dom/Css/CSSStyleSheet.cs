@@ -31,7 +31,7 @@ public partial class CSSStyleSheet : ICSSStyleSheet
         string type = e.GetAttribute("type"), source = e.LocalName switch
         {
             "style" when string.IsNullOrEmpty(type) || type.Equals("text/css", StringComparison.OrdinalIgnoreCase) => e.TextContent,
-            "link" when (e.GetAttribute("rel") ?? "").Split(' ').Contains("stylesheet", StringComparer.OrdinalIgnoreCase) => e.GetAttribute("href"),
+            "link" when IsStyleSheetLink(e) => e.GetAttribute("href"),
             _ => null,
         };
         if (source == null) return null;
@@ -44,6 +44,10 @@ public partial class CSSStyleSheet : ICSSStyleSheet
         sheet.source = source;
         return sheet;
     }
+
+    // Whether a link's rel names a style sheet.
+    internal static bool IsStyleSheetLink(AngleSharp.Dom.IElement link) =>
+        (link.GetAttribute("rel") ?? "").Split(' ').Contains("stylesheet", StringComparer.OrdinalIgnoreCase);
 
     // The sheet at a URL, fetched through the configuration's message handlers; null when it cannot be.
     internal static CSSStyleSheet Load(Url url, global::Aspose.Html.Configuration configuration, object ownerRule)

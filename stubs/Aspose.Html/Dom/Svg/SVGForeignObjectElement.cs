@@ -11,5 +11,5 @@ public partial class SVGForeignObjectElement : global::Aspose.Html.Dom.Svg.SVGGr
     public object X => Attr<SVGAnimatedLength>("x", "0");
     public object Y => Attr<SVGAnimatedLength>("y", "0");
 
-    internal override IEnumerable<(double X, double Y)> Outline() => Rect(SVGGeometryElement.Len(X), SVGGeometryElement.Len(Y), SVGGeometryElement.Len(Width), SVGGeometryElement.Len(Height));
+    internal override IEnumerable<(double X, double Y)> Outline() => Rect(X, Y, Width, Height);
 }

@@ -34,6 +34,8 @@ public partial class SVGGraphicsElement : global::Aspose.Html.Dom.Svg.SVGElement
     }
     // The corners of a rectangle.
     internal static IEnumerable<(double X, double Y)> Rect(double x, double y, double width, double height) => new[] { (x, y), (x + width, y + height) };
+    internal static IEnumerable<(double X, double Y)> Rect(object x, object y, object width, object height) =>
+        Rect(SVGGeometryElement.Len(x), SVGGeometryElement.Len(y), SVGGeometryElement.Len(width), SVGGeometryElement.Len(height));
     // The product of the `transform` attributes from the element up to its nearest viewport (<svg>), with that viewport's
     // viewBox mapping; for the screen, up to the outermost, with each enclosing viewport's viewBox mapping and x, y (not the
     // outermost's x, y: it is placed by what holds it).
