@@ -266,6 +266,6 @@ public static partial class Converter
             foreach (var p in JsonDocument.Parse(content).RootElement.EnumerateObject())
                 values.TryAdd(p.Name, p.Value.ValueKind == JsonValueKind.String ? p.Value.GetString() : p.Value.GetRawText());
         string markup = Regex.Replace(Markup(template), @"\{\{\s*([^{}\s]+)\s*\}\}", m => values.TryGetValue(m.Groups[1].Value, out var v) ? WebUtility.HtmlEncode(v) : m.Value);
-        return new HTMLDocument(markup, template.BaseURI ?? ".", template.Configuration);
+        return new HTMLDocument(markup, template.DocumentURI ?? ".", template.Configuration);
     }
 }
