@@ -1,7 +1,6 @@
 // A plain stand-in for the wrapped HTML library, which cannot be had here: Aspose.Html.Dom.Svg.DataTypes.SVGAngle.
 // A number in an angle unit (unspecified, deg, rad, grad); Value is in degrees.
 using System.Globalization;
-using System.Text.RegularExpressions;
 
 namespace Aspose.Html.Dom.Svg.DataTypes;
 
@@ -19,10 +18,8 @@ public partial class SVGAngle : global::Aspose.Html.Dom.Svg.DataTypes.SVGValueTy
         get => ValueInSpecifiedUnits.ToString(CultureInfo.InvariantCulture) + suffixes[UnitType];
         set
         {
-            var m = Regex.Match(value ?? "", @"^\s*([-+]?(?:\d+\.?\d*|\.\d+)(?:[eE][-+]?\d+)?)([a-zA-Z]*)\s*$");
-            int unit = m.Success ? System.Array.IndexOf(suffixes, m.Groups[2].Value.ToLowerInvariant()) : -1;
-            if (unit < 1) throw new DOMException($"'{value}' is not an angle.", "SyntaxError");
-            NewValueSpecifiedUnits((ushort)unit, float.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture));
+            var (unit, number) = Parse(value, suffixes, "an angle");
+            NewValueSpecifiedUnits(unit, number);
         }
     }
 

@@ -2,7 +2,6 @@
 // A number in a unit; Value is in user units (px, 96 to the inch). Percentages, ems and exs need a
 // viewport or a font and do not convert here.
 using System.Globalization;
-using System.Text.RegularExpressions;
 
 namespace Aspose.Html.Dom.Svg.DataTypes;
 
@@ -32,10 +31,8 @@ public partial class SVGLength : global::Aspose.Html.Dom.Svg.DataTypes.SVGValueT
         get => ValueInSpecifiedUnits.ToString(CultureInfo.InvariantCulture) + suffixes[UnitType];
         set
         {
-            var m = Regex.Match(value ?? "", @"^\s*([-+]?(?:\d+\.?\d*|\.\d+)(?:[eE][-+]?\d+)?)(%|[a-zA-Z]*)\s*$");
-            int unit = m.Success ? System.Array.IndexOf(suffixes, m.Groups[2].Value.ToLowerInvariant()) : -1;
-            if (unit < 1) throw new DOMException($"'{value}' is not a length.", "SyntaxError");
-            NewValueSpecifiedUnits((ushort)unit, float.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture));
+            var (unit, number) = Parse(value, suffixes, "a length");
+            NewValueSpecifiedUnits(unit, number);
         }
     }
 
