@@ -298,10 +298,21 @@ namespace Aspose.WrpGen.Generic
 
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
-			// Not wrapped in try/catch, so an exception from reading the argument propagates to
-			// the caller.
-			ICollection<string> it = GenericMarshaler.ToVarNotNullInstance(arg_0) as ICollection<string>;
-			return (it != null) ? 1 : 0;
+			// An exception from reading the argument is reported and -1 is returned.
+			try
+			{
+				ICollection<string> it = GenericMarshaler.ToVarNotNullInstance(arg_0) as ICollection<string>;
+				return (it != null) ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception exc)
+			{
+				ExchangeHost.ReportException(exc);
+				return -1;
+			}
 		}
 
 		/// <summary>
