@@ -323,10 +323,22 @@ namespace Aspose.WrpGen.Generic
 
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
-			// This method has no try/catch, so an exception raised while reading the argument
-			// propagates out of it.
-			ICollection<NameValueHeaderValue> it = GenericMarshaler.ToVarNotNullInstance(arg_0) as ICollection<NameValueHeaderValue>;
-			return (it != null) ? 1 : 0;
+			// An exception raised while reading the argument is mapped to -1, as in the other
+			// entry points.
+			try
+			{
+				ICollection<NameValueHeaderValue> it = GenericMarshaler.ToVarNotNullInstance(arg_0) as ICollection<NameValueHeaderValue>;
+				return (it != null) ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception exc)
+			{
+				ExchangeHost.ReportException(exc);
+				return -1;
+			}
 		}
 
 		/// <summary>
