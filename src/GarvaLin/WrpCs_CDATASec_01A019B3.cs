@@ -124,16 +124,27 @@ namespace GarvaLin
                 }
 
                 /// <summary>
-                /// Has no exception guard, so a failure inside ToNotNullInstance reaches the native
-                /// caller without being reported.
+                /// A failure inside ToNotNullInstance is reported to the host and -1 is returned.
                 /// </summary>
                 public static int btp_IsAssignable(nint arg_0)
                 {
-                    if (global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Dom.CDATASection)
+                    try
                     {
-                        return 1;
+                        if (global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Dom.CDATASection)
+                        {
+                            return 1;
+                        }
+                        return 0;
                     }
-                    return 0;
+                    catch (PyInterruptContextException)
+                    {
+                        return -1;
+                    }
+                    catch (Exception ex)
+                    {
+                        ExchangeHost.ReportException(ex);
+                        return -1;
+                    }
                 }
 
                 /// <summary>
