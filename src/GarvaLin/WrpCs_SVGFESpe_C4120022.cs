@@ -214,16 +214,23 @@ namespace WrpNs_Filters
         }
 
         /// <summary>
-        /// This has no try block, so anything thrown while unwrapping the handle escapes to the
-        /// caller instead of being reported.
+        /// Anything thrown while unwrapping the handle is reported, and -1 is returned, as in the
+        /// cast methods.
         /// </summary>
         unsafe public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            if((GenericMarshaler.ToNotNullInstance(arg_0)) is Aspose.Html.Dom.Svg.Filters.SVGFESpecularLightingElement) {
-                return 1;
+            try {
+                if((GenericMarshaler.ToNotNullInstance(arg_0)) is Aspose.Html.Dom.Svg.Filters.SVGFESpecularLightingElement) {
+                    return 1;
+                }
+                
+                return 0;
+            } catch(PyInterruptContextException) {
+                return -1;
+            } catch(System.Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
             }
-            
-            return 0;
         }
 
         /// <summary>
