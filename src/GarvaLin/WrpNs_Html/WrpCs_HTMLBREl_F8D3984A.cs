@@ -115,14 +115,26 @@ namespace GarvaLin.WrpNs_Html
         }
 
 	    /// <summary>
-	    /// Exceptions from ToNotNullInstance propagate, because this method has no catch.
+	    /// Exceptions from ToNotNullInstance are reported and give -1.
 	    /// </summary>
 	    public static int btp_IsAssignable(IntPtr arg_0)
 	    {	
+		    try
+		    {
 		    if (GenericMarshaler.ToNotNullInstance(arg_0) is not global::Aspose.Html.HTMLBRElement)
 			    return 0;
 
 		    return 1;		
+		    }
+		    catch (PyInterruptContextException)
+		    {
+			    return -1;
+		    }
+		    catch (Exception ex)
+		    {
+			    ExchangeHost.ReportException(ex);
+			    return -1;
+		    }
 		}
 
         /// <summary>
