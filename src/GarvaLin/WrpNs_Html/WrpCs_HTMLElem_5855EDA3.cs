@@ -363,14 +363,26 @@ namespace GarvaLin.WrpNs_Html
         }
 
         /// <summary>
-        /// Has no try/catch, unlike its siblings, so any exception from ToNotNullInstance
-        /// propagates directly to the native caller. It returns only 1 or 0.
+        /// Like its siblings, any exception from ToNotNullInstance is caught, and an ordinary one
+        /// is reported to the host. It returns 1 or 0, and -1 on failure.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.HTMLElement)
-                return 1;
-            return 0;
+            try
+            {
+                if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.HTMLElement)
+                    return 1;
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>
