@@ -113,11 +113,22 @@ namespace GarvaLin.WrpNs_Html
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // No exception handling; any exception from ToNotNullInstance goes straight to the
-            // caller.
-            if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.HTMLFieldSetElement)
-                return 1;
-            return 0;
+            // Any exception from ToNotNullInstance is reported to the host and -1 is returned.
+            try
+            {
+                if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.HTMLFieldSetElement)
+                    return 1;
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>
