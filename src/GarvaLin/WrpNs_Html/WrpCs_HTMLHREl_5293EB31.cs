@@ -271,17 +271,29 @@ namespace GarvaLin.WrpNs_Html
         }
 
         /// <summary>
-        /// There is no try/catch here, so any exception from ToNotNullInstance is not reported and
-        /// goes straight to the native caller.
+        /// Any exception from ToNotNullInstance is reported to the host and returns -1, as in
+        /// btp_CastAs.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static int btp_IsAssignable(nint arg_0)
         {
-            var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-            // Returns 1 for HTMLHRElement or any subclass, and 0 otherwise.
-            if (!(obj is HTMLHRElement))
-                return 0;
-            return 1;
+            try
+            {
+                var obj = GenericMarshaler.ToNotNullInstance(arg_0);
+                // Returns 1 for HTMLHRElement or any subclass, and 0 otherwise.
+                if (!(obj is HTMLHRElement))
+                    return 0;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>
