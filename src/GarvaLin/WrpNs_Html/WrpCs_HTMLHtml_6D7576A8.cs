@@ -128,16 +128,27 @@ namespace GarvaLin.WrpNs_Html
         }
 
         /// <summary>
-        /// Has no exception handling, so a throw from ToNotNullInstance is not reported and reaches
-        /// the native caller.
+        /// A throw from ToNotNullInstance is reported and comes back as -1, as in btp_CastAs.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static int btp_IsAssignable(nint arg_0)
         {
-            var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (!(obj is HTMLHtmlElement))
-                return 0;
-            return 1;
+            try
+            {
+                var obj = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (!(obj is HTMLHtmlElement))
+                    return 0;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>
