@@ -397,14 +397,21 @@ namespace GarvaLin.WrpNs_Html {
 		}
 
 		/// <summary>
-		/// No try block here, so any exception from ToNotNullInstance reaches the caller; the
-		/// result is only 1 for an HTMLImageElement and 0 otherwise.
+		/// Any exception from ToNotNullInstance is reported and gives -1; the result is only 1 for
+		/// an HTMLImageElement and 0 otherwise.
 		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0) {
-			if ((GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Html.HTMLImageElement) == null) {
-				return 0;
+			try {
+				if ((GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Html.HTMLImageElement) == null) {
+					return 0;
+				}
+				return 1;
+			} catch (PyInterruptContextException) {
+				return -1;
+			} catch (Exception e) {
+				ExchangeHost.ReportException(e);
+				return -1;
 			}
-			return 1;
 		}
 
 		/// <summary>
