@@ -157,14 +157,26 @@ namespace GarvaLin.WrpNs_Html
         }
         
         /// <summary>
-        /// No try block here, so a failure in ToNotNullInstance is not caught by this method.
+        /// A failure in ToNotNullInstance is reported and gives -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.HTMLOptGroupElement))
-                return 0;
+            try
+            {
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.HTMLOptGroupElement))
+                    return 0;
             
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         
         /// <summary>
