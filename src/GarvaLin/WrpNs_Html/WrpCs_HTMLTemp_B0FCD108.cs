@@ -138,14 +138,25 @@ namespace GarvaLin.WrpNs_Html
 
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        // There is no try block here, so anything ToNotNullInstance throws reaches the caller
-        // directly.
+        // Anything ToNotNullInstance throws is reported and -1 is returned.
+        try
+        {
         object arg_0Object = GenericMarshaler.ToNotNullInstance(arg_0);
         if (!(arg_0Object is Aspose.Html.HTMLTemplateElement))
         {
             return 0;
         }
         return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+        return -1;
+        }
+        catch (Exception e_)
+        {
+            ExchangeHost.ReportException(e_);
+        return -1;
+        }
     }
 
 
