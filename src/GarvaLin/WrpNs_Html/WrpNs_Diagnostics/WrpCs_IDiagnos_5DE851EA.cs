@@ -109,8 +109,20 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Diagnostics
 
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            // Has no try block, so a conversion failure propagates to the caller.
-            return GenericMarshaler.ToVarNotNullInstance(arg_0) is IDiagnosticsBuilder ? 1 : 0;
+            // A conversion failure is reported and signalled by -1, as in the cast entry points.
+            try
+            {
+                return GenericMarshaler.ToVarNotNullInstance(arg_0) is IDiagnosticsBuilder ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)
