@@ -629,17 +629,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom
 
 
         /// <summary>
-        /// There is no try/catch here, so any exception from ToNotNullInstance passes straight into
-        /// the unmanaged caller.
+        /// Returns 1 when assignable, 0 when not, and -1 on error. An exception from
+        /// ToNotNullInstance is reported and does not pass into the unmanaged caller.
         /// </summary>
         [UnmanagedCallersOnly]
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if ((GenericMarshaler.ToNotNullInstance(arg_0) is DOMException) == false) {
-                return 0;
-            }
+            try {
+                if ((GenericMarshaler.ToNotNullInstance(arg_0) is DOMException) == false) {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception x) {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
 
 
