@@ -103,17 +103,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom
 
 
         /// <summary>
-        /// There is no exception handling here; any exception from the marshaler goes straight to
-        /// the caller.
+        /// Any exception from the marshaler is reported, and -1 is returned to the caller.
         /// </summary>
         [UnmanagedCallersOnly]
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if ((GenericMarshaler.ToNotNullInstance(arg_0) is DOMObject) == false) {
-                return 0;
-            }
+            try {
+                if ((GenericMarshaler.ToNotNullInstance(arg_0) is DOMObject) == false) {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception x) {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
 
 
