@@ -340,17 +340,21 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom
             catch (Exception exc) { ExchangeHost.ReportException(exc); return -1; }
         }
         /// <summary>
-        /// There is no try block, so exceptions thrown by ToNotNullInstance reach the caller
-        /// directly instead of being reported to the host.
+        /// Exceptions thrown by ToNotNullInstance are reported to the host, giving -1.
         /// </summary>
         public static int @btp_IsAssignable(nint @arg_0)
         {
-            if ((@GenericMarshaler.ToNotNullInstance(@arg_0) is DocumentFragment) == false)
+            try
             {
-                return 0;
-            }
+                if ((@GenericMarshaler.ToNotNullInstance(@arg_0) is DocumentFragment) == false)
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception exc) { ExchangeHost.ReportException(exc); return -1; }
         }
         /// <summary>
         /// The hard cast throws on a mismatch, and the exception is reported, giving 0.
