@@ -1356,16 +1356,27 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom
         }
 
         /// <summary>
-        /// This check has no try/catch, unlike its neighbours, so any exception from
-        /// ToNotNullInstance goes straight to the native caller instead of being passed to
-        /// ExchangeHost.ReportException.
+        /// Like its neighbours, any exception from ToNotNullInstance is passed to
+        /// ExchangeHost.ReportException, and the method then returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // The result is 1 for a Document or any subclass of it, because "is" also matches
-            // derived types; any other type gives 0.
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Dom.Document) return 1;
-            return 0;
+            try
+            {
+                // The result is 1 for a Document or any subclass of it, because "is" also matches
+                // derived types; any other type gives 0.
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Dom.Document) return 1;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>
