@@ -739,15 +739,21 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom {
 			}
 		}
 		/// <summary>
-		/// This is the only entry without a try block. Anything ToNotNullInstance throws, such as
-		/// for a null handle, is not caught or reported here. The result is 1 when the object is an
-		/// Element and 0 otherwise.
+		/// Anything ToNotNullInstance throws, such as for a null handle, is reported and gives -1.
+		/// The result is 1 when the object is an Element and 0 otherwise.
 		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0) {
-			if(!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Element)) {
-				return 0;
+			try {
+				if(!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Element)) {
+					return 0;
+				}
+				return 1;
+			} catch(PyInterruptContextException) {
+				return -1;
+			} catch(Exception exc) {
+				ExchangeHost.ReportException(exc);
+				return -1;
 			}
-			return 1;
 		}
 		/// <summary>
 		/// Uses a direct cast, so a non-Element raises InvalidCastException, which is reported and
