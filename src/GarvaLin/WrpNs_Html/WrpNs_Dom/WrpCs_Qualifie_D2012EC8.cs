@@ -193,15 +193,22 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom {
     #region AST: Method QualifiedName.BTP_IsAssignable
 
     /// <summary>
-    /// There is no exception guard, so a failure inside ToNotNullInstance leaves this function
-    /// unhandled.
+    /// A failure inside ToNotNullInstance is reported and comes back as -1, as in the Cast
+    /// functions.
     /// </summary>
     public static int btp_IsAssignable(nint arg_0) {
-      {
+      try {
         if (!((GenericMarshaler.ToNotNullInstance(arg_0)) is global::Aspose.Html.Dom.QualifiedName)) {
           return unchecked((int)0);
         }
         return unchecked((int)1);
+      } catch (PyInterruptContextException)
+      {
+        return unchecked((int)-1);
+      } catch (System.Exception e)
+      {
+        ExchangeHost.ReportException(e);
+        return unchecked((int)-1);
       }
     }
 
