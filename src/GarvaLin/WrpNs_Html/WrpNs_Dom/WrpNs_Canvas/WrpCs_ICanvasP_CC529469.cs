@@ -93,18 +93,30 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Canvas
         }
 
         /// <summary>
-        /// There is no try/catch here, so nothing in this method reports exceptions to the host.
+        /// Exceptions are reported to the host and return -1, as in the cast methods.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            var inp0 = GenericMarshaler.ToVarNotNullInstance(arg_0);
-
-            if (!(inp0 is global::Aspose.Html.Dom.Canvas.ICanvasPattern))
+            try
             {
-                return 0;
-            }
+                var inp0 = GenericMarshaler.ToVarNotNullInstance(arg_0);
 
-            return 1;
+                if (!(inp0 is global::Aspose.Html.Dom.Canvas.ICanvasPattern))
+                {
+                    return 0;
+                }
+
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>
