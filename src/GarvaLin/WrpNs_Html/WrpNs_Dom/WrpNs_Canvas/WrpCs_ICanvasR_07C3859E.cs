@@ -1459,19 +1459,30 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Canvas
 	}
 
 		/// <summary>
-		/// This method has no try/catch, unlike every other entry point here. Anything thrown while
-		/// reading the argument propagates to the caller instead of being reported through
-		/// ExchangeHost.
+		/// Anything thrown while reading the argument is handled like the other entry points here,
+		/// and the caller gets -1.
 		/// </summary>
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
-			var value = GenericMarshaler.ToVarNotNullInstance(arg_0);
-			// Returns 1 only when the value implements ICanvasRenderingContext2D, and 0 otherwise.
-			if (!(value is o_01::ICanvasRenderingContext2D))
+			try
 			{
-				return 0;
+				var value = GenericMarshaler.ToVarNotNullInstance(arg_0);
+				// Returns 1 only when the value implements ICanvasRenderingContext2D, and 0 otherwise.
+				if (!(value is o_01::ICanvasRenderingContext2D))
+				{
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>
