@@ -328,9 +328,21 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Css
 
     public static unsafe int btp_IsAssignable(VariantArg* arg_0)
     {
-      // No try block, so any exception from the conversion is not caught here.
-      return GenericMarshaler.ToVarNotNullInstance(arg_0) is ICSSStyleDeclaration ? 1
-                                                                                  : 0;
+      try
+      {
+        // Exceptions from the conversion are handled the same way as in CastAs.
+        return GenericMarshaler.ToVarNotNullInstance(arg_0) is ICSSStyleDeclaration ? 1
+                                                                                    : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception ex)
+      {
+        ExchangeHost.ReportException(ex);
+        return -1;
+      }
     }
 
     /// <summary>
