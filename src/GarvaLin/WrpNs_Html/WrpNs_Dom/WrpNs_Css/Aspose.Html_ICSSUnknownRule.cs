@@ -82,9 +82,21 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Css
 
     public static unsafe int btp_IsAssignable(VariantArg* arg_0)
     {
-      // Outside any try block, so a conversion failure is not caught here.
-      return GenericMarshaler.ToVarNotNullInstance(arg_0) is ICSSUnknownRule ? 1
-                                                                                  : 0;
+      // A conversion failure is reported to the host and yields -1.
+      try
+      {
+        return GenericMarshaler.ToVarNotNullInstance(arg_0) is ICSSUnknownRule ? 1
+                                                                                    : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception ex)
+      {
+        ExchangeHost.ReportException(ex);
+        return -1;
+      }
     }
 
     public static unsafe int btp_TypeOf(void** argOut_0)
