@@ -102,9 +102,21 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Css
 
     public static unsafe int btp_IsAssignable(VariantArg* arg_0)
     {
-      // No try block; conversion failures are not caught here.
-      return GenericMarshaler.ToVarNotNullInstance(arg_0) is ILinkStyle ? 1
-                                                                                  : 0;
+      // Conversion failures are reported and yield -1.
+      try
+      {
+        return GenericMarshaler.ToVarNotNullInstance(arg_0) is ILinkStyle ? 1
+                                                                                    : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception ex)
+      {
+        ExchangeHost.ReportException(ex);
+        return -1;
+      }
     }
 
     public static unsafe int btp_TypeOf(void** argOut_0)
