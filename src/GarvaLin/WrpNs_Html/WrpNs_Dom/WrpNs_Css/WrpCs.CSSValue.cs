@@ -274,14 +274,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Css
         // IsAssignable(Object) -> Int32
         public static int btp_IsAssignable(nint arg_0)
         {
-            // There is no try/catch here, so an exception from the marshaler propagates to the
-            // caller.
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is not Aspose.Html.Dom.Css.CSSValueList)
+            // An exception from the marshaler is reported to the host and -1 is returned.
+            try
             {
-                return 0;
-            }
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is not Aspose.Html.Dom.Css.CSSValueList)
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         // ReInterpretObj(ProtoObject) -> CSSValueList
