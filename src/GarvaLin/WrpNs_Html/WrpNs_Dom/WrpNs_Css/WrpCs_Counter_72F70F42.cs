@@ -135,14 +135,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Css
         // REF: Aspose.Html.Dom.Css.Counter class
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // No exception handling here, so failures propagate to the caller instead of becoming
-            // 0 or -1.
-            object	tmp_instance = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (tmp_instance is Aspose.Html.Dom.Css.Counter)
+            // Failures are reported and returned as -1, kept distinct from the 0 mismatch result.
+            try
             {
-                return(1);
+                object	tmp_instance = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (tmp_instance is Aspose.Html.Dom.Css.Counter)
+                {
+                    return(1);
+                }
+                return(0);
+            } 			
+            catch (PyInterruptContextException)
+            {
+                return(-1);
             }
-            return(0);
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return(-1);
+            }
         }
 
         // ENG: REINTERPRET VIA HANDLE
