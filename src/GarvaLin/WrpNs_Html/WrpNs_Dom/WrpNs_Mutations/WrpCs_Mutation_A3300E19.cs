@@ -233,17 +233,29 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Mutations
 			}
 		}
 		/// <summary>
-		/// This method has no try/catch, so an exception thrown by ToNotNullInstance is not turned
-		/// into a return code here.
+		/// An exception thrown by ToNotNullInstance is turned into a return code of -1 here.
 		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			if(!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Mutations.MutationRecord))
+			try
 			{
-				return 0;
-			}
+				if(!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Mutations.MutationRecord))
+				{
+					return 0;
+				}
 
-			return 1;
+				return 1;
+			}
+			catch(PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch(Exception exception)
+			{
+				ExchangeHost.ReportException(exception);
+
+				return -1;
+			}
 		}
 		public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
 		{
