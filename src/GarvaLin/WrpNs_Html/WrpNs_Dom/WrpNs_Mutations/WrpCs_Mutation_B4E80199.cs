@@ -490,14 +490,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Mutations
 		}
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			// Not wrapped in try/catch, so any exception here reaches the caller instead of being
-			// reported.
-			if(!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Mutations.MutationObserverInit))
+			try
 			{
-				return 0;
-			}
+				// Errors are reported and come back as -1, as in the cast entry points.
+				if(!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Mutations.MutationObserverInit))
+				{
+					return 0;
+				}
 
-			return 1;
+				return 1;
+			}
+			catch(PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch(Exception exception)
+			{
+				ExchangeHost.ReportException(exception);
+
+				return -1;
+			}
 		}
 		public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
 		{
