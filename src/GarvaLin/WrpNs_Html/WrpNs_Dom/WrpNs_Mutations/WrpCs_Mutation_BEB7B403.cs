@@ -211,12 +211,24 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Mutations
         [DllExport]
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // This has no try block, so an exception from ToNotNullInstance (for example on a null
-            // handle) is not caught here.
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is MutationObserver))
-                return 0;
-            // 1 means the object can be used as a MutationObserver.
-            return 1;
+            // An exception from ToNotNullInstance (for example on a null handle) is caught and
+            // reported, and -1 is returned.
+            try
+            {
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is MutationObserver))
+                    return 0;
+                // 1 means the object can be used as a MutationObserver.
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>
