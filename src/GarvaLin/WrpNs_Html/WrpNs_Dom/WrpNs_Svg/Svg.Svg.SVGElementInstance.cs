@@ -73,12 +73,24 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
         }
 
         /// <summary>
-        /// There is no exception guard here, unlike the other entries.
+        /// Errors are reported and give -1, like the other entries.
         /// </summary>
         public static unsafe int btp_IsAssignable(nint arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is SVGElementInstance) return 1;
-            return 0;
+            try
+            {
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is SVGElementInstance) return 1;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>
