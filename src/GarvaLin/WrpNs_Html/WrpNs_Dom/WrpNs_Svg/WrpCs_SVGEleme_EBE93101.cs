@@ -191,17 +191,28 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
         }
 
         /// <summary>
-        /// Has no try block, so a failure in ToNotNullInstance is not reported here and reaches the
-        /// caller.
+        /// A failure in ToNotNullInstance is reported here and yields -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.SVGElement))
+            try
             {
-                return 0;
-            }
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.SVGElement))
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc175)
+            {
+                ExchangeHost.ReportException(exc175);
+                return -1;
+            }
         }
 
 
