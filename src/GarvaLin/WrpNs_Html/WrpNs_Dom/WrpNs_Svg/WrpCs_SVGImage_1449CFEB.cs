@@ -206,18 +206,27 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
         }
 
         /// <summary>
-        /// This method has no try block, so an exception is neither reported nor converted into a
-        /// return value.
+        /// An exception is reported and converted into a return value of -1.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = "btp_IsAssignable_1449CFEB")]
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (!(obj is global::Aspose.Html.Dom.Svg.SVGImageElement))
+            try
             {
-                return 0;
+                var obj = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (!(obj is global::Aspose.Html.Dom.Svg.SVGImageElement))
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            { return -1; }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>
