@@ -322,16 +322,27 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_DataTypes
         }
 
         /// <summary>
-        /// This method has no try block, so an exception from ToNotNullInstance reaches the caller
-        /// unhandled.
+        /// An exception from ToNotNullInstance is reported to the host and the method returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.DataTypes.SVGAngle)
+            try
             {
-                return 1;
+                if(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.DataTypes.SVGAngle)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>
