@@ -98,11 +98,16 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_DataTypes
         }
 
         /// <summary>
-        /// No exception handling is done here, unlike the other bridge calls.
+        /// Returns 1 for an SVGNumber, 0 for another type, and -1 on exception.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is T_) return 1; else return 0;
+            try
+            {
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is T_) return 1; else return 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception exc_) { ExchangeHost.ReportException(exc_); return -1; }
         }
 
         // btp_Dup: Failed:  Could not generate .Dup() methods
