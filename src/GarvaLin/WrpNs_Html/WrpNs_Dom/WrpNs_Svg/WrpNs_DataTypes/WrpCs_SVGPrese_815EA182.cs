@@ -431,17 +431,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_DataTypes
         }
 
         /// <summary>
-        /// There is no try/catch here, so an exception from ToNotNullInstance is not turned into a
-        /// return code before reaching the host. The method returns 1 only for this type or a
-        /// subclass.
+        /// An exception from ToNotNullInstance is caught and returns -1, as in the cast methods.
+        /// The method returns 1 only for this type or a subclass.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
+            try
             {
                 var fetchedObj = GenericMarshaler.ToNotNullInstance(arg_0);
                 if (!(fetchedObj is SVGPreserveAspectRatio))
                     return (0);
                 return (1);
+            }
+            catch (PyInterruptContextException ex)
+            {
+                return (-1);
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return (-1);
             }
         }
 
