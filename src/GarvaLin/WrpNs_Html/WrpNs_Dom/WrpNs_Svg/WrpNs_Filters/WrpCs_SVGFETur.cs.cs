@@ -391,17 +391,29 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_Filters
         }
 
         /// <summary>
-        /// Not wrapped in try/catch, so any exception from unwrapping a bad or null handle
-        /// propagates to the caller unreported; returns 1 when assignable and 0 otherwise.
+        /// An exception from unwrapping a bad or null handle is reported and yields -1; returns 1
+        /// when assignable and 0 otherwise.
         /// </summary>
         public unsafe static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            var o = GenericMarshaler.ToNotNullInstance(arg_0);
+            try
             {
-                if (!(o is Aspose.Html.Dom.Svg.Filters.SVGFETurbulenceElement))
-                    return 0;
+                var o = GenericMarshaler.ToNotNullInstance(arg_0);
+                {
+                    if (!(o is Aspose.Html.Dom.Svg.Filters.SVGFETurbulenceElement))
+                        return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex_)
+            {
+                ExchangeHost.ReportException(ex_);
+                return -1;
+            }
         }
 
         /// <summary>
