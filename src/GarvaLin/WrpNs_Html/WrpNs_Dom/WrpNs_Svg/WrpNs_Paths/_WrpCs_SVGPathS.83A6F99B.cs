@@ -104,14 +104,18 @@ public static class WrpCs_SVGPathS_83A6F99B {
     }
 
     /// <summary>
-    /// This entry has no try block, so an exception from resolving the handle is neither caught nor
-    /// reported here.
+    /// An exception from resolving the handle is reported to the host and yields -1.
     /// </summary>
     [UnmanagedCallersOnly]
     public static int btp_IsAssignable(nint arg_0) {
-        var from = GenericMarshaler.ToNotNullInstance(arg_0);
-        if (!(from is Ns1.SVGPathSegMovetoAbs)) return 0;
-        return 1;
+        try
+        {
+            var from = GenericMarshaler.ToNotNullInstance(arg_0);
+            if (!(from is Ns1.SVGPathSegMovetoAbs)) return 0;
+            return 1;
+        }
+        catch (PyInterruptContextException) { return -1; }
+        catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
     }
 
     /// <summary>
