@@ -152,21 +152,32 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
         }
 
         /// <summary>
-        /// There is no exception handling here, so this should only be called with a non-null
-        /// variant.
+        /// A null variant or a marshalling failure returns -1 with an exception reported.
         /// </summary>
         [UnmanagedCallersOnly(
             EntryPoint =
                 "XPath_IXPathExpression_IsAssignableTo_DERIVED_TYPE_0E0C427B")]
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            if (!(GenericMarshaler.ToVarNotNullInstance(pvar_variant: arg_0) is
-                    ThisLib::Dom.XPath.IXPathExpression))
+            try
             {
-                return 0;
-            }
+                if (!(GenericMarshaler.ToVarNotNullInstance(pvar_variant: arg_0) is
+                        ThisLib::Dom.XPath.IXPathExpression))
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e_)
+            {
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
+                return -1;
+            }
         }
 
         /// <summary>
