@@ -362,20 +362,32 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
         }
 
         /// <summary>
-        /// There is no try/catch here, so marshaler exceptions reach the native caller unhandled.
+        /// Marshaler exceptions are reported to the host and -1 is returned.
         /// </summary>
         [UnmanagedCallersOnly(
             EntryPoint =
                 "XPath_IXPathResult_IsAssignableTo_DERIVED_TYPE_D58297E8")]
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            if (!(GenericMarshaler.ToVarNotNullInstance(pvar_variant: arg_0) is
-                    ThisLib::Dom.XPath.IXPathResult))
+            try
             {
-                return 0;
-            }
+                if (!(GenericMarshaler.ToVarNotNullInstance(pvar_variant: arg_0) is
+                        ThisLib::Dom.XPath.IXPathResult))
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e_)
+            {
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
+                return -1;
+            }
         }
 
         /// <summary>
