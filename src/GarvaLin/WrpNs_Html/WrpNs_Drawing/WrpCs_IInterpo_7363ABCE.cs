@@ -142,11 +142,23 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Drawing
 
         public static unsafe int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg* arg_0)
         {
-            // The check uses `is`, so a value whose runtime type does not implement the interface
-            // gives 0.
-            if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Html.Drawing.IInterpolationColor))
-                return 0;
-            return 1;
+            try
+            {
+                // The check uses `is`, so a value whose runtime type does not implement the interface
+                // gives 0.
+                if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Html.Drawing.IInterpolationColor))
+                    return 0;
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)
