@@ -70,12 +70,24 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Drawing
         }
 
         /// <summary>
-        /// Not wrapped in try/catch.
+        /// Returns -1 on an exception.
         /// </summary>
         [System.Runtime.InteropServices.UnmanagedCallersOnly()]
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Drawing.Length ? 1 : 0;
+            try
+            {
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Drawing.Length ? 1 : 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>
