@@ -395,12 +395,24 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Forms
             }
         }
         /// <summary>
-        /// No try/catch here, so an exception from ToNotNullInstance is not caught by this method.
+        /// An exception from ToNotNullInstance is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            object obj = A.GenericMarshaler.ToNotNullInstance(arg_0);
-            return obj is FormEditor ? 1 : 0;
+            try
+            {
+                object obj = A.GenericMarshaler.ToNotNullInstance(arg_0);
+                return obj is FormEditor ? 1 : 0;
+            }
+            catch (A.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception p_ex)
+            {
+                A.ExchangeHost.ReportException(p_ex);
+                return -1;
+            }
         }
         /// <summary>
         /// Unchecked cast: a wrong type throws, is reported, and returns 0. Here 1 means success
