@@ -117,17 +117,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_IO
         }
 
         /// <summary>
-        /// There is no try block here, so any exception from the conversion propagates out of this
-        /// method.
+        /// Any exception from the conversion is caught and reported, and -1 is returned in its place.
         /// </summary>
         public unsafe static int btp_IsAssignable(VariantArg* arg_0)
         {
+            try
             {
                 if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Html.IO.IFileList))
                 {
                     return 0;
                 }
                 return 1;
+            }
+            catch (PyInterruptContextException x0)
+            {
+                return -1;
+            }
+            catch (Exception x1)
+            {
+                ExchangeHost.ReportException(x1);
+                return -1;
             }
         }
 
@@ -254,16 +263,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_IO
         }
 
         /// <summary>
-        /// Has no exception handling, so any throw from the conversion propagates to the caller.
+        /// Any throw from the conversion is caught and reported, and -1 is returned in its place.
         /// </summary>
         public unsafe static int btp_IsAssignable(VariantArg* arg_0)
         {
+            try
             {
                 if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Html.IO.IFile))
                 {
                     return 0;
                 }
                 return 1;
+            }
+            catch (PyInterruptContextException x0)
+            {
+                return -1;
+            }
+            catch (Exception x1)
+            {
+                ExchangeHost.ReportException(x1);
+                return -1;
             }
         }
 
