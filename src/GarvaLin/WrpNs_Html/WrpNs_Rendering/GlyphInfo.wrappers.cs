@@ -200,8 +200,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering
         }
 
         /// <summary>
-        /// Has no try block, so an exception raised by the conversion is not caught or reported
-        /// here.
+        /// An exception raised by the conversion is reported here and the call returns -1.
         /// </summary>
         [global::System.Security.SecurityCritical]
         
@@ -209,9 +208,21 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         public static int btp_IsAssignable(VariantArg * arg_0)
         {
-            VariantArg * var_0; var_0 = arg_0;
-            if (!(GenericMarshaler.ToVarNotNullInstance((VariantArg *) var_0) is global::Aspose.Html.Rendering.GlyphInfo)) return BaseCore.FALSE;
-            return (int)BaseCore.TRUE;
+            try
+            {
+                VariantArg * var_0; var_0 = arg_0;
+                if (!(GenericMarshaler.ToVarNotNullInstance((VariantArg *) var_0) is global::Aspose.Html.Rendering.GlyphInfo)) return BaseCore.FALSE;
+                return (int)BaseCore.TRUE;
+            }
+            catch (PyInterruptContextException var_e0)
+            {
+                return -1;
+            }
+            catch (System.Exception var_e)
+            {
+                ExchangeHost.ReportException(var_e);
+                return -1;
+            }
         }
 
         /// <summary>
