@@ -753,8 +753,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering
         }
 
         /// <summary>
-        /// Has no try block, so an exception raised by the handle lookup is not caught or reported
-        /// here.
+        /// An exception raised by the handle lookup is reported here and returns -1.
         /// </summary>
         [global::System.Security.SecurityCritical]
         
@@ -762,9 +761,21 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            global::System.IntPtr ih_0; ih_0 = arg_0;
-            if (!(GenericMarshaler.ToNotNullInstance(ih_0) is global::Aspose.Html.Rendering.GraphicContext)) return BaseCore.FALSE;
-            return (int)BaseCore.TRUE;
+            try
+            {
+                global::System.IntPtr ih_0; ih_0 = arg_0;
+                if (!(GenericMarshaler.ToNotNullInstance(ih_0) is global::Aspose.Html.Rendering.GraphicContext)) return BaseCore.FALSE;
+                return (int)BaseCore.TRUE;
+            }
+            catch (PyInterruptContextException var_e0)
+            {
+                return -1;
+            }
+            catch (System.Exception var_e)
+            {
+                ExchangeHost.ReportException(var_e);
+                return -1;
+            }
         }
 
         /// <summary>
