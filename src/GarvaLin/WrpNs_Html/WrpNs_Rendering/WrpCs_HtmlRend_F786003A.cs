@@ -211,17 +211,29 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering
         }
 
         /// <summary>
-        /// This method has no try/catch, so any exception from ToNotNullInstance, for example on a
-        /// null handle, propagates straight out of the entry point.
+        /// Any exception from ToNotNullInstance, for example on a null handle, is reported to the
+        /// host and returns -1.
         /// </summary>
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            if (!(global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Rendering.HtmlRenderer))
+            try
             {
-                return 0;
-            }
+                if (!(global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Rendering.HtmlRenderer))
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>
