@@ -472,17 +472,29 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering
         }
 
         /// <summary>
-        /// There is no exception handling here, so a null variant that makes ToVarNotNullInstance
-        /// throw escapes to the caller.
+        /// Returns 1 when assignable, 0 when not and -1 on error, such as a null variant that makes
+        /// ToVarNotNullInstance throw.
         /// </summary>
         public static unsafe int btp_IsAssignable(global::Aspose.WrpGen.Interop.VariantArg* arg_0)
         {
-            if (!(global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Html.Rendering.IDevice))
+            try
             {
-                return 0;
-            }
+                if (!(global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Html.Rendering.IDevice))
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)
