@@ -370,12 +370,24 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering
         }
 
         /// <summary>
-        /// No try/catch here, so any exception from unwrapping reaches the native caller unhandled.
+        /// An exception from unwrapping is reported and the call gives -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is PageSetup)) return 0;
-            return 1;
+            try
+            {
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is PageSetup)) return 0;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>
