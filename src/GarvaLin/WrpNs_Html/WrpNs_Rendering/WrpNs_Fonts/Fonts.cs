@@ -198,12 +198,21 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering.WrpNs_Fonts
         public static int btp_IsAssignable(
             IntPtr arg_0)
         {
-            // No try block: an exception from the conversion is not reported or mapped to a code
-            // but propagates to the caller.
-            return GenericMarshaler.ToNotNullInstance(arg_0)
-                is Aspose.Html.Rendering.Fonts.FontMatchingProperties
-                    ? 1
-                    : 0;
+            // An exception from the conversion is reported and mapped to -1 instead of
+            // propagating to the caller.
+            try {
+                return GenericMarshaler.ToNotNullInstance(arg_0)
+                    is Aspose.Html.Rendering.Fonts.FontMatchingProperties
+                        ? 1
+                        : 0;
+            }
+            catch(PyInterruptContextException) {
+                return -1;
+            }
+            catch(Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -399,11 +408,20 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering.WrpNs_Fonts
         public static int btp_IsAssignable(
             IntPtr arg_0)
         {
-            // Without a try block, any exception here goes straight to the caller.
-            return GenericMarshaler.ToNotNullInstance(arg_0)
-                is Aspose.Html.Rendering.Fonts.FontMatcher
-                    ? 1
-                    : 0;
+            // Any exception here is reported and mapped to -1 instead of going to the caller.
+            try {
+                return GenericMarshaler.ToNotNullInstance(arg_0)
+                    is Aspose.Html.Rendering.Fonts.FontMatcher
+                        ? 1
+                        : 0;
+            }
+            catch(PyInterruptContextException) {
+                return -1;
+            }
+            catch(Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>
