@@ -227,16 +227,28 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Saving {
         }
 
         /// <summary>
-        /// This method has no try block. Any exception from resolving the handle therefore reaches
-        /// the caller unhandled.
+        /// Returns 1 when the handle is an HTMLSaveOptions, 0 when it is not, and -1 when an
+        /// exception occurred.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is HTMLSaveOptions))
+            try
             {
-                return 0;
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is HTMLSaveOptions))
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>
