@@ -117,18 +117,29 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Saving
         }
         /// <summary>Checks if cast is possible (bool)</summary>
         /// <param name="arg_0">Wrapped .NET object</param>
-        /// <returns>0 on not assignable. 1 on assignable.</returns>
+        /// <returns>0 on not assignable. 1 on assignable. -1 on error.</returns>
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
         public static int btp_IsAssignable(nint arg_0)
         {
-            // There is no try block, so an exception from the marshaler is not reported to the
-            // host.
-            var instance = GenericMarshaler.ToNotNullInstance(arg_0) as MHTMLSaveOptions;
-            if (instance is null)
+            // An exception from the marshaler is reported to the host and gives -1.
+            try
             {
-                return 0;
+                var instance = GenericMarshaler.ToNotNullInstance(arg_0) as MHTMLSaveOptions;
+                if (instance is null)
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception err)
+            {
+                ExchangeHost.ReportException(err);
+                return -1;
+            }
         }
         /// <summary>Reinterprets B# object as C# object (bool)</summary>
         /// <param name="arg_0">Wrapped .NET object</param>
