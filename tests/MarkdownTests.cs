@@ -271,7 +271,7 @@ public unsafe class MarkdownTests
         var labels = new List<string>();
         for (nint n = First(links); n != 0; n = Next(n))
             if (WrpCs_Referenc_C03AD714.btp_IsAssignable(n) == 1) labels.Add("!" + Host.Str(WrpCs_Referenc_C03AD714.call_000_GetLabel(n)));
-            else if (WrpCs_Referenc_3FFC267B.btp_IsAssignable(n) == 1) labels.Add(Host.Obj<object>(WrpCs_Referenc_3FFC267B.call_000_GetLabel(n)).ToString());
+            else if (WrpCs_Referenc_3FFC267B.btp_IsAssignable(n) == 1) labels.Add(Host.Str(WrpCs_Referenc_3FFC267B.call_000_GetLabel(n)));
         Assert.Equal(new[] { "lab", "lab", "lab", "!img" }, labels);
 
         nint table = First(Parse("| a | b |\n|---|:-:|\n| 1 | 2 |\n"));

@@ -7,5 +7,5 @@ public partial class ReferenceLinkSyntaxNode : global::Aspose.Html.Toolkit.Markd
     internal InlineContainerSyntaxNode Label;
     // The link text is the node's one child, an inline container.
     public InlineContainerSyntaxNode GetContent() => FirstChild as InlineContainerSyntaxNode;
-    public InlineContainerSyntaxNode GetLabel() => Label;
+    public string GetLabel() => Label?.ToString();
 }

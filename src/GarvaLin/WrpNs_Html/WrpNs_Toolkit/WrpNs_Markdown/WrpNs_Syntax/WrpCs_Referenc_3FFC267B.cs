@@ -38,9 +38,9 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
 			try {
 				var cs_self = (WrpCls_ReferenceLinkSyntaxNode)(GenericMarshaler.ToObjInstance(arg_self));
 				var cs_out = cs_self.GetLabel();
-				// The label is marshalled with FromObjInstance, not FromString, so the host
-				// receives an object handle rather than a converted string.
-				return GenericMarshaler.FromObjInstance(cs_out);
+				// The label is marshalled with FromString, so the host receives a converted
+				// string.
+				return GenericMarshaler.FromString(cs_out);
 			} catch (PyInterruptContextException) {
 				return 0;
 			} catch (Exception ex) {
