@@ -720,16 +720,28 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Optimizers
 		}
 
 		/// <summary>
-		/// An exception here is not caught or reported, unlike in the other entry points.
+		/// Returns 1 when assignable, 0 when not, and -1 when the call failed.
 		/// </summary>
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			if ((GenericMarshaler.ToNotNullInstance(arg_0) as
-				Aspose.Html.Toolkit.Optimizers.SVGOptimizationOptions) == null)
+			try
 			{
-				return 0;
+				if ((GenericMarshaler.ToNotNullInstance(arg_0) as
+					Aspose.Html.Toolkit.Optimizers.SVGOptimizationOptions) == null)
+				{
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>
