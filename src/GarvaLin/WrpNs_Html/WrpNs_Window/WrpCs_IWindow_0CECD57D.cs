@@ -420,15 +420,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Window
         }
 
         /// <summary>
-        /// This has no try/catch, unlike the other entry points, so an exception from
-        /// ToVarNotNullInstance is not caught or reported here.
+        /// An exception from ToVarNotNullInstance is reported to the host and -1 is returned.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            if (GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Html.Window.IWindow)
-                return 1;
+            try
+            {
+                if (GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Html.Window.IWindow)
+                    return 1;
 
-            return 0;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>
