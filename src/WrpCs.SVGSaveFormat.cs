@@ -59,12 +59,21 @@ namespace GarvaLin . WrpNs_Html . WrpNs_Dom . WrpNs_Svg . WrpNs_Saving
 			}
 		}
 		
-		/// <summary>
-		/// No try block here, so an exception from ToNotNullInstance escapes to the native caller.
-		/// </summary>
 		public static int btp_IsAssignable(global::System.IntPtr arg_0)
 		{
-			return (global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Dom.Svg.Saving.SVGSaveFormat) ? 1 : 0;
+			try
+			{
+				return (global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Dom.Svg.Saving.SVGSaveFormat) ? 1 : 0;
+			}
+			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException e)
+			{
+				return -1;
+			}
+			catch (global::System.Exception e)
+			{
+				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 		
 		/// <summary>

@@ -53,7 +53,19 @@ namespace GarvaLin . WrpNs_Html . WrpNs_Dom . WrpNs_Svg
 		
 		public static int btp_IsAssignable(global::System.IntPtr arg_0)
 		{
-			return (global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Dom.Svg.SVGZoomAndPan) ? 1 : 0;
+			try
+			{
+				return (global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Dom.Svg.SVGZoomAndPan) ? 1 : 0;
+			}
+			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException e)
+			{
+				return -1;
+			}
+			catch (global::System.Exception e)
+			{
+				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 		
 		public static unsafe int btp_ReInterpretObj(global::System.IntPtr arg_0, ushort* argOut_1)

@@ -351,18 +351,29 @@ namespace
     }
 
     /// <summary>
-    /// This method has no try block, so any exception thrown by ToNotNullInstance escapes to the
-    /// native caller. It returns 1 if the handle is a button element and 0 otherwise.
+    /// It returns 1 if the handle is a button element and 0 otherwise.
     /// </summary>
     public unsafe static int btp_IsAssignable(IntPtr arg_0)
     {
-      if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.HTMLButtonElement)
+      try
       {
-        return 1;
+        if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.HTMLButtonElement)
+        {
+          return 1;
+        }
+        else
+        {
+          return 0;
+        }
       }
-      else
+      catch (PyInterruptContextException)
       {
-        return 0;
+        return -1;
+      }
+      catch (System.Exception ex_)
+      {
+        ExchangeHost.ReportException((ex_));
+        return -1;
       }
     }
 

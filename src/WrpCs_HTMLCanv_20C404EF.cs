@@ -270,19 +270,27 @@ namespace
       }
     }
 
-    /// <summary>
-    /// There is no try block, so an exception from ToNotNullInstance reaches the native caller
-    /// directly.
-    /// </summary>
     public unsafe static int btp_IsAssignable(IntPtr arg_0)
     {
-      if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.HTMLCanvasElement)
+      try
       {
-        return 1;
+        if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.HTMLCanvasElement)
+        {
+          return 1;
+        }
+        else
+        {
+          return 0;
+        }
       }
-      else
+      catch (PyInterruptContextException)
       {
-        return 0;
+        return -1;
+      }
+      catch (System.Exception ex_)
+      {
+        ExchangeHost.ReportException((ex_));
+        return -1;
       }
     }
 

@@ -130,19 +130,27 @@ namespace
       }
     }
 
-    /// <summary>
-    /// This method has no exception handler, so errors in ToNotNullInstance propagate to the
-    /// caller.
-    /// </summary>
     public unsafe static int btp_IsAssignable(IntPtr arg_0)
     {
-      if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.HTMLDataListElement)
+      try
       {
-        return 1;
+        if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.HTMLDataListElement)
+        {
+          return 1;
+        }
+        else
+        {
+          return 0;
+        }
       }
-      else
+      catch (PyInterruptContextException)
       {
-        return 0;
+        return -1;
+      }
+      catch (System.Exception ex_)
+      {
+        ExchangeHost.ReportException((ex_));
+        return -1;
       }
     }
 

@@ -152,18 +152,27 @@ namespace
       }
     }
 
-    /// <summary>
-    /// There is no try block, so exceptions are not routed to ExchangeHost here.
-    /// </summary>
     public unsafe static int btp_IsAssignable(IntPtr arg_0)
     {
-      if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.HTMLDirectoryElement)
+      try
       {
-        return 1;
+        if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.HTMLDirectoryElement)
+        {
+          return 1;
+        }
+        else
+        {
+          return 0;
+        }
       }
-      else
+      catch (PyInterruptContextException)
       {
-        return 0;
+        return -1;
+      }
+      catch (System.Exception ex_)
+      {
+        ExchangeHost.ReportException((ex_));
+        return -1;
       }
     }
 

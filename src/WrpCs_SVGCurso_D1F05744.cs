@@ -125,16 +125,19 @@ namespace GarvaLin.WrpNs_Html.
                 return -1;
             }
         }
-        /// <summary>
-        /// This has no try block, so an exception from ToNotNullInstance here is neither caught nor
-        /// reported, unlike in the other entry points.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0){
-            if((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Html.Dom.Svg.SVGCursorElement) == null) {
+            try{
+                if((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Html.Dom.Svg.SVGCursorElement) == null) {
                 
-                return (0);
+                    return (0);
+                }
+                return (1);
+            }catch(Aspose.WrpGen.Interop.PyInterruptContextException){
+                return -1;
+            } catch (Exception exc_1a6_6d5ba1bd2oaol394ol838ol623o265fdc) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc_1a6_6d5ba1bd2oaol394ol838ol623o265fdc);
+                return -1;
             }
-            return (1);
         }
         /// <summary>
         /// The hard cast throws when the object is of another type, so a mismatch shows up as a

@@ -53,11 +53,18 @@ namespace GarvaLin.WrpNs_Html.
             }
         }
         public static int btp_IsAssignable(IntPtr arg_0){
-            if((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Html.Dom.Svg.SVGDefsElement) == null) {
+            try{
+                if((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Html.Dom.Svg.SVGDefsElement) == null) {
                 
-                return (0);
+                    return (0);
+                }
+                return (1);
+            }catch(Aspose.WrpGen.Interop.PyInterruptContextException){
+                return -1;
+            } catch (Exception exc_1ab_467c7cf1af1c486eadc458b27f89823a) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc_1ab_467c7cf1af1c486eadc458b27f89823a);
+                return -1;
             }
-            return (1);
         }
         /// <summary>
         /// A type mismatch throws from the hard cast and is reported, so 0 from this method always

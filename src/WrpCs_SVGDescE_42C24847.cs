@@ -52,15 +52,19 @@ namespace GarvaLin.WrpNs_Html.
                 return -1;
             }
         }
-        /// <summary>
-        /// Exceptions here are not caught, so they reach the caller unreported.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0){
-            if((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Html.Dom.Svg.SVGDescElement) == null) {
+            try{
+                if((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Html.Dom.Svg.SVGDescElement) == null) {
                 
-                return (0);
+                    return (0);
+                }
+                return (1);
+            }catch(Aspose.WrpGen.Interop.PyInterruptContextException){
+                return -1;
+            } catch (Exception exc_1b1_82D9c4a119774e868b1ac1334bac6054) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc_1b1_82D9c4a119774e868b1ac1334bac6054);
+                return -1;
             }
-            return (1);
         }
         /// <summary>
         /// The cast is unchecked before it runs, so a wrong type ends in a reported exception and a

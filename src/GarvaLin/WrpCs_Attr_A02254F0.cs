@@ -378,17 +378,25 @@ namespace GarvaLin
                     }
                 }
 
-                /// <summary>
-                /// This has no try/catch. Any exception from ToNotNullInstance, such as one for a
-                /// null handle, goes straight to the native caller.
-                /// </summary>
                 public static int btp_IsAssignable(nint arg_0)
                 {
-                    if (global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Dom.Attr)
+                    try
                     {
-                        return 1;
+                        if (global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Dom.Attr)
+                        {
+                            return 1;
+                        }
+                        return 0;
                     }
-                    return 0;
+                    catch (PyInterruptContextException)
+                    {
+                        return -1;
+                    }
+                    catch (Exception ex)
+                    {
+                        ExchangeHost.ReportException(ex);
+                        return -1;
+                    }
                 }
 
                 /// <summary>

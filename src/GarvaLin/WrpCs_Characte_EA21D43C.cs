@@ -242,17 +242,25 @@ namespace GarvaLin
                     }
                 }
 
-                /// <summary>
-                /// There is no try/catch here. Exceptions from resolving the handle escape to the
-                /// native caller.
-                /// </summary>
                 public static int btp_IsAssignable(nint arg_0)
                 {
-                    if (global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Dom.CharacterData)
+                    try
                     {
-                        return 1;
+                        if (global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Dom.CharacterData)
+                        {
+                            return 1;
+                        }
+                        return 0;
                     }
-                    return 0;
+                    catch (PyInterruptContextException)
+                    {
+                        return -1;
+                    }
+                    catch (Exception ex)
+                    {
+                        ExchangeHost.ReportException(ex);
+                        return -1;
+                    }
                 }
 
                 /// <summary>

@@ -197,17 +197,25 @@ namespace GarvaLin
                     }
                 }
 
-                /// <summary>
-                /// No guard is present. Failures while resolving the handle are not reported
-                /// through the host.
-                /// </summary>
                 public static int btp_IsAssignable(nint arg_0)
                 {
-                    if (global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Dom.Comment)
+                    try
                     {
-                        return 1;
+                        if (global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Dom.Comment)
+                        {
+                            return 1;
+                        }
+                        return 0;
                     }
-                    return 0;
+                    catch (PyInterruptContextException)
+                    {
+                        return -1;
+                    }
+                    catch (Exception ex)
+                    {
+                        ExchangeHost.ReportException(ex);
+                        return -1;
+                    }
                 }
 
                 /// <summary>

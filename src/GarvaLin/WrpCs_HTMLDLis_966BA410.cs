@@ -135,16 +135,24 @@ namespace GarvaLin
                 }
             }
 
-            /// <summary>
-            /// This method has no try block, so an exception from resolving the handle is not
-            /// reported here.
-            /// </summary>
             public static int btp_IsAssignable(IntPtr arg_0)
             {
-                object inst = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (inst is HTMLDListElement) return 1;
+                try
+                {
+                    object inst = GenericMarshaler.ToNotNullInstance(arg_0);
+                    if (inst is HTMLDListElement) return 1;
 
-                return 0;
+                    return 0;
+                }
+                catch (PyInterruptContextException)
+                {
+                    return -1;
+                }
+                catch (System.Exception e)
+                {
+                    ExchangeHost.ReportException(e);
+                    return -1;
+                }
             }
 
             /// <summary>

@@ -175,17 +175,20 @@ namespace WrpNs_Filters
             }
         }
 
-        /// <summary>
-        /// Without a try block, a failure while unwrapping propagates to the caller rather than
-        /// being reported to the host.
-        /// </summary>
         unsafe public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            if((GenericMarshaler.ToNotNullInstance(arg_0)) is Aspose.Html.Dom.Svg.Filters.SVGFESpotLightElement) {
-                return 1;
-            }
+            try {
+                if((GenericMarshaler.ToNotNullInstance(arg_0)) is Aspose.Html.Dom.Svg.Filters.SVGFESpotLightElement) {
+                    return 1;
+                }
             
-            return 0;
+                return 0;
+            } catch(PyInterruptContextException) {
+                return -1;
+            } catch(System.Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

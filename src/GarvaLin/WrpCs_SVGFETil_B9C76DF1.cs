@@ -142,16 +142,20 @@ namespace WrpNs_Filters
             }
         }
 
-        /// <summary>
-        /// Unguarded: any exception from unwrapping propagates instead of being reported.
-        /// </summary>
         unsafe public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            if((GenericMarshaler.ToNotNullInstance(arg_0)) is Aspose.Html.Dom.Svg.Filters.SVGFETileElement) {
-                return 1;
-            }
+            try {
+                if((GenericMarshaler.ToNotNullInstance(arg_0)) is Aspose.Html.Dom.Svg.Filters.SVGFETileElement) {
+                    return 1;
+                }
             
-            return 0;
+                return 0;
+            } catch(PyInterruptContextException) {
+                return -1;
+            } catch(System.Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

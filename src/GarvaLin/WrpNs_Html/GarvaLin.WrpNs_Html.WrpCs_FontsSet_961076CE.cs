@@ -144,14 +144,17 @@ namespace GarvaLin.WrpNs_Html {
 			return -1;
 		} }
 
-		/// <summary>
-		/// Has no try/catch, so an exception from ToNotNullInstance is not reported through
-		/// ExchangeHost.
-		/// </summary>
 		public static int btp_IsAssignable(nint arg_0) {
-			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is FontsSettings)) {
-				return 0;
-			} return 1;
+			try {
+				if (!(GenericMarshaler.ToNotNullInstance(arg_0) is FontsSettings)) {
+					return 0;
+				} return 1;
+			} catch (PyInterruptContextException) {
+				return -1;
+			} catch (Exception exc) {
+				ExchangeHost.ReportException(exc);
+				return -1;
+			}
 		}
 
 		/// <summary>

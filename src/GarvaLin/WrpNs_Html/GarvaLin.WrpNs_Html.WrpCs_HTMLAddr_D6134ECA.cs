@@ -45,13 +45,17 @@ namespace GarvaLin.WrpNs_Html {
 			return -1;
 		} }
 
-		/// <summary>
-		/// Has no exception handling, unlike the other entry points in this class.
-		/// </summary>
 		public static int btp_IsAssignable(nint arg_0) {
-			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is HTMLAddressElement)) {
-				return 0;
-			} return 1;
+			try {
+				if (!(GenericMarshaler.ToNotNullInstance(arg_0) is HTMLAddressElement)) {
+					return 0;
+				} return 1;
+			} catch (PyInterruptContextException) {
+				return -1;
+			} catch (Exception exc) {
+				ExchangeHost.ReportException(exc);
+				return -1;
+			}
 		}
 
 		/// <summary>

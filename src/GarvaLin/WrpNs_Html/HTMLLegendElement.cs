@@ -197,14 +197,25 @@ namespace GarvaLin.WrpNs_Html
         // assignability
         public static System.Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            // Any exception from this check is not caught here.
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is CsTy_self)
+            try
             {
-                return 1;
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is CsTy_self)
+                {
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
             }
-            else
+            catch (PyInterruptContextException)
             {
-                return 0;
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
             }
         }
 

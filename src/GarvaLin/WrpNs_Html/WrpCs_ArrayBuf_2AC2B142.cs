@@ -210,16 +210,24 @@ namespace GarvaLin.WrpNs_Html
             }
         }
 
-        /// <summary>
-        /// There is no try block here, so anything thrown by ToNotNullInstance reaches the caller
-        /// unhandled.
-        /// </summary>
         public static System.Int32 btp_IsAssignable(System.IntPtr arg_0)
         {
-            if (arg_0.ToNotNullInstance() is Aspose.Html.ArrayBuffer)
-            return 1;
-            else
-            return 0;
+            try
+            {
+                if (arg_0.ToNotNullInstance() is Aspose.Html.ArrayBuffer)
+                return 1;
+                else
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

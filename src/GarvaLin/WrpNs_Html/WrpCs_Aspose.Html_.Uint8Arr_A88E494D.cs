@@ -296,16 +296,25 @@ namespace GarvaLin.WrpNs_Html
             }
         }
 
-        /// <summary>
-        /// Has no try/catch, so any exception from the conversion escapes to the native caller.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Uint8Array))
+            try
             {
-                return 0;
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Uint8Array))
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// A mismatched type throws InvalidCastException, which is reported and turns into a return

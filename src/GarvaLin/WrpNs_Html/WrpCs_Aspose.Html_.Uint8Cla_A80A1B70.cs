@@ -293,17 +293,25 @@ namespace GarvaLin.WrpNs_Html
             }
         }
 
-        /// <summary>
-        /// Has no exception handling, so any exception from the conversion reaches the native
-        /// caller directly.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Uint8ClampedArray))
+            try
             {
-                return 0;
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Uint8ClampedArray))
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// Returns 1 with a handle if the object is a Uint8ClampedArray. A failed cast reports the

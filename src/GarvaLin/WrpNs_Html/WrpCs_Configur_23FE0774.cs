@@ -171,14 +171,26 @@ namespace GarvaLin.WrpNs_Html
         }
 
         /// <summary>
-        /// Returns 1 only for a Configuration instance. This call is not wrapped in a try block.
+        /// Returns 1 only for a Configuration instance.
         /// </summary>
         public static System.Int32 btp_IsAssignable(System.IntPtr arg_0)
         {
-            if (arg_0.ToNotNullInstance() is Aspose.Html.Configuration)
-            return 1;
-            else
-            return 0;
+            try
+            {
+                if (arg_0.ToNotNullInstance() is Aspose.Html.Configuration)
+                return 1;
+                else
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -240,15 +240,26 @@ namespace GarvaLin.WrpNs_Html
         }
 
         /// <summary>
-        /// There is no try block, so exceptions reach the caller. Returns 1 only for a
-        /// Float32Array.
+        /// Returns 1 only for a Float32Array.
         /// </summary>
         public static System.Int32 btp_IsAssignable(System.IntPtr arg_0)
         {
-            if (arg_0.ToNotNullInstance() is Aspose.Html.Float32Array)
-            return 1;
-            else
-            return 0;
+            try
+            {
+                if (arg_0.ToNotNullInstance() is Aspose.Html.Float32Array)
+                return 1;
+                else
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

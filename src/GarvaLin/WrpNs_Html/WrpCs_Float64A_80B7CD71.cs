@@ -238,14 +238,26 @@ namespace GarvaLin.WrpNs_Html
         }
 
         /// <summary>
-        /// Not guarded by a try block. Returns 1 only for a Float64Array.
+        /// Returns 1 only for a Float64Array.
         /// </summary>
         public static System.Int32 btp_IsAssignable(System.IntPtr arg_0)
         {
-            if (arg_0.ToNotNullInstance() is Aspose.Html.Float64Array)
-            return 1;
-            else
-            return 0;
+            try
+            {
+                if (arg_0.ToNotNullInstance() is Aspose.Html.Float64Array)
+                return 1;
+                else
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -515,16 +515,27 @@ namespace GarvaLin.WrpNs_Html
         }
 
         /// <summary>
-        /// There is no try/catch here, so anything ToNotNullInstance throws reaches the caller
-        /// unhandled. Returns 1 for an applet element (subclasses included), otherwise 0.
+        /// Returns 1 for an applet element (subclasses included), otherwise 0.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.HTMLAppletElement))
+            try
             {
-                return 0;
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.HTMLAppletElement))
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -192,16 +192,25 @@ namespace GarvaLin.WrpNs_Html
             }
         }
 
-	    /// <summary>
-	    /// This has no try/catch, so anything thrown by ToNotNullInstance goes straight to the
-	    /// caller.
-	    /// </summary>
 	    public static int btp_IsAssignable(IntPtr arg_0)
 	    {	
-		    if (GenericMarshaler.ToNotNullInstance(arg_0) is not global::Aspose.Html.HTMLBaseFontElement)
-			    return 0;
+		    try
+		    {
+		        if (GenericMarshaler.ToNotNullInstance(arg_0) is not global::Aspose.Html.HTMLBaseFontElement)
+			        return 0;
 
-		    return 1;		
+		        return 1;		
+		    }
+
+		    catch(PyInterruptContextException)
+		    {
+		        return -1;
+		    }
+		    catch (Exception ex)
+		    {
+		        ExchangeHost.ReportException(ex);
+		        return -1;
+		    }
 		}
 
         /// <summary>

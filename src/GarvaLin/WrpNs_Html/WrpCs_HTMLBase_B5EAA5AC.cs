@@ -151,16 +151,25 @@ namespace GarvaLin.WrpNs_Html
             }
         }
 
-	    /// <summary>
-	    /// Not wrapped in try/catch, so exceptions from ToNotNullInstance reach the caller
-	    /// directly.
-	    /// </summary>
 	    public static int btp_IsAssignable(IntPtr arg_0)
 	    {	
-		    if (GenericMarshaler.ToNotNullInstance(arg_0) is not global::Aspose.Html.HTMLBaseElement)
-			    return 0;
+		    try
+		    {
+		        if (GenericMarshaler.ToNotNullInstance(arg_0) is not global::Aspose.Html.HTMLBaseElement)
+			        return 0;
 
-		    return 1;		
+		        return 1;		
+		    }
+
+		    catch(PyInterruptContextException)
+		    {
+		        return -1;
+		    }
+		    catch (Exception ex)
+		    {
+		        ExchangeHost.ReportException(ex);
+		        return -1;
+		    }
 		}
 
         /// <summary>

@@ -294,15 +294,25 @@ namespace GarvaLin.WrpNs_Html
             }
         }
 
-	    /// <summary>
-	    /// There is no exception handling here, unlike the other btp_ methods.
-	    /// </summary>
 	    public static int btp_IsAssignable(IntPtr arg_0)
 	    {	
-		    if (GenericMarshaler.ToNotNullInstance(arg_0) is not global::Aspose.Html.HTMLBodyElement)
-			    return 0;
+		    try
+		    {
+		        if (GenericMarshaler.ToNotNullInstance(arg_0) is not global::Aspose.Html.HTMLBodyElement)
+			        return 0;
 
-		    return 1;		
+		        return 1;		
+		    }
+
+		    catch(PyInterruptContextException)
+		    {
+		        return -1;
+		    }
+		    catch (Exception ex)
+		    {
+		        ExchangeHost.ReportException(ex);
+		        return -1;
+		    }
 		}
 
         /// <summary>

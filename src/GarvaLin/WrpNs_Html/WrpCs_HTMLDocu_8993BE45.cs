@@ -339,11 +339,14 @@ namespace GarvaLin.WrpNs_Html
         }
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // Returns 1 only for an HTMLDocument or a subclass of it, otherwise 0. Nothing here
-            // catches exceptions from ToNotNullInstance.
-            if(!(GenericMarshaler.ToNotNullInstance(arg_0) is HTMLDocument))
-                return 0;
-            return 1;
+            try {
+                // Returns 1 only for an HTMLDocument or a subclass of it, otherwise 0.
+                if(!(GenericMarshaler.ToNotNullInstance(arg_0) is HTMLDocument))
+                    return 0;
+                return 1;
+            }
+            catch(PyInterruptContextException) { return -1; }
+            catch(Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
         public unsafe static int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
         {

@@ -208,10 +208,21 @@ namespace GarvaLin.WrpNs_Html
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // Not wrapped in try/catch, unlike the cast methods.
-            if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.HTMLFontElement)
-                return 1;
-            return 0;
+            try
+            {
+                if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.HTMLFontElement)
+                    return 1;
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

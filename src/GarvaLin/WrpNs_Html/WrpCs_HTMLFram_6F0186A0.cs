@@ -156,17 +156,25 @@ namespace GarvaLin.WrpNs_Html
             }
         }
 
-        /// <summary>
-        /// Has no try block, so any exception from ToNotNullInstance propagates to the caller
-        /// instead of being reported.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.HTMLFrameSetElement))
+            try
             {
-                return 0;
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.HTMLFrameSetElement))
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

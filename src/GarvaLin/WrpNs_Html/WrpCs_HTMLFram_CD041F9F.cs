@@ -379,16 +379,25 @@ namespace GarvaLin.WrpNs_Html
             }
         }
 
-        /// <summary>
-        /// No try block; exceptions escape to the caller rather than going through ExchangeHost.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.HTMLFrameElement))
+            try
             {
-                return 0;
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.HTMLFrameElement))
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

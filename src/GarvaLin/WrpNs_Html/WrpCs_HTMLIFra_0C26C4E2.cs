@@ -540,17 +540,25 @@ namespace GarvaLin.WrpNs_Html
             }
         }
 
-        /// <summary>
-        /// No try/catch: a throw from ToNotNullInstance is not reported and escapes to the native
-        /// caller.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static int btp_IsAssignable(nint arg_0)
         {
-            var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (!(obj is HTMLIFrameElement))
-                return 0;
-            return 1;
+            try
+            {
+                var obj = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (!(obj is HTMLIFrameElement))
+                    return 0;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

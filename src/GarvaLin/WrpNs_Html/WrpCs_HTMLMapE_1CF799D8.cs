@@ -132,10 +132,20 @@ public static class WrpCs_HTMLMapE_1CF799D8
 
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        // There is no try block, so anything ToNotNullInstance throws goes straight to the native
-        // caller.
-        object convInst = GenericMarshaler.ToNotNullInstance(arg_0);
-        return convInst is HTMLMapElement ? 1 : 0;
+        try
+        {
+            object convInst = GenericMarshaler.ToNotNullInstance(arg_0);
+            return convInst is HTMLMapElement ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception exc)
+        {
+            ExchangeHost.ReportException(exc);
+            return -1;
+        }
     }
 
     public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

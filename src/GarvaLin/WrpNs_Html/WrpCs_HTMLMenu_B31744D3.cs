@@ -116,10 +116,20 @@ public static class WrpCs_HTMLMenu_B31744D3
 
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        // This call is not wrapped, so exceptions from the conversion reach the native caller
-        // unhandled.
-        object convInst = GenericMarshaler.ToNotNullInstance(arg_0);
-        return convInst is HTMLMenuElement ? 1 : 0;
+        try
+        {
+            object convInst = GenericMarshaler.ToNotNullInstance(arg_0);
+            return convInst is HTMLMenuElement ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception exc)
+        {
+            ExchangeHost.ReportException(exc);
+            return -1;
+        }
     }
 
     public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

@@ -229,9 +229,20 @@ public static class WrpCs_HTMLMeta_7DED273E
 
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        // This has no exception guard, unlike the other entry points in this class.
-        object convInst = GenericMarshaler.ToNotNullInstance(arg_0);
-        return convInst is HTMLMetaElement ? 1 : 0;
+        try
+        {
+            object convInst = GenericMarshaler.ToNotNullInstance(arg_0);
+            return convInst is HTMLMetaElement ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception exc)
+        {
+            ExchangeHost.ReportException(exc);
+            return -1;
+        }
     }
 
     public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

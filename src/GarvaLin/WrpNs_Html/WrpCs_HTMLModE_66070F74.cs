@@ -148,9 +148,20 @@ public static class WrpCs_HTMLModE_66070F74
 
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        // This is unguarded, so exceptions from the conversion are not turned into a return code.
-        object convInst = GenericMarshaler.ToNotNullInstance(arg_0);
-        return convInst is HTMLModElement ? 1 : 0;
+        try
+        {
+            object convInst = GenericMarshaler.ToNotNullInstance(arg_0);
+            return convInst is HTMLModElement ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception exc)
+        {
+            ExchangeHost.ReportException(exc);
+            return -1;
+        }
     }
 
     public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

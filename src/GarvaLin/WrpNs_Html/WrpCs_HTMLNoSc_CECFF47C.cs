@@ -68,9 +68,20 @@ public static class WrpCs_HTMLNoSc_CECFF47C
 
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        // Any exception here reaches the caller unhandled because there is no try block.
-        object convInst = GenericMarshaler.ToNotNullInstance(arg_0);
-        return convInst is HTMLNoScriptElement ? 1 : 0;
+        try
+        {
+            object convInst = GenericMarshaler.ToNotNullInstance(arg_0);
+            return convInst is HTMLNoScriptElement ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception exc)
+        {
+            ExchangeHost.ReportException(exc);
+            return -1;
+        }
     }
 
     public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

@@ -180,12 +180,21 @@ namespace GarvaLin.WrpNs_Html
             }
         }
         
-        /// <summary>
-        /// Has no exception handling, so exceptions are not reported to the host here.
-        /// </summary>
         public static System.Int32 btp_IsAssignable(System.IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.HTMLOListElement ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.HTMLOListElement ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
         
         /// <summary>

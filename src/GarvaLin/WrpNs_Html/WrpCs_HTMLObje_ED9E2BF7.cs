@@ -754,12 +754,23 @@ namespace GarvaLin.WrpNs_Html
         }
         
         /// <summary>
-        /// No try block, so any exception from ToNotNullInstance leaves this method unhandled
-        /// instead of being reported. The method returns 1 or 0 and never -1.
+        /// The method returns 1 or 0, and -1 on failure.
         /// </summary>
         public static System.Int32 btp_IsAssignable(System.IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.HTMLObjectElement ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.HTMLObjectElement ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
         
         /// <summary>

@@ -304,15 +304,24 @@ namespace GarvaLin.WrpNs_Html
             }
         }
         
-        /// <summary>
-        /// No exception handling; a failing conversion escapes to the caller.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.HTMLOptionElement))
-                return 0;
+            try
+            {
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.HTMLOptionElement))
+                    return 0;
             
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         
         /// <summary>

@@ -108,15 +108,24 @@ namespace GarvaLin.WrpNs_Html
             }
         }
         
-        /// <summary>
-        /// Any exception from ToNotNullInstance propagates, since there is no handler.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.HTMLPreElement))
-                return 0;
+            try
+            {
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.HTMLPreElement))
+                    return 0;
             
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         
         /// <summary>

@@ -108,14 +108,15 @@ namespace GarvaLin.WrpNs_Html
             catch (Exception exc__) { ExchangeHost.ReportException(exc__); return -1; }
         }
         
-        /// <summary>
-        /// No try block here, so any exception from ToNotNullInstance propagates to the caller
-        /// unreported.
-        /// </summary>
         public static int btp_IsAssignable(
             IntPtr arg_0)
         {
-            return (!(GenericMarshaler.ToNotNullInstance(arg_0) is HTMLQuoteElement) ? 0 : 1);
+            try
+            {
+                return (!(GenericMarshaler.ToNotNullInstance(arg_0) is HTMLQuoteElement) ? 0 : 1);
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception exc__) { ExchangeHost.ReportException(exc__); return -1; }
         }
 
         /// <summary>

@@ -241,13 +241,15 @@ namespace GarvaLin.WrpNs_Html
             catch (Exception exc__) { ExchangeHost.ReportException(exc__); return -1; }
         }
         
-        /// <summary>
-        /// Unprotected by try, so exceptions escape to the native caller instead of being reported.
-        /// </summary>
         public static int btp_IsAssignable(
             IntPtr arg_0)
         {
-            return (!(GenericMarshaler.ToNotNullInstance(arg_0) is HTMLScriptElement) ? 0 : 1);
+            try
+            {
+                return (!(GenericMarshaler.ToNotNullInstance(arg_0) is HTMLScriptElement) ? 0 : 1);
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception exc__) { ExchangeHost.ReportException(exc__); return -1; }
         }
 
         /// <summary>

@@ -334,13 +334,15 @@ namespace GarvaLin.WrpNs_Html
             catch (Exception exc__) { ExchangeHost.ReportException(exc__); return -1; }
         }
         
-        /// <summary>
-        /// Has no exception handling, so errors escape to the caller.
-        /// </summary>
         public static int btp_IsAssignable(
             IntPtr arg_0)
         {
-            return (!(GenericMarshaler.ToNotNullInstance(arg_0) is HTMLSelectElement) ? 0 : 1);
+            try
+            {
+                return (!(GenericMarshaler.ToNotNullInstance(arg_0) is HTMLSelectElement) ? 0 : 1);
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception exc__) { ExchangeHost.ReportException(exc__); return -1; }
         }
 
         /// <summary>

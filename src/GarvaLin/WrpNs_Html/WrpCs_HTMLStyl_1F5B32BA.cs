@@ -173,14 +173,19 @@ namespace GarvaLin.WrpNs_Html
             return 0;
         }
 
-        /// <summary>
-        /// This check has no try block, so any exception thrown by ToNotNullInstance escapes into
-        /// the native caller.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) as HTMLStyleElement == null) return 0;
-            return 1;
+            try
+            {
+                if (GenericMarshaler.ToNotNullInstance(arg_0) as HTMLStyleElement == null) return 0;
+                return 1;
+            }
+            catch(PyInterruptContextException) { return -1; }
+            catch(Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

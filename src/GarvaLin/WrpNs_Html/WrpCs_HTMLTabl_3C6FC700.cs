@@ -285,14 +285,19 @@ namespace GarvaLin.WrpNs_Html
             return 0;
         }
 
-        /// <summary>
-        /// This check has no try block, so exceptions from ToNotNullInstance are not reported to
-        /// the host.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) as HTMLTableRowElement == null) return 0;
-            return 1;
+            try
+            {
+                if (GenericMarshaler.ToNotNullInstance(arg_0) as HTMLTableRowElement == null) return 0;
+                return 1;
+            }
+            catch(PyInterruptContextException) { return -1; }
+            catch(Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -91,14 +91,19 @@ namespace GarvaLin.WrpNs_Html
             return 0;
         }
 
-        /// <summary>
-        /// This check has no try block, so any exception thrown here reaches the native caller
-        /// unreported.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) as HTMLTableCaptionElement == null) return 0;
-            return 1;
+            try
+            {
+                if (GenericMarshaler.ToNotNullInstance(arg_0) as HTMLTableCaptionElement == null) return 0;
+                return 1;
+            }
+            catch(PyInterruptContextException) { return -1; }
+            catch(Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -254,12 +254,20 @@ namespace GarvaLin.WrpNs_Html
 		}
 		
 		/// <summary>
-		/// This has no try block, so whatever ToNotNullInstance raises propagates to the caller
-		/// instead of being reported through ExchangeHost. The result is 1 or 0 only.
+		/// The result is 1 or 0, and -1 on failure.
 		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			return GenericMarshaler.ToNotNullInstance(arg_0) is HTMLTableColElement ? 1 : 0;
+			try {
+				return GenericMarshaler.ToNotNullInstance(arg_0) is HTMLTableColElement ? 1 : 0;
+			}
+			catch (PyInterruptContextException) {
+				return -1;
+			}
+			catch (Exception e) {
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 		
 		/// <summary>

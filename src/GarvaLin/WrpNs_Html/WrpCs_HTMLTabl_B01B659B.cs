@@ -506,12 +506,20 @@ namespace GarvaLin.WrpNs_Html
 		}
 		
 		/// <summary>
-		/// Without a try block, exceptions from resolving the handle are not converted to a return
-		/// code here. The result is strictly 1 or 0.
+		/// The result is 1 or 0, and -1 on failure.
 		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.HTMLTableCellElement ? 1 : 0;
+			try {
+				return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.HTMLTableCellElement ? 1 : 0;
+			}
+			catch (PyInterruptContextException) {
+				return -1;
+			}
+			catch (Exception e) {
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 		
 		/// <summary>

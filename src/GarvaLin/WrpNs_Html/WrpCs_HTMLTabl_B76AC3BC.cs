@@ -261,13 +261,23 @@ namespace GarvaLin.WrpNs_Html
             }
         }
         /// <summary>
-        /// There is no try block here, so any exception thrown by ToNotNullInstance reaches the
-        /// native caller unreported. The method returns 1 only for instances of this type or a
-        /// subtype.
+        /// The method returns 1 only for instances of this type or a subtype.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is HTMLTableSectionElement ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is HTMLTableSectionElement ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -595,13 +595,21 @@ namespace GarvaLin.WrpNs_Html
                 return -1;
             }
         }
-        /// <summary>
-        /// This method has no exception handling, unlike its neighbours. Anything thrown while
-        /// reading the handle goes straight to the native caller.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is HTMLTableElement ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is HTMLTableElement ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

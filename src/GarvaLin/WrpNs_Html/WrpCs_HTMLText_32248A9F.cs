@@ -542,13 +542,24 @@ namespace GarvaLin.WrpNs_Html
 
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        // Anything ToNotNullInstance throws is not caught here and reaches the caller.
-        object arg_0Object = GenericMarshaler.ToNotNullInstance(arg_0);
-        if (!(arg_0Object is Aspose.Html.HTMLTextAreaElement))
+        try
         {
-            return 0;
+            object arg_0Object = GenericMarshaler.ToNotNullInstance(arg_0);
+            if (!(arg_0Object is Aspose.Html.HTMLTextAreaElement))
+            {
+                return 0;
+            }
+            return 1;
         }
-        return 1;
+        catch (PyInterruptContextException)
+        {
+        return -1;
+        }
+        catch (Exception e_)
+        {
+            ExchangeHost.ReportException(e_);
+        return -1;
+        }
     }
 
 

@@ -107,14 +107,24 @@ namespace GarvaLin.WrpNs_Html
 
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        // This has no exception handling, so errors from ToNotNullInstance propagate to the
-        // caller.
-        object arg_0Object = GenericMarshaler.ToNotNullInstance(arg_0);
-        if (!(arg_0Object is Aspose.Html.HTMLTitleElement))
+        try
         {
-            return 0;
+            object arg_0Object = GenericMarshaler.ToNotNullInstance(arg_0);
+            if (!(arg_0Object is Aspose.Html.HTMLTitleElement))
+            {
+                return 0;
+            }
+            return 1;
         }
-        return 1;
+        catch (PyInterruptContextException)
+        {
+        return -1;
+        }
+        catch (Exception e_)
+        {
+            ExchangeHost.ReportException(e_);
+        return -1;
+        }
     }
 
 

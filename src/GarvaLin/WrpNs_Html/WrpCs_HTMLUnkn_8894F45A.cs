@@ -107,13 +107,24 @@ namespace GarvaLin.WrpNs_Html
 
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        // Exceptions from ToNotNullInstance are not caught here.
-        object arg_0Object = GenericMarshaler.ToNotNullInstance(arg_0);
-        if (!(arg_0Object is Aspose.Html.HTMLUnknownElement))
+        try
         {
-            return 0;
+            object arg_0Object = GenericMarshaler.ToNotNullInstance(arg_0);
+            if (!(arg_0Object is Aspose.Html.HTMLUnknownElement))
+            {
+                return 0;
+            }
+            return 1;
         }
-        return 1;
+        catch (PyInterruptContextException)
+        {
+        return -1;
+        }
+        catch (Exception e_)
+        {
+            ExchangeHost.ReportException(e_);
+        return -1;
+        }
     }
 
 

@@ -109,14 +109,24 @@ namespace GarvaLin.WrpNs_Html
 
     public static unsafe int btp_IsAssignable(VariantArg *arg_0)
     {
-        // The check also reads a variant, through ToVarNotNullInstance, and has no exception
-        // handling.
-        object arg_0Object = GenericMarshaler.ToVarNotNullInstance(arg_0);
-        if (!(arg_0Object is Aspose.Html.IConfigurationBuilder))
+        try
         {
-            return 0;
+            object arg_0Object = GenericMarshaler.ToVarNotNullInstance(arg_0);
+            if (!(arg_0Object is Aspose.Html.IConfigurationBuilder))
+            {
+                return 0;
+            }
+            return 1;
         }
-        return 1;
+        catch (PyInterruptContextException)
+        {
+        return -1;
+        }
+        catch (Exception e_)
+        {
+            ExchangeHost.ReportException(e_);
+        return -1;
+        }
     }
 
 

@@ -33,7 +33,11 @@ public static int btp_CastAs(VariantArg* arg_0, void** argOut_1)
 
 public static int btp_IsAssignable(VariantArg* arg_0)
 {
-    if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Html.IDocumentFragmentElement)) { return 0; } return 1;
+    try {
+        if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Html.IDocumentFragmentElement)) { return 0; } return 1;
+    }
+    catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return -1; }
+    catch (Exception exc) { ExchangeHost.ReportException(exc); return -1; }
 }
 
 public static int btp_TypeOf(void** argOut_0)

@@ -186,8 +186,19 @@ namespace GarvaLin.WrpNs_Html
 
 		public unsafe static int btp_IsAssignable(VariantArg* arg_0)
 		{
-			// This method has no try block, so an exception here is not reported.
-			return (GenericMarshaler.ToVarNotNullInstance(arg_0) is IUrlSearchParams) ? 1 : 0;
+			try
+			{
+				return (GenericMarshaler.ToVarNotNullInstance(arg_0) is IUrlSearchParams) ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception rawEx)
+			{
+				ExchangeHost.ReportException(rawEx);
+				return -1;
+			}
 		}
 
 		public unsafe static int btp_TypeOf(void** argOut_0)

@@ -84,7 +84,11 @@ public static int btp_CastAs(nint arg_0, void** argOut_1)
 
 public static int btp_IsAssignable(nint arg_0)
 {
-    if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Int32Array)) { return 0; } return 1;
+    try {
+        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Int32Array)) { return 0; } return 1;
+    }
+    catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return -1; }
+    catch (Exception exc) { ExchangeHost.ReportException(exc); return -1; }
 }
 
 public static int btp_ReInterpretObj(nint arg_0, void** argOut_1)

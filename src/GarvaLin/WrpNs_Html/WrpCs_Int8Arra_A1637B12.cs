@@ -234,9 +234,19 @@ namespace GarvaLin.WrpNs_Html
 
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			// This method has no try block, so an exception from the marshaler is not reported and
-			// crosses the boundary.
-			return (GenericMarshaler.ToNotNullInstance(arg_0) is Int8Array) ? 1 : 0;
+			try
+			{
+				return (GenericMarshaler.ToNotNullInstance(arg_0) is Int8Array) ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception rawEx)
+			{
+				ExchangeHost.ReportException(rawEx);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -115,7 +115,19 @@ namespace GarvaLin.WrpNs_Html
 
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			return (GenericMarshaler.ToNotNullInstance(arg_0) is License) ? 1 : 0;
+			try
+			{
+				return (GenericMarshaler.ToNotNullInstance(arg_0) is License) ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception rawEx)
+			{
+				ExchangeHost.ReportException(rawEx);
+				return -1;
+			}
 		}
 
 		public unsafe static int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

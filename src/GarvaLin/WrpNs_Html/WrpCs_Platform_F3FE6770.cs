@@ -117,9 +117,19 @@ namespace GarvaLin.WrpNs_Html
 
         public static int btp_IsAssignable(nint arg_0)
         {
-            // Called outside any try block, so an exception from the handle lookup is not caught
-            // or reported here.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is PlatformException ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is PlatformException ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -145,8 +145,19 @@ namespace GarvaLin.WrpNs_Html
 
         public static int btp_IsAssignable(nint arg_0)
         {
-            // Any exception from the lookup escapes, because this method has no try block.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is TypedArray ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is TypedArray ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)

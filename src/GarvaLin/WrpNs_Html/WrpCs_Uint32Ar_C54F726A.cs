@@ -226,8 +226,19 @@ namespace GarvaLin.WrpNs_Html
 
         public static int btp_IsAssignable(nint arg_0)
         {
-            // This has no try block, so any exception from the lookup escapes.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is Uint32Array ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is Uint32Array ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)

@@ -443,10 +443,14 @@ namespace GarvaLin.WrpNs_Html
 		/// </remarks>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			// This check has no try block, so errors from resolving the handle propagate.
-			if (!((GenericMarshaler.ToNotNullInstance(arg_0)) is __PyInt_Url)) return 0;
+			try
+			{
+				if (!((GenericMarshaler.ToNotNullInstance(arg_0)) is __PyInt_Url)) return 0;
 
-			return 1;
+				return 1;
+			}
+			catch (PyInterruptContextException) { return -1; }
+			catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
 		}
 
 		/// <remarks>

@@ -712,14 +712,21 @@ namespace GarvaLin.WrpNs_Html {
         }
 
         /// <summary>
-        /// This has no try/catch, unlike every other entry point here. An exception from
-        /// ToNotNullInstance is neither caught nor reported, and it crosses the native boundary as
-        /// is. Returns 1 only for an instance that is an anchor element, including derived types.
+        /// Returns 1 only for an instance that is an anchor element, including derived types.
         /// </summary>
         public static int btp_IsAssignable(PyObj arg_0) {
-            //--Test if native handle is boxing holding a compatible instance
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is not global::Aspose.Html.HTMLAnchorElement) { return 0; }
-            return 1;
+            try {
+                //--Test if native handle is boxing holding a compatible instance
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is not global::Aspose.Html.HTMLAnchorElement) { return 0; }
+                return 1;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (System.Exception x) {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
 
         // Boxing-Type Protocol

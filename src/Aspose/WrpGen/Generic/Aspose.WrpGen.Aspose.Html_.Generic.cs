@@ -94,10 +94,22 @@ namespace Aspose.WrpGen.Generic
 		#region "BT_Aspose.Html.Dom.Svg.DataTypes.SVGLength(IEnumerator_)"
 		public unsafe static int btp_IsAssignable(VariantArg* arg_0)
 		{
-			var __var  = GenericMarshaler.ToVarNotNullInstance(arg_0);
-			if (!(__var is System.Collections.Generic.IEnumerator<Aspose.Html.Dom.Svg.DataTypes.SVGLength>))
-				return 0;
-			return 1;
+			try
+			{
+				var __var  = GenericMarshaler.ToVarNotNullInstance(arg_0);
+				if (!(__var is System.Collections.Generic.IEnumerator<Aspose.Html.Dom.Svg.DataTypes.SVGLength>))
+					return 0;
+				return 1;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (System.Exception __e)
+			{
+				ExchangeHost.ReportException(__e);
+				return -1;
+			}
 		}
 		#endregion
 		#region "BT_Aspose.Html.Dom.Svg.DataTypes.SVGLength(IEnumerator_)"
@@ -216,10 +228,22 @@ namespace Aspose.WrpGen.Generic
 		#region "BT_Aspose.Html.Accessibility.Guideline(IEnumerator_)"
 		public unsafe static int btp_IsAssignable(VariantArg* arg_0)
 		{
-			var __var  = GenericMarshaler.ToVarNotNullInstance(arg_0);
-			if (!(__var is System.Collections.Generic.IEnumerator<Aspose.Html.Accessibility.Guideline>))
-				return 0;
-			return 1;
+			try
+			{
+				var __var  = GenericMarshaler.ToVarNotNullInstance(arg_0);
+				if (!(__var is System.Collections.Generic.IEnumerator<Aspose.Html.Accessibility.Guideline>))
+					return 0;
+				return 1;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (System.Exception __e)
+			{
+				ExchangeHost.ReportException(__e);
+				return -1;
+			}
 		}
 		#endregion
 		#region "BT_Aspose.Html.Accessibility.Guideline(IEnumerator_)"
@@ -338,10 +362,22 @@ namespace Aspose.WrpGen.Generic
 		#region "BT_Aspose.Html.Toolkit.Markdown.Syntax.TableRowSyntaxNode(IEnumerator_)"
 		public unsafe static int btp_IsAssignable(VariantArg* arg_0)
 		{
-			var __var  = GenericMarshaler.ToVarNotNullInstance(arg_0);
-			if (!(__var is System.Collections.Generic.IEnumerator<Aspose.Html.Toolkit.Markdown.Syntax.TableRowSyntaxNode>))
-				return 0;
-			return 1;
+			try
+			{
+				var __var  = GenericMarshaler.ToVarNotNullInstance(arg_0);
+				if (!(__var is System.Collections.Generic.IEnumerator<Aspose.Html.Toolkit.Markdown.Syntax.TableRowSyntaxNode>))
+					return 0;
+				return 1;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (System.Exception __e)
+			{
+				ExchangeHost.ReportException(__e);
+				return -1;
+			}
 		}
 		#endregion
 		#region "BT_Aspose.Html.Toolkit.Markdown.Syntax.TableRowSyntaxNode(IEnumerator_)"
@@ -460,10 +496,22 @@ namespace Aspose.WrpGen.Generic
 		#region "BT_Aspose.Html.Toolkit.Markdown.Syntax.Parser.MarkdownBlockParser(IEnumerator_)"
 		public unsafe static int btp_IsAssignable(VariantArg* arg_0)
 		{
-			var __var  = GenericMarshaler.ToVarNotNullInstance(arg_0);
-			if (!(__var is System.Collections.Generic.IEnumerator<Aspose.Html.Toolkit.Markdown.Syntax.Parser.MarkdownBlockParser>))
-				return 0;
-			return 1;
+			try
+			{
+				var __var  = GenericMarshaler.ToVarNotNullInstance(arg_0);
+				if (!(__var is System.Collections.Generic.IEnumerator<Aspose.Html.Toolkit.Markdown.Syntax.Parser.MarkdownBlockParser>))
+					return 0;
+				return 1;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (System.Exception __e)
+			{
+				ExchangeHost.ReportException(__e);
+				return -1;
+			}
 		}
 		#endregion
 		#region "BT_Aspose.Html.Toolkit.Markdown.Syntax.Parser.MarkdownBlockParser(IEnumerator_)"
@@ -582,10 +630,22 @@ namespace Aspose.WrpGen.Generic
 		#region "BT_Aspose.Html.Toolkit.Markdown.Syntax.Extensions.ChildFrontMatterSyntaxNode(IEnumerator_)"
 		public unsafe static int btp_IsAssignable(VariantArg* arg_0)
 		{
-			var __var  = GenericMarshaler.ToVarNotNullInstance(arg_0);
-			if (!(__var is System.Collections.Generic.IEnumerator<Aspose.Html.Toolkit.Markdown.Syntax.Extensions.ChildFrontMatterSyntaxNode>))
-				return 0;
-			return 1;
+			try
+			{
+				var __var  = GenericMarshaler.ToVarNotNullInstance(arg_0);
+				if (!(__var is System.Collections.Generic.IEnumerator<Aspose.Html.Toolkit.Markdown.Syntax.Extensions.ChildFrontMatterSyntaxNode>))
+					return 0;
+				return 1;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (System.Exception __e)
+			{
+				ExchangeHost.ReportException(__e);
+				return -1;
+			}
 		}
 		#endregion
 		#region "BT_Aspose.Html.Toolkit.Markdown.Syntax.Extensions.ChildFrontMatterSyntaxNode(IEnumerator_)"
@@ -704,10 +764,22 @@ namespace Aspose.WrpGen.Generic
 		#region "BT_Aspose.Html.Drawing.IInterpolationColor(IEnumerator_)"
 		public unsafe static int btp_IsAssignable(VariantArg* arg_0)
 		{
-			var __var  = GenericMarshaler.ToVarNotNullInstance(arg_0);
-			if (!(__var is System.Collections.Generic.IEnumerator<Aspose.Html.Drawing.IInterpolationColor>))
-				return 0;
-			return 1;
+			try
+			{
+				var __var  = GenericMarshaler.ToVarNotNullInstance(arg_0);
+				if (!(__var is System.Collections.Generic.IEnumerator<Aspose.Html.Drawing.IInterpolationColor>))
+					return 0;
+				return 1;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (System.Exception __e)
+			{
+				ExchangeHost.ReportException(__e);
+				return -1;
+			}
 		}
 		#endregion
 		#region "BT_Aspose.Html.Drawing.IInterpolationColor(IEnumerator_)"
@@ -826,10 +898,22 @@ namespace Aspose.WrpGen.Generic
 		#region "BT_Aspose.Html.Dom.Element(IEnumerator_)"
 		public unsafe static int btp_IsAssignable(VariantArg* arg_0)
 		{
-			var __var  = GenericMarshaler.ToVarNotNullInstance(arg_0);
-			if (!(__var is System.Collections.Generic.IEnumerator<Aspose.Html.Dom.Element>))
-				return 0;
-			return 1;
+			try
+			{
+				var __var  = GenericMarshaler.ToVarNotNullInstance(arg_0);
+				if (!(__var is System.Collections.Generic.IEnumerator<Aspose.Html.Dom.Element>))
+					return 0;
+				return 1;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (System.Exception __e)
+			{
+				ExchangeHost.ReportException(__e);
+				return -1;
+			}
 		}
 		#endregion
 		#region "BT_Aspose.Html.Dom.Element(IEnumerator_)"
@@ -948,10 +1032,22 @@ namespace Aspose.WrpGen.Generic
 		#region "BT_Aspose.Html.Net.Content(IEnumerator_)"
 		public unsafe static int btp_IsAssignable(VariantArg* arg_0)
 		{
-			var __var  = GenericMarshaler.ToVarNotNullInstance(arg_0);
-			if (!(__var is System.Collections.Generic.IEnumerator<Aspose.Html.Net.Content>))
-				return 0;
-			return 1;
+			try
+			{
+				var __var  = GenericMarshaler.ToVarNotNullInstance(arg_0);
+				if (!(__var is System.Collections.Generic.IEnumerator<Aspose.Html.Net.Content>))
+					return 0;
+				return 1;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (System.Exception __e)
+			{
+				ExchangeHost.ReportException(__e);
+				return -1;
+			}
 		}
 		#endregion
 		#region "BT_Aspose.Html.Net.Content(IEnumerator_)"

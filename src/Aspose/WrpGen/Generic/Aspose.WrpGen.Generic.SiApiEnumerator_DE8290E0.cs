@@ -93,13 +93,24 @@ namespace Aspose.WrpGen.Generic
         }
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            // Has no try block; an exception here is not turned into a status code.
-            var instance_r = (GenericMarshaler.ToVarNotNullInstance(arg_0));
-            if (!(instance_r is IEnumerator<CSSValue>))
+            try
             {
-            return 0;
+                var instance_r = (GenericMarshaler.ToVarNotNullInstance(arg_0));
+                if (!(instance_r is IEnumerator<CSSValue>))
+                {
+                return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __e)
+            {
+                ExchangeHost.ReportException(__e);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)

@@ -95,13 +95,24 @@ namespace Aspose.WrpGen.Generic
         }
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            // Has no try block, so exceptions here are not turned into a code.
-            var instance_r = (GenericMarshaler.ToVarNotNullInstance(arg_0));
-            if (!(instance_r is IEnumerator<MhtmlAttachmentInfo>))
+            try
             {
-            return 0;
+                var instance_r = (GenericMarshaler.ToVarNotNullInstance(arg_0));
+                if (!(instance_r is IEnumerator<MhtmlAttachmentInfo>))
+                {
+                return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __e)
+            {
+                ExchangeHost.ReportException(__e);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)

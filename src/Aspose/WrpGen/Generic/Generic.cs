@@ -85,19 +85,29 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// No try/catch here, so any exception from reading the variant propagates out of this
-        /// entry point instead of being reported and turned into a status. Returns 1 only when the
-        /// non-null value implements the collection type.
+        /// Returns 1 only when the non-null value implements the collection type.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            if (!(GenericMarshaler.ToVarNotNullInstance(arg_0)
-                is IEnumerable<string>))
+            try
             {
-                return 0;
-            }
+                if (!(GenericMarshaler.ToVarNotNullInstance(arg_0)
+                    is IEnumerable<string>))
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exception)
+            {
+                ExchangeHost.ReportException(exception);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -183,13 +193,25 @@ namespace Aspose.WrpGen.Generic
 
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            if (!(GenericMarshaler.ToVarNotNullInstance(arg_0)
-                is IEnumerable<Aspose.Html.Toolkit.Markdown.Syntax.Parser.BlockSyntaxDescriptor>))
+            try
             {
-                return 0;
-            }
+                if (!(GenericMarshaler.ToVarNotNullInstance(arg_0)
+                    is IEnumerable<Aspose.Html.Toolkit.Markdown.Syntax.Parser.BlockSyntaxDescriptor>))
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exception)
+            {
+                ExchangeHost.ReportException(exception);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)
@@ -281,13 +303,25 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            if (!(GenericMarshaler.ToVarNotNullInstance(arg_0)
-                is IEnumerable<Aspose.Html.Dom.Css.CSSValue>))
+            try
             {
-                return 0;
-            }
+                if (!(GenericMarshaler.ToVarNotNullInstance(arg_0)
+                    is IEnumerable<Aspose.Html.Dom.Css.CSSValue>))
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exception)
+            {
+                ExchangeHost.ReportException(exception);
+                return -1;
+            }
         }
     }
     public static class SiApiEnumerable_E0C94ECD
@@ -434,13 +468,25 @@ namespace Aspose.WrpGen.Generic
 
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            if (!(GenericMarshaler.ToVarNotNullInstance(arg_0)
-                is IEnumerable<Aspose.Html.Toolkit.Markdown.Syntax.Parser.MarkdownInlineSyntaxParser>))
+            try
             {
-                return 0;
-            }
+                if (!(GenericMarshaler.ToVarNotNullInstance(arg_0)
+                    is IEnumerable<Aspose.Html.Toolkit.Markdown.Syntax.Parser.MarkdownInlineSyntaxParser>))
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exception)
+            {
+                ExchangeHost.ReportException(exception);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)
@@ -561,13 +607,25 @@ namespace Aspose.WrpGen.Generic
 
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            if (!(GenericMarshaler.ToVarNotNullInstance(arg_0)
-                is IEnumerator<Aspose.Html.Net.MessageHandler>))
+            try
             {
-                return 0;
-            }
+                if (!(GenericMarshaler.ToVarNotNullInstance(arg_0)
+                    is IEnumerator<Aspose.Html.Net.MessageHandler>))
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exception)
+            {
+                ExchangeHost.ReportException(exception);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)
@@ -661,13 +719,25 @@ namespace Aspose.WrpGen.Generic
 
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            if (!(GenericMarshaler.ToVarNotNullInstance(arg_0)
-                is IEnumerator<Aspose.Html.Dom.Svg.DataTypes.SVGNumber>))
+            try
             {
-                return 0;
-            }
+                if (!(GenericMarshaler.ToVarNotNullInstance(arg_0)
+                    is IEnumerator<Aspose.Html.Dom.Svg.DataTypes.SVGNumber>))
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exception)
+            {
+                ExchangeHost.ReportException(exception);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)
@@ -754,13 +824,25 @@ namespace Aspose.WrpGen.Generic
 
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            if (!(GenericMarshaler.ToVarNotNullInstance(arg_0)
-                is IEnumerator<Aspose.Html.Accessibility.Principle>))
+            try
             {
-                return 0;
-            }
+                if (!(GenericMarshaler.ToVarNotNullInstance(arg_0)
+                    is IEnumerator<Aspose.Html.Accessibility.Principle>))
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exception)
+            {
+                ExchangeHost.ReportException(exception);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)
@@ -852,13 +934,25 @@ namespace Aspose.WrpGen.Generic
 
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            if (!(GenericMarshaler.ToVarNotNullInstance(arg_0)
-                is IEnumerator<double>))
+            try
             {
-                return 0;
-            }
+                if (!(GenericMarshaler.ToVarNotNullInstance(arg_0)
+                    is IEnumerator<double>))
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exception)
+            {
+                ExchangeHost.ReportException(exception);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)

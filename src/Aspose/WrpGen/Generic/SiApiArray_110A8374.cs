@@ -80,12 +80,24 @@ namespace Aspose.WrpGen.Generic
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // Returns 1 only for a non-null wrapped uint array and 0 for every other instance.
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is uint[]))
+            try
             {
-                return 0;
+                // Returns 1 only for a non-null wrapped uint array and 0 for every other instance.
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is uint[]))
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
     }
 }

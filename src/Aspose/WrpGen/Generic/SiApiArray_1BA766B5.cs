@@ -484,17 +484,26 @@ public static class SiApiArray_1BA766B5
         }
 
     }
-    /// <summary>
-    /// No try/catch here, so an exception from ToNotNullInstance propagates to the caller.
-    /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        object arg_0_not_null = GenericMarshaler.ToNotNullInstance(arg_0);
-        double[] ret_as_lst = arg_0_not_null as double[];
-        if (ret_as_lst == null)
-            return 0;
+        try
+        {
+            object arg_0_not_null = GenericMarshaler.ToNotNullInstance(arg_0);
+            double[] ret_as_lst = arg_0_not_null as double[];
+            if (ret_as_lst == null)
+                return 0;
 
-        return 1;
+            return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
 
     /// <summary>

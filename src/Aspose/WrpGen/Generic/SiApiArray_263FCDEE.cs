@@ -78,16 +78,27 @@ namespace Aspose.WrpGen.Generic  {
             }
         }
         /// <summary>
-        /// Returns 1 only when the non-null instance is a SourceText array, otherwise 0. Exceptions
-        /// are not caught.
+        /// Returns 1 only when the non-null instance is a SourceText array, otherwise 0.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            object arg_0_not_null = GenericMarshaler.ToNotNullInstance(arg_0);
-            Aspose.Html.Toolkit.Markdown.Syntax.Text.SourceText[] ret_as_lst = arg_0_not_null as Aspose.Html.Toolkit.Markdown.Syntax.Text.SourceText[];
-            if (ret_as_lst == null)
-                return 0;
-            return 1;
+            try
+            {
+                object arg_0_not_null = GenericMarshaler.ToNotNullInstance(arg_0);
+                Aspose.Html.Toolkit.Markdown.Syntax.Text.SourceText[] ret_as_lst = arg_0_not_null as Aspose.Html.Toolkit.Markdown.Syntax.Text.SourceText[];
+                if (ret_as_lst == null)
+                    return 0;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
     }
 }

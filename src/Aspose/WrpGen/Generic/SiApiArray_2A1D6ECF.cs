@@ -78,16 +78,27 @@ namespace Aspose.WrpGen.Generic  {
             }
         }
         /// <summary>
-        /// Returns 1 for a PointF array and 0 otherwise. Exceptions from ToNotNullInstance are not
-        /// caught here.
+        /// Returns 1 for a PointF array and 0 otherwise.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            object arg_0_not_null = GenericMarshaler.ToNotNullInstance(arg_0);
-            System.Drawing.PointF[] ret_as_lst = arg_0_not_null as System.Drawing.PointF[];
-            if (ret_as_lst == null)
-                return 0;
-            return 1;
+            try
+            {
+                object arg_0_not_null = GenericMarshaler.ToNotNullInstance(arg_0);
+                System.Drawing.PointF[] ret_as_lst = arg_0_not_null as System.Drawing.PointF[];
+                if (ret_as_lst == null)
+                    return 0;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
     }
 }

@@ -77,16 +77,27 @@ namespace Aspose.WrpGen.Generic  {
             }
         }
         /// <summary>
-        /// Returns 1 only for an SVGDocument array and 0 for anything else. This method has no
-        /// exception handling.
+        /// Returns 1 only for an SVGDocument array and 0 for anything else.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            object arg_0_not_null = GenericMarshaler.ToNotNullInstance(arg_0);
-            Aspose.Html.Dom.Svg.SVGDocument[] ret_as_lst = arg_0_not_null as Aspose.Html.Dom.Svg.SVGDocument[];
-            if (ret_as_lst == null)
-                return 0;
-            return 1;
+            try
+            {
+                object arg_0_not_null = GenericMarshaler.ToNotNullInstance(arg_0);
+                Aspose.Html.Dom.Svg.SVGDocument[] ret_as_lst = arg_0_not_null as Aspose.Html.Dom.Svg.SVGDocument[];
+                if (ret_as_lst == null)
+                    return 0;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
     }
 }

@@ -82,16 +82,25 @@ namespace Aspose.WrpGen.Generic
                 throw new NotSupportedException();
         }
 
-        /// <summary>
-        /// No exception handling here, so any failure in unwrapping propagates to the caller.
-        /// </summary>
         public static btpcnt_t btp_IsAssignable(wrpobj_ht arg_0)
         {
-            var target = GenericMarshaler.ToNotNullInstance(arg_0);
+            try
+            {
+                var target = GenericMarshaler.ToNotNullInstance(arg_0);
 
-            if (target is not btp_ushort_array_32452C11_t)
-                return 0;
+                if (target is not btp_ushort_array_32452C11_t)
+                    return 0;
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
     }}

@@ -455,12 +455,24 @@ namespace Aspose.WrpGen.Generic
 
         public static btpcnt_t btp_IsAssignable(wrpobj_ht arg_0)
         {
-            var target = GenericMarshaler.ToNotNullInstance(arg_0);
+            try
+            {
+                var target = GenericMarshaler.ToNotNullInstance(arg_0);
 
-            if (target is not btp_Guideline_array_504CA92B_t)
-                return 0;
+                if (target is not btp_Guideline_array_504CA92B_t)
+                    return 0;
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exception)
+            {
+                ExchangeHost.ReportException(exception);
+                return -1;
+            }
         }
 
         /// <summary>

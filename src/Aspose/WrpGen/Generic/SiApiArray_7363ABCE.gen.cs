@@ -518,11 +518,23 @@ namespace Aspose.WrpGen.Generic
 
         static public Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            if (global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Drawing.IInterpolationColor[])
+            try
             {
-                return 1;
+                if (global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Drawing.IInterpolationColor[])
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

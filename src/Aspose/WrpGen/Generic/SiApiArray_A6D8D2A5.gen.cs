@@ -88,11 +88,23 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         static public Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            if (global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Char[])
+            try
             {
-                return 1;
+                if (global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Char[])
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
     }
 }

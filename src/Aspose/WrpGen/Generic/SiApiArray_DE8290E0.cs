@@ -74,13 +74,25 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Returns 1 or 0 as an int flag for the host, not a bool.
+        /// Returns 1 or 0 (-1 on failure) as an int flag for the host, not a bool.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Dom.Css.CSSValue[])
-                return 1;
-            return 0;
+            try
+            {
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Dom.Css.CSSValue[])
+                    return 1;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
     }
 }

@@ -353,9 +353,14 @@ namespace Aspose.WrpGen.Generic
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is float[])
-                return 1;
-            return 0;
+            try
+            {
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is float[])
+                    return 1;
+                return 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception err) { ExchangeHost.ReportException(err); return -1; }
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

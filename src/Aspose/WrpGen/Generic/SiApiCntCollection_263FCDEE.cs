@@ -292,13 +292,21 @@ namespace Aspose.WrpGen.Generic
 	        }
         }
 
-        /// <summary>
-        /// This entry point has no exception guard, so a failure in the marshaler is not converted
-        /// to a return code here.
-        /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-	        return GenericMarshaler.ToVarNotNullInstance(arg_0) is ICollection<SourceText> ? 1 : 0;
+	        try
+	        {
+	        	return GenericMarshaler.ToVarNotNullInstance(arg_0) is ICollection<SourceText> ? 1 : 0;
+	        }
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+	        catch (Exception exception)
+	        {
+		        ExchangeHost.ReportException(exception);
+		        return -1;
+	        }
         }
 
         /// <summary>

@@ -523,8 +523,20 @@ namespace Aspose.WrpGen.Generic
 
     public static unsafe int btp_IsAssignable(VariantArg* arg_0)
     {
-      // Null is never assignable, since the not-null conversion is used.
-      return GenericMarshaler.ToVarNotNullInstance(arg_0) is IList<RuleValidationResult> ? 1 : 0;
+      try
+      {
+        // Null is never assignable, since the not-null conversion is used.
+        return GenericMarshaler.ToVarNotNullInstance(arg_0) is IList<RuleValidationResult> ? 1 : 0;
+      }
+      catch (PyInterruptContextException ex)
+      {
+        return -1;
+      }
+      catch (Exception ex)
+      {
+        ExchangeHost.ReportException(ex);
+        return -1;
+      }
     }
 
     public static unsafe int btp_TypeOf(void** argOut_0)

@@ -537,14 +537,19 @@ namespace Aspose.WrpGen.Generic
             }
         }
         
-        /// <summary>
-        /// Has no exception handling, so a failure while reading the value propagates to the
-        /// caller.
-        /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0 )
         {
-            var instance = GenericMarshaler.ToVarNotNullInstance(arg_0);
-            return instance is IList<GlyphInfo>? 1: 0;
+            try
+            {
+                var instance = GenericMarshaler.ToVarNotNullInstance(arg_0);
+                return instance is IList<GlyphInfo>? 1: 0;
+            }
+            catch (PyInterruptContextException) { return  -1 ; }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return  -1 ;
+            }
         }
         
         /// <summary>

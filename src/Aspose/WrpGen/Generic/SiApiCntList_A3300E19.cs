@@ -518,9 +518,21 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            var _list = GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IList<Aspose.Html.Dom.Mutations.MutationRecord>;
-            if (_list == null) { return 0; }
-            return 1;
+            try
+            {
+                var _list = GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IList<Aspose.Html.Dom.Mutations.MutationRecord>;
+                if (_list == null) { return 0; }
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -430,16 +430,19 @@ namespace Aspose.WrpGen.Generic
 			}
 		}
 
-		/// <summary>
-		/// This has no try/catch. Any exception from the conversion is not reported to the host
-		/// here.
-		/// </summary>
 		public unsafe static int btp_IsAssignable(VariantArg* arg_0)
 		{
-			IList<global::Aspose.Html.Accessibility.IRule> obj = GenericMarshaler.ToVarNotNullInstance(arg_0) as IList<global::Aspose.Html.Accessibility.IRule>;
-			if (obj == null) return 0;
+			try {
+				IList<global::Aspose.Html.Accessibility.IRule> obj = GenericMarshaler.ToVarNotNullInstance(arg_0) as IList<global::Aspose.Html.Accessibility.IRule>;
+				if (obj == null) return 0;
 			
-			return 1;
+				return 1;
+			}
+			catch (PyInterruptContextException) { return -1; }
+			catch (Exception e) {
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 
 		public unsafe static int btp_TypeOf(void** argOut_0)

@@ -707,18 +707,22 @@ namespace Aspose.WrpGen.Generic
         /// <returns>1 -- can be assigned; 0 -- cannot be assigned; other are FAILURE </returns>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // Not wrapped in try, so an exception from the conversion propagates to the caller
-            // instead of producing a code.
-            var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-            var intf = obj as Collection<Aspose.Html.Net.MessageFilter>;
-            if (intf != null)
+            try
             {
-                return 1;
+                var obj = GenericMarshaler.ToNotNullInstance(arg_0);
+                var intf = obj as Collection<Aspose.Html.Net.MessageFilter>;
+                if (intf != null)
+                {
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
             }
-            else
-            {
-                return 0;
-            }
+            // passthrough
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return -1; /* -1: exception */ }
         }
         /// <summary>
         /// A hard cast. A wrong type throws, and the exception is reported as 0. Here 0 is the

@@ -91,18 +91,22 @@ namespace Aspose.WrpGen.Generic
         /// <returns>1 -- can be assigned; 0 -- cannot be assigned; other are FAILURE </returns>
         unsafe public static int btp_IsAssignable(VariantArg* arg_0)
         {
-            // Not wrapped in try. An exception from the non-null conversion propagates to the
-            // caller instead of becoming a code.
-            var obj = GenericMarshaler.ToVarNotNullInstance(arg_0);
-            var intf = obj as System.Collections.Generic.IEnumerable<Aspose.Html.Accessibility.Principle>;
-            if (intf != null)
+            try
             {
-                return 1;
+                var obj = GenericMarshaler.ToVarNotNullInstance(arg_0);
+                var intf = obj as System.Collections.Generic.IEnumerable<Aspose.Html.Accessibility.Principle>;
+                if (intf != null)
+                {
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
             }
-            else
-            {
-                return 0;
-            }
+            // passthrough
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return -1; /* -1: exception */ }
         }
         /// <summary>
         /// Writes the Type object for the interface, not for any concrete collection. Returns 1 on

@@ -35,18 +35,22 @@ namespace Aspose.WrpGen.Generic
         /// <returns>1 -- can be assigned; 0 -- cannot be assigned; other are FAILURE </returns>
         unsafe public static int btp_IsAssignable(VariantArg* arg_0)
         {
-            // Not wrapped in try, so a null or failed conversion propagates to the caller instead
-            // of returning a code.
-            var obj = GenericMarshaler.ToVarNotNullInstance(arg_0);
-            var intf = obj as System.Collections.Generic.IEnumerable<Aspose.Html.Dom.Svg.Paths.SVGPathSeg>;
-            if (intf != null)
+            try
             {
-                return 1;
+                var obj = GenericMarshaler.ToVarNotNullInstance(arg_0);
+                var intf = obj as System.Collections.Generic.IEnumerable<Aspose.Html.Dom.Svg.Paths.SVGPathSeg>;
+                if (intf != null)
+                {
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
             }
-            else
-            {
-                return 0;
-            }
+            // passthrough
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return -1;  }
         }
         #endregion
     }

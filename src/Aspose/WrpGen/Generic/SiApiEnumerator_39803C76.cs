@@ -102,8 +102,20 @@ namespace Aspose.WrpGen.Generic
 		[PyWrapperTypeFor(typeof(global::System.Collections.Generic.IEnumerator<global::Aspose.Html.Dom.Svg.Paths.SVGPathSeg>))]
 		public static int btp_IsAssignable( VariantArg* arg_0 )
 		{
-			var org = GenericMarshaler.ToVarNotNullInstance( arg_0 );
-			return ( org is IEnumerator<global::Aspose.Html.Dom.Svg.Paths.SVGPathSeg> ) ? 1 : 0;
+			try
+			{
+				var org = GenericMarshaler.ToVarNotNullInstance( arg_0 );
+				return ( org is IEnumerator<global::Aspose.Html.Dom.Svg.Paths.SVGPathSeg> ) ? 1 : 0;
+			}
+			catch ( PyInterruptContextException )
+			{
+				return -1;
+			}
+			catch ( Exception ex )
+			{
+				ExchangeHost.ReportException( ex );
+				return -1;
+			}
 		}
 		[PyWrapperTypeFor(typeof(global::System.Collections.Generic.IEnumerator<global::Aspose.Html.Dom.Svg.Paths.SVGPathSeg>))]
 		public static int btp_TypeOf( void** argOut_0 )

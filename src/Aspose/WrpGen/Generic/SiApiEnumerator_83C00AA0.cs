@@ -115,18 +115,26 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        /// <summary>
-        /// Has no try block, so any exception from the conversion propagates to the caller instead
-        /// of becoming a status code.
-        /// </summary>
         public unsafe static int btp_IsAssignable(VariantArg* arg_0)
         {
-            System.Collections.Generic.IEnumerator<Aspose.Html.Accessibility.Results.RuleValidationResult> managed = (GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Html.Accessibility.Results.RuleValidationResult>);
-            if (managed is null)
+            try
             {
-                return 0;
+                System.Collections.Generic.IEnumerator<Aspose.Html.Accessibility.Results.RuleValidationResult> managed = (GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Html.Accessibility.Results.RuleValidationResult>);
+                if (managed is null)
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -109,17 +109,26 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        /// <summary>
-        /// Without a try block, exceptions from the conversion are not converted to a status code.
-        /// </summary>
         public unsafe static int btp_IsAssignable(VariantArg* arg_0)
         {
-            System.Collections.Generic.IEnumerator<Aspose.Html.Dom.Svg.DataTypes.SVGTransform> managed = (GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Html.Dom.Svg.DataTypes.SVGTransform>);
-            if (managed is null)
+            try
             {
-                return 0;
+                System.Collections.Generic.IEnumerator<Aspose.Html.Dom.Svg.DataTypes.SVGTransform> managed = (GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Html.Dom.Svg.DataTypes.SVGTransform>);
+                if (managed is null)
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

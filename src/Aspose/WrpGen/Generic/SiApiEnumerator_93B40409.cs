@@ -110,16 +110,28 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Returns 1 only for a non-null value of this enumerator type. Exceptions are not caught.
+        /// Returns 1 only for a non-null value of this enumerator type.
         /// </summary>
         public unsafe static int btp_IsAssignable(VariantArg* arg_0)
         {
-            System.Collections.Generic.IEnumerator<Aspose.Html.Dom.Node> managed = (GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Html.Dom.Node>);
-            if (managed is null)
+            try
             {
-                return 0;
+                System.Collections.Generic.IEnumerator<Aspose.Html.Dom.Node> managed = (GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Html.Dom.Node>);
+                if (managed is null)
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

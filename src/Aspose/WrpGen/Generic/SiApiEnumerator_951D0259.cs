@@ -108,17 +108,26 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        /// <summary>
-        /// Uncaught exceptions leave this method, because it has no try block.
-        /// </summary>
         public unsafe static int btp_IsAssignable(VariantArg* arg_0)
         {
-            System.Collections.Generic.IEnumerator<string[]> managed = (GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<string[]>);
-            if (managed is null)
+            try
             {
-                return 0;
+                System.Collections.Generic.IEnumerator<string[]> managed = (GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<string[]>);
+                if (managed is null)
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

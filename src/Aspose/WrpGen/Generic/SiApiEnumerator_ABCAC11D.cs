@@ -110,17 +110,26 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        /// <summary>
-        /// Lets conversion exceptions escape, because no try block is present.
-        /// </summary>
         public unsafe static int btp_IsAssignable(VariantArg* arg_0)
         {
-            System.Collections.Generic.IEnumerator<Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxNode> managed = (GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxNode>);
-            if (managed is null)
+            try
             {
-                return 0;
+                System.Collections.Generic.IEnumerator<Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxNode> managed = (GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxNode>);
+                if (managed is null)
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

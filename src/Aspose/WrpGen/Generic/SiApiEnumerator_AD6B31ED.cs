@@ -103,12 +103,24 @@ namespace Aspose.WrpGen.Generic
 
 		public unsafe static int btp_IsAssignable(VariantArg* arg_0)
 		{
-			if (GenericMarshaler.ToVarNotNullInstance(arg_0) is not IEnumerator<Aspose.Html.Toolkit.Markdown.Syntax.InlineSyntaxNode>)//[/MST:#L94]
+			try
 			{
-				return 0;//[/MST:#L95]
-			}
+				if (GenericMarshaler.ToVarNotNullInstance(arg_0) is not IEnumerator<Aspose.Html.Toolkit.Markdown.Syntax.InlineSyntaxNode>)//[/MST:#L94]
+				{
+					return 0;//[/MST:#L95]
+				}
 
-			return 1;//[/MST:#L96]
+				return 1;//[/MST:#L96]
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;//[/MST:#L86]
+			}
+			catch (Exception executionException)
+			{
+				ExchangeHost.ReportException(executionException);//[/MST:#L89]
+				return -1;//[/MST:#L90]
+			}
 		}
 
 		public unsafe static int btp_TypeOf(void** argOut_0)

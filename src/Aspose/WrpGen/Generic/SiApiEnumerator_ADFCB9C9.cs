@@ -100,13 +100,24 @@ namespace Aspose.WrpGen.Generic
 
 		public unsafe static int btp_IsAssignable(VariantArg* arg_0)
 		{
-			// Returns 1 when assignable and 0 otherwise, with no separate error code.
-			if (GenericMarshaler.ToVarNotNullInstance(arg_0) is not IEnumerator<Color>)//[/MST:#L95]
+			try
 			{
-				return 0;//[/MST:#L96]
-			}
+				if (GenericMarshaler.ToVarNotNullInstance(arg_0) is not IEnumerator<Color>)//[/MST:#L95]
+				{
+					return 0;//[/MST:#L96]
+				}
 
-			return 1;//[/MST:#L97]
+				return 1;//[/MST:#L97]
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;//[/MST:#L87]
+			}
+			catch (Exception executionException)
+			{
+				ExchangeHost.ReportException(executionException);//[/MST:#L90]
+				return -1;//[/MST:#L91]
+			}
 		}
 
 		public unsafe static int btp_TypeOf(void** argOut_0)

@@ -103,12 +103,24 @@ namespace Aspose.WrpGen.Generic
 
 		public unsafe static int btp_IsAssignable(VariantArg* arg_0)
 		{
-			if (GenericMarshaler.ToVarNotNullInstance(arg_0) is not IEnumerator<Aspose.Html.Toolkit.Markdown.Syntax.WhitespaceSyntaxNode>)//[/MST:#L95]
+			try
 			{
-				return 0;//[/MST:#L96]
-			}
+				if (GenericMarshaler.ToVarNotNullInstance(arg_0) is not IEnumerator<Aspose.Html.Toolkit.Markdown.Syntax.WhitespaceSyntaxNode>)//[/MST:#L95]
+				{
+					return 0;//[/MST:#L96]
+				}
 
-			return 1;//[/MST:#L97]
+				return 1;//[/MST:#L97]
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;//[/MST:#L87]
+			}
+			catch (Exception executionException)
+			{
+				ExchangeHost.ReportException(executionException);//[/MST:#L90]
+				return -1;//[/MST:#L91]
+			}
 		}
 
 		public unsafe static int btp_TypeOf(void** argOut_0)

@@ -99,13 +99,25 @@ namespace Aspose.WrpGen.Generic
 
 		public unsafe static int btp_IsAssignable(VariantArg* arg_0)
 		{
-			// Returns 1 or 0 as a plain yes or no answer for assignability.
-			if (GenericMarshaler.ToVarNotNullInstance(arg_0) is not IEnumerator<Aspose.Html.Forms.FormElement>)//[/MST:#L96]
+			try
 			{
-				return 0;//[/MST:#L97]
-			}
+				// Returns 1 or 0 as a plain yes or no answer for assignability.
+				if (GenericMarshaler.ToVarNotNullInstance(arg_0) is not IEnumerator<Aspose.Html.Forms.FormElement>)//[/MST:#L96]
+				{
+					return 0;//[/MST:#L97]
+				}
 
-			return 1;//[/MST:#L98]
+				return 1;//[/MST:#L98]
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;//[/MST:#L88]
+			}
+			catch (Exception executionException)
+			{
+				ExchangeHost.ReportException(executionException);//[/MST:#L91]
+				return -1;//[/MST:#L92]
+			}
 		}
 
 		public unsafe static int btp_TypeOf(void** argOut_0)

@@ -102,12 +102,24 @@ namespace Aspose.WrpGen.Generic
 
 		public unsafe static int btp_IsAssignable(VariantArg* arg_0)
 		{
-			if (GenericMarshaler.ToVarNotNullInstance(arg_0) is not IEnumerator<Aspose.Html.Toolkit.Markdown.Syntax.Parser.BlockSyntaxDescriptor>)//[/MST:#L96]
+			try
 			{
-				return 0;//[/MST:#L97]
-			}
+				if (GenericMarshaler.ToVarNotNullInstance(arg_0) is not IEnumerator<Aspose.Html.Toolkit.Markdown.Syntax.Parser.BlockSyntaxDescriptor>)//[/MST:#L96]
+				{
+					return 0;//[/MST:#L97]
+				}
 
-			return 1;//[/MST:#L98]
+				return 1;//[/MST:#L98]
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;//[/MST:#L88]
+			}
+			catch (Exception executionException)
+			{
+				ExchangeHost.ReportException(executionException);//[/MST:#L91]
+				return -1;//[/MST:#L92]
+			}
 		}
 
 		public unsafe static int btp_TypeOf(void** argOut_0)

@@ -769,13 +769,25 @@ namespace Aspose.WrpGen.Generic
         }
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is List<Aspose.Html.Rendering.MhtmlAttachmentInfo>)
+            try
             {
-                return 1;
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is List<Aspose.Html.Rendering.MhtmlAttachmentInfo>)
+                {
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
             }
-            else
+            catch (PyInterruptContextException)
             {
-                return 0;
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
             }
         }
         /// <summary>

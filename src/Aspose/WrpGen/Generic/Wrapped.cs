@@ -132,23 +132,30 @@ namespace Aspose.WrpGen.Generic
                 return -1;
             }
         }
-        /// <summary>
-        /// Unlike the other entry points, this one has no try block, so anything thrown while
-        /// converting the argument is not passed to ExchangeHost.ReportException and does not come
-        /// back as a status code.
-        /// </summary>
         public unsafe static int btp_IsAssignable(VariantArg* arg_0)
         {
-            var tmp_0 = arg_0;
-            // ToVarNotNullInstance is used here, so a null argument is not checked for the type
-            // and never yields 1. Only CastTo lets null through.
-            var tmp_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(tmp_0);
-            // The "is" test also holds for any subtype or other implementation of
-            // IEnumerable<TableCellSyntaxNode>, not just an exact type match. The result is 1 for
-            // assignable and 0 otherwise.
-            if (!(tmp_1 is global::System.Collections.Generic.IEnumerable<global::Aspose.Html.Toolkit.Markdown.Syntax.TableCellSyntaxNode>))
-                return 0;
-            return 1;
+            try
+            {
+                var tmp_0 = arg_0;
+                // ToVarNotNullInstance is used here, so a null argument is not checked for the type
+                // and never yields 1. Only CastTo lets null through.
+                var tmp_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(tmp_0);
+                // The "is" test also holds for any subtype or other implementation of
+                // IEnumerable<TableCellSyntaxNode>, not just an exact type match. The result is 1 for
+                // assignable and 0 otherwise.
+                if (!(tmp_1 is global::System.Collections.Generic.IEnumerable<global::Aspose.Html.Toolkit.Markdown.Syntax.TableCellSyntaxNode>))
+                    return 0;
+                return 1;
+            }
+            catch (PyInterruptContextException pie)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         /// <summary>
         /// TypeOf uses a different status convention from the methods beside it: 1 means the Type
@@ -396,17 +403,25 @@ namespace Aspose.WrpGen.Generic
                 return -1;
             }
         }
-        /// <summary>
-        /// No exception handling here. Anything thrown while converting the argument is not
-        /// reported through ExchangeHost.
-        /// </summary>
         public unsafe static int btp_IsAssignable(VariantArg* arg_0)
         {
-            var tmp_0 = arg_0;
-            var tmp_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(tmp_0);
-            if (!(tmp_1 is global::System.Collections.Generic.IEnumerable<global::Aspose.Html.Toolkit.Markdown.Syntax.TableRowSyntaxNode>))
-                return 0;
-            return 1;
+            try
+            {
+                var tmp_0 = arg_0;
+                var tmp_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(tmp_0);
+                if (!(tmp_1 is global::System.Collections.Generic.IEnumerable<global::Aspose.Html.Toolkit.Markdown.Syntax.TableRowSyntaxNode>))
+                    return 0;
+                return 1;
+            }
+            catch (PyInterruptContextException pie)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         public unsafe static int btp_TypeOf(void** argOut_0)
         {
@@ -528,17 +543,25 @@ namespace Aspose.WrpGen.Generic
                 return -1;
             }
         }
-        /// <summary>
-        /// Has no catch blocks, so errors from ToVarNotNullInstance are not reported through
-        /// ExchangeHost.
-        /// </summary>
         public unsafe static int btp_IsAssignable(VariantArg* arg_0)
         {
-            var tmp_0 = arg_0;
-            var tmp_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(tmp_0);
-            if (!(tmp_1 is global::System.Collections.Generic.IEnumerable<global::Aspose.Html.Toolkit.Markdown.Syntax.Parser.MarkdownBlockParser>))
-                return 0;
-            return 1;
+            try
+            {
+                var tmp_0 = arg_0;
+                var tmp_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(tmp_0);
+                if (!(tmp_1 is global::System.Collections.Generic.IEnumerable<global::Aspose.Html.Toolkit.Markdown.Syntax.Parser.MarkdownBlockParser>))
+                    return 0;
+                return 1;
+            }
+            catch (PyInterruptContextException pie)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         public unsafe static int btp_TypeOf(void** argOut_0)
         {
@@ -659,16 +682,25 @@ namespace Aspose.WrpGen.Generic
                 return -1;
             }
         }
-        /// <summary>
-        /// Exceptions are not caught here.
-        /// </summary>
         public unsafe static int btp_IsAssignable(VariantArg* arg_0)
         {
-            var tmp_0 = arg_0;
-            var tmp_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(tmp_0);
-            if (!(tmp_1 is global::System.Collections.Generic.IEnumerable<global::Aspose.Html.Toolkit.Markdown.Syntax.Extensions.ChildFrontMatterSyntaxNode>))
-                return 0;
-            return 1;
+            try
+            {
+                var tmp_0 = arg_0;
+                var tmp_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(tmp_0);
+                if (!(tmp_1 is global::System.Collections.Generic.IEnumerable<global::Aspose.Html.Toolkit.Markdown.Syntax.Extensions.ChildFrontMatterSyntaxNode>))
+                    return 0;
+                return 1;
+            }
+            catch (PyInterruptContextException pie)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         public unsafe static int btp_TypeOf(void** argOut_0)
         {
@@ -831,15 +863,27 @@ namespace Aspose.WrpGen.Generic
         }
         /// <summary>
         /// Returns 1 when the non-null argument implements IEnumerable&lt;SVGTransform&gt; and 0
-        /// otherwise. Exceptions are not caught here.
+        /// otherwise.
         /// </summary>
         public unsafe static int btp_IsAssignable(VariantArg* arg_0)
         {
-            var tmp_0 = arg_0;
-            var tmp_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(tmp_0);
-            if (!(tmp_1 is global::System.Collections.Generic.IEnumerable<global::Aspose.Html.Dom.Svg.DataTypes.SVGTransform>))
-                return 0;
-            return 1;
+            try
+            {
+                var tmp_0 = arg_0;
+                var tmp_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(tmp_0);
+                if (!(tmp_1 is global::System.Collections.Generic.IEnumerable<global::Aspose.Html.Dom.Svg.DataTypes.SVGTransform>))
+                    return 0;
+                return 1;
+            }
+            catch (PyInterruptContextException pie)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
     }
     /// <summary>

@@ -782,14 +782,24 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            // Has no try/catch, so an exception from the marshaller escapes to the caller instead
-            // of being reported through ExchangeHost.
-            var argTmp = (System.Object) GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IList<ITechniqueResult>;
-            if (argTmp == null)
+            try
             {
-                return 0;
+                var argTmp = (System.Object) GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IList<ITechniqueResult>;
+                if (argTmp == null)
+                {
+                    return -1;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         
         /// <summary>

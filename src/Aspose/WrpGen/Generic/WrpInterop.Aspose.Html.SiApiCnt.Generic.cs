@@ -301,11 +301,16 @@ public static class SiApiCntCollection_F372CE9B /*Collection[object]*/ {
         return 0;
     }
     public static unsafe int btp_IsAssignable(VariantArg *arg_0) {
-        // This method has no try block, so an exception from the conversion is not reported to the
-        // host here.
-        if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is ICollection<object>))
-            return 0;
-        return 1;
+        try {
+            if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is ICollection<object>))
+                return 0;
+            return 1;
+        } catch(PyInterruptContextException) {
+			return -1;
+        } catch(System.Exception e) {
+            ExchangeHost.ReportException(e);
+			return -1;
+        }
     }
     /// <summary>
     /// The codes are inverted compared with the other methods: 1 means success and 0 means failure.

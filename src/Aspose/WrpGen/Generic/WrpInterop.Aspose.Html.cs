@@ -813,19 +813,27 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        /// <summary>
-        /// This has no exception handler, so a failure converting the argument propagates to the
-        /// caller unreported.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            object objToCast = GenericMarshaler.ToNotNullInstance(arg_0);
-            T castedObj = objToCast as T;
-            if (castedObj == null)
+            try
             {
-                return 0;
+                object objToCast = GenericMarshaler.ToNotNullInstance(arg_0);
+                T castedObj = objToCast as T;
+                if (castedObj == null)
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -103,13 +103,17 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Accessibility
         }
 
 
-        /// <summary>
-        /// Runs outside any try block, so lookup exceptions are not reported to the host.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is AccessibilityValidator) return 1;
-            return 0;
+            try {
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is AccessibilityValidator) return 1;
+                return 0;
+            } catch(PyInterruptContextException) {
+                return -1;
+            } catch(Exception ex_) {
+                ExchangeHost.ReportException(ex_);
+                return -1;
+            }
         }
 
 

@@ -149,13 +149,17 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Accessibility
         }
 
 
-        /// <summary>
-        /// Has no exception handling, so failures escape to the native caller.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is Criterion) return 1;
-            return 0;
+            try {
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is Criterion) return 1;
+                return 0;
+            } catch(PyInterruptContextException) {
+                return -1;
+            } catch(Exception ex_) {
+                ExchangeHost.ReportException(ex_);
+                return -1;
+            }
         }
 
 

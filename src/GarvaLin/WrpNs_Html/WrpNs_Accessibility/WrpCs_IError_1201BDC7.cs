@@ -171,14 +171,17 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Accessibility
         }
 
 
-        /// <summary>
-        /// Has no exception handling, so errors from the conversion reach the native caller
-        /// directly.
-        /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            if (GenericMarshaler.ToVarNotNullInstance(arg_0) is IError) return 1;
-            return 0;
+            try {
+                if (GenericMarshaler.ToVarNotNullInstance(arg_0) is IError) return 1;
+                return 0;
+            } catch(PyInterruptContextException) {
+                return -1;
+            } catch(Exception ex_) {
+                ExchangeHost.ReportException(ex_);
+                return -1;
+            }
         }
 
 

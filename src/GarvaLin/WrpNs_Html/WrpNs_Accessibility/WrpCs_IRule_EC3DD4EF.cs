@@ -119,13 +119,17 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Accessibility
         }
 
 
-        /// <summary>
-        /// Runs outside a try block, so exceptions are not reported back to the host.
-        /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            if (GenericMarshaler.ToVarNotNullInstance(arg_0) is IRule) return 1;
-            return 0;
+            try {
+                if (GenericMarshaler.ToVarNotNullInstance(arg_0) is IRule) return 1;
+                return 0;
+            } catch(PyInterruptContextException) {
+                return -1;
+            } catch(Exception ex_) {
+                ExchangeHost.ReportException(ex_);
+                return -1;
+            }
         }
 
 

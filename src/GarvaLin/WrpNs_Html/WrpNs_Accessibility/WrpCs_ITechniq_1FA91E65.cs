@@ -124,16 +124,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Accessibility
 				return -1;
 			}
 		}
-		/// <summary>
-		/// Has no try block, so an exception from the conversion is not reported here.
-		/// </summary>
 		public static unsafe int btp_IsAssignable(VariantArg * arg_0)
 		{
-			if ((!(GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Html.Accessibility.ITechniqueResult)))
+			try
 			{
-				return 0;
+				if ((!(GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Html.Accessibility.ITechniqueResult)))
+				{
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 		public static unsafe int btp_TypeOf(/*out*/void** argOut_0)
 		{

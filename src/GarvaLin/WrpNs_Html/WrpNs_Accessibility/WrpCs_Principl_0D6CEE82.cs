@@ -103,16 +103,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Accessibility
 				return -1;
 			}
 		}
-		/// <summary>
-		/// Has no try block, so conversion errors are not reported through the host.
-		/// </summary>
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			if ((!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Accessibility.Principle)))
+			try
 			{
-				return 0;
+				if ((!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Accessibility.Principle)))
+				{
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// This is a hard cast: a wrong type throws and yields 0 with a reported error, not a soft

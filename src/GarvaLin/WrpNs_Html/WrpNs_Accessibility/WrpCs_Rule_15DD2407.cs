@@ -105,16 +105,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Accessibility
 				return -1;
 			}
 		}
-		/// <summary>
-		/// Not wrapped in try, so any exception propagates unreported.
-		/// </summary>
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			if ((!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Accessibility.Rule)))
+			try
 			{
-				return 0;
+				if ((!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Accessibility.Rule)))
+				{
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// A wrong type throws InvalidCastException, which is reported, and then 0 is returned.

@@ -65,16 +65,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Accessibility
 				return -1;
 			}
 		}
-		/// <summary>
-		/// Has no exception handling; errors are not reported to the host.
-		/// </summary>
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			if ((!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Accessibility.TargetTypes)))
+			try
 			{
-				return 0;
+				if ((!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Accessibility.TargetTypes)))
+				{
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// Unboxing throws if the object is not exactly a boxed TargetTypes, and it is then

@@ -348,16 +348,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Accessibility
 				return -1;
 			}
 		}
-		/// <summary>
-		/// Has no try block, so a failing conversion is not reported through ExchangeHost.
-		/// </summary>
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			if ((!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Accessibility.ValidationBuilder)))
+			try
 			{
-				return 0;
+				if ((!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Accessibility.ValidationBuilder)))
+				{
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// A hard cast: a wrong type throws, is reported, and returns 0 instead of a soft mismatch.

@@ -79,15 +79,13 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Accessibility
             try { object obj = (GenericMarshaler.ToNotNullInstance(arg_0)); if (obj is WebAccessibility) { *argOut_1 = GenericMarshaler.FromObjInstance((WebAccessibility)obj).ToPointer(); return 1; } return 0; } catch (PyInterruptContextException) { return -1; } catch (System.Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
-        /// <summary>
-        /// This method has no try block, so any exception from ToNotNullInstance goes straight to
-        /// the caller.
-        /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            object obj = (GenericMarshaler.ToNotNullInstance(arg_0));
-            if (obj is WebAccessibility) { return 1; }
-            return 0;
+            try {
+                object obj = (GenericMarshaler.ToNotNullInstance(arg_0));
+                if (obj is WebAccessibility) { return 1; }
+                return 0;
+            } catch (PyInterruptContextException) { return -1; } catch (System.Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
         public static unsafe int btp_ReInterpretObj(System.IntPtr arg_0, void** argOut_1)

@@ -265,18 +265,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Collections
 			}
 		}
 
-		 /// <summary>
-		 /// There is no try/catch here, so an exception from ToNotNullInstance leaves this method
-		 /// unhandled.
-		 /// </summary>
 		 static public int btp_IsAssignable(nint arg_0){
-			var data = GenericMarshaler.ToNotNullInstance(arg_0);
-			if(data is Aspose.Html.Collections.DOMTokenList)
-			{
-				return 1;
-			}
+			try{
+				var data = GenericMarshaler.ToNotNullInstance(arg_0);
+				if(data is Aspose.Html.Collections.DOMTokenList)
+				{
+					return 1;
+				}
 
-			return 0;
+				return 0;
+			}
+			catch(PyInterruptContextException)
+			{ 
+			return -1;
+			}
+			catch(Exception ex)
+			{
+			ExchangeHost.ReportException(ex);
+			return -1;
+			}
 		}
 
 		 /// <summary>

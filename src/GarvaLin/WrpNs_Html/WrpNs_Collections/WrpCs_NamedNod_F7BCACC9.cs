@@ -208,17 +208,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Collections
 			}
 		}
 
-		 /// <summary>
-		 /// This check is unprotected. An exception from ToNotNullInstance is not caught here.
-		 /// </summary>
 		 static public int btp_IsAssignable(nint arg_0){
-			var data = GenericMarshaler.ToNotNullInstance(arg_0);
-			if(data is Aspose.Html.Collections.NamedNodeMap)
-			{
-				return 1;
-			}
+			try{
+				var data = GenericMarshaler.ToNotNullInstance(arg_0);
+				if(data is Aspose.Html.Collections.NamedNodeMap)
+				{
+					return 1;
+				}
 
-			return 0;
+				return 0;
+			}
+			catch(PyInterruptContextException)
+			{ 
+			return -1;
+			}
+			catch(Exception ex)
+			{
+			ExchangeHost.ReportException(ex);
+			return -1;
+			}
 		}
 
 		 unsafe static public int btp_ReInterpretObj(nint arg_0, void** argOut_1){

@@ -117,17 +117,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Collections
 			}
 		}
 
-		 /// <summary>
-		 /// This runs without a try/catch, so exceptions escape.
-		 /// </summary>
 		 static public int btp_IsAssignable(nint arg_0){
-			var data = GenericMarshaler.ToNotNullInstance(arg_0);
-			if(data is Aspose.Html.Collections.NodeList)
-			{
-				return 1;
-			}
+			try{
+				var data = GenericMarshaler.ToNotNullInstance(arg_0);
+				if(data is Aspose.Html.Collections.NodeList)
+				{
+					return 1;
+				}
 
-			return 0;
+				return 0;
+			}
+			catch(PyInterruptContextException)
+			{ 
+			return -1;
+			}
+			catch(Exception ex)
+			{
+			ExchangeHost.ReportException(ex);
+			return -1;
+			}
 		}
 
 		 /// <summary>

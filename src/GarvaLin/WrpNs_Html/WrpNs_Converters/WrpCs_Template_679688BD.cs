@@ -109,11 +109,16 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Converters {
             
         }
         public static int btp_IsAssignable(IntPtr arg_0) {
-                // This has no try/catch, so any exception from unwrapping propagates to the caller
-                // and is not reported.
-                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Converters.TemplateContentOptions)) return 0;
-                return 1;
+                try {
+                    if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Converters.TemplateContentOptions)) return 0;
+                    return 1;
             
+                } catch (PyInterruptContextException) {
+                    return -1;
+                } catch (Exception ex) {
+                    ExchangeHost.ReportException(ex);
+                    return -1;
+                }
         }
         /// <summary>
         /// This is an unchecked cast. A handle of another type throws InvalidCastException, which

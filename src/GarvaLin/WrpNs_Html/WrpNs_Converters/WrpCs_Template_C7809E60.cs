@@ -47,13 +47,17 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Converters {
                 }
             
         }
-        /// <summary>
-        /// This has no exception guard, so any failure while unwrapping escapes to the caller.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0) {
-                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Converters.TemplateContent)) return 0;
-                return 1;
+                try {
+                    if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Converters.TemplateContent)) return 0;
+                    return 1;
             
+                } catch (PyInterruptContextException) {
+                    return -1;
+                } catch (Exception ex) {
+                    ExchangeHost.ReportException(ex);
+                    return -1;
+                }
         }
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1) {
                 try {

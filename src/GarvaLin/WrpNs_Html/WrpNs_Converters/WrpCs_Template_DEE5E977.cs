@@ -104,14 +104,17 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Converters {
                 }
             
         }
-        /// <summary>
-        /// This has no try/catch, so exceptions from unwrapping reach the native caller and are not
-        /// reported.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0) {
-                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Converters.TemplateData)) return 0;
-                return 1;
+                try {
+                    if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Converters.TemplateData)) return 0;
+                    return 1;
             
+                } catch (PyInterruptContextException) {
+                    return -1;
+                } catch (Exception ex) {
+                    ExchangeHost.ReportException(ex);
+                    return -1;
+                }
         }
         /// <summary>
         /// This is an unchecked cast. A mismatched handle is reported and the method returns 0.

@@ -205,18 +205,19 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom
             catch (PyInterruptContextException) { return -1; }
             catch (Exception exc) { ExchangeHost.ReportException(exc); return -1; }
         }
-        /// <summary>
-        /// This method has no try block, so any exception thrown by ToNotNullInstance is not turned
-        /// into a host report here.
-        /// </summary>
         public static int @btp_IsAssignable(nint @arg_0)
         {
-            if ((@GenericMarshaler.ToNotNullInstance(@arg_0) is DocumentType) == false)
+            try
             {
-                return 0;
-            }
+                if ((@GenericMarshaler.ToNotNullInstance(@arg_0) is DocumentType) == false)
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception exc) { ExchangeHost.ReportException(exc); return -1; }
         }
         /// <summary>
         /// This is a hard cast. If the object is not a DocumentType, the cast throws and the

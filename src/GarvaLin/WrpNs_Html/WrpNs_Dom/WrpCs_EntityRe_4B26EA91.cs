@@ -112,19 +112,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom
             return 0;
         }
 
-        /// <summary>
-        /// No try block here, so any exception from ToNotNullInstance leaves this method uncaught.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr Arg_Src0Ptr)
         {
-            var value = ToNotNullInstance(Arg_Src0Ptr);
-
-            if (value is EntityReference)
+            try
             {
-                return 1;
-            }
+                var value = ToNotNullInstance(Arg_Src0Ptr);
 
-            return 0;
+                if (value is EntityReference)
+                {
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException exc) { return -1; }
+            catch (Exception exc)
+            {
+                ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -208,19 +208,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom
             return 0;
         }
 
-        /// <summary>
-        /// Runs without a handler, so failures in ToNotNullInstance go straight back to the caller.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr Arg_Src0Ptr)
         {
-            var value = ToNotNullInstance(Arg_Src0Ptr);
-
-            if (value is Entity)
+            try
             {
-                return 1;
-            }
+                var value = ToNotNullInstance(Arg_Src0Ptr);
 
-            return 0;
+                if (value is Entity)
+                {
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException exc) { return -1; }
+            catch (Exception exc)
+            {
+                ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -190,19 +190,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom
             return 0;
         }
 
-        /// <summary>
-        /// No exception handling; anything thrown while unwrapping reaches the caller directly.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr Arg_Src0Ptr)
         {
-            var value = ToNotNullInstance(Arg_Src0Ptr);
-
-            if (value is EventTarget)
+            try
             {
-                return 1;
-            }
+                var value = ToNotNullInstance(Arg_Src0Ptr);
 
-            return 0;
+                if (value is EventTarget)
+                {
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException exc) { return -1; }
+            catch (Exception exc)
+            {
+                ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

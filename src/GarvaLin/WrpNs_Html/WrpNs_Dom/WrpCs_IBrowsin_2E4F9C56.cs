@@ -180,19 +180,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom
             return 0;
         }
 
-        /// <summary>
-        /// Unguarded: exceptions from ToVarNotNullInstance are not caught or reported here.
-        /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* Arg_Tgt0)
         {
-            var value = ToVarNotNullInstance(Arg_Tgt0);
-
-            if (value is IBrowsingContext)
+            try
             {
-                return 1;
-            }
+                var value = ToVarNotNullInstance(Arg_Tgt0);
 
-            return 0;
+                if (value is IBrowsingContext)
+                {
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException exc) { return -1; }
+            catch (Exception exc)
+            {
+                ReportException(exc);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(void** ArgOut_Type0)

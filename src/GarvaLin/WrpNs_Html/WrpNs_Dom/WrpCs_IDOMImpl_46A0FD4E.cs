@@ -164,17 +164,26 @@ public static class WrpCs_IDOMImpl_46A0FD4E
         }
     }
 
-    /// <summary>
-    /// No try block here, so any exception from ToVarNotNullInstance propagates out of this method.
-    /// </summary>
     public static unsafe int btp_IsAssignable(VariantArg* arg_0)
     {
-        if ((GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Html.Dom.IDOMImplementation) == false)
+        try
         {
-            return 0;
-        }
+            if ((GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Html.Dom.IDOMImplementation) == false)
+            {
+                return 0;
+            }
 
-        return 1;
+            return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception exc)
+        {
+            ExchangeHost.ReportException(exc);
+            return -1;
+        }
     }
 
     /// <summary>

@@ -75,17 +75,26 @@ public static class WrpCs_IGlobalE_E6D660A2
         }
     }
 
-    /// <summary>
-    /// Any exception from the conversion is not caught and escapes to the caller.
-    /// </summary>
     public static unsafe int btp_IsAssignable(VariantArg* arg_0)
     {
-        if ((GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Html.Dom.IGlobalEventHandlers) == false)
+        try
         {
-            return 0;
-        }
+            if ((GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Html.Dom.IGlobalEventHandlers) == false)
+            {
+                return 0;
+            }
 
-        return 1;
+            return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception exc)
+        {
+            ExchangeHost.ReportException(exc);
+            return -1;
+        }
     }
 
     public static unsafe int btp_TypeOf(void** argOut_0)

@@ -115,17 +115,26 @@ public static class WrpCs_INonDocu_30924C46
         }
     }
 
-    /// <summary>
-    /// Not wrapped in try/catch, so a conversion exception is not reported through ExchangeHost.
-    /// </summary>
     public static unsafe int btp_IsAssignable(VariantArg* arg_0)
     {
-        if ((GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Html.Dom.INonDocumentTypeChildNode) == false)
+        try
         {
-            return 0;
-        }
+            if ((GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Html.Dom.INonDocumentTypeChildNode) == false)
+            {
+                return 0;
+            }
 
-        return 1;
+            return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception exc)
+        {
+            ExchangeHost.ReportException(exc);
+            return -1;
+        }
     }
 
     public static unsafe int btp_TypeOf(void** argOut_0)

@@ -94,17 +94,26 @@ public static class WrpCs_INonElem_07E4162A
         }
     }
 
-    /// <summary>
-    /// Exceptions during conversion escape this method uncaught.
-    /// </summary>
     public static unsafe int btp_IsAssignable(VariantArg* arg_0)
     {
-        if ((GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Html.Dom.INonElementParentNode) == false)
+        try
         {
-            return 0;
-        }
+            if ((GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Html.Dom.INonElementParentNode) == false)
+            {
+                return 0;
+            }
 
-        return 1;
+            return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception exc)
+        {
+            ExchangeHost.ReportException(exc);
+            return -1;
+        }
     }
 
     public static unsafe int btp_TypeOf(void** argOut_0)

@@ -195,17 +195,26 @@ public static class WrpCs_IParentN_162D2EAB
         }
     }
 
-    /// <summary>
-    /// No exception handling, so conversion failures propagate.
-    /// </summary>
     public static unsafe int btp_IsAssignable(VariantArg* arg_0)
     {
-        if ((GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Html.Dom.IParentNode) == false)
+        try
         {
-            return 0;
-        }
+            if ((GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Html.Dom.IParentNode) == false)
+            {
+                return 0;
+            }
 
-        return 1;
+            return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception exc)
+        {
+            ExchangeHost.ReportException(exc);
+            return -1;
+        }
     }
 
     public static unsafe int btp_TypeOf(void** argOut_0)

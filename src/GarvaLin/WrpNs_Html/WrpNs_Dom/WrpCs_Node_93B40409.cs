@@ -997,17 +997,25 @@ public static class WrpCs_Node_93B40409
             return -1;
         }
     }
-    /// <summary>
-    /// Has no try/catch, so any exception thrown by ToNotNullInstance here propagates to the caller
-    /// instead of being reported.
-    /// </summary>
     public static int btp_IsAssignable(nint arg_0)
     {
-        if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Node)
+        try
         {
-            return 1;
+            if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Node)
+            {
+                return 1;
+            }
+            return 0;
         }
-        return 0;
+        catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (System.Exception wrpcsexception)
+        {
+            Aspose.WrpGen.Interop.ExchangeHost.ReportException(wrpcsexception);
+            return -1;
+        }
     }
     /// <summary>
     /// Unchecked cast: a handle of the wrong type throws, the exception is reported, and 0 is

@@ -138,16 +138,25 @@ public static class WrpCs_Notation_A30E1173
             return -1;
         }
     }
-    /// <summary>
-    /// Has no exception handling, the same as the Node version.
-    /// </summary>
     public static int btp_IsAssignable(nint arg_0)
     {
-        if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Notation)
+        try
         {
-            return 1;
+            if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Notation)
+            {
+                return 1;
+            }
+            return 0;
         }
-        return 0;
+        catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (System.Exception wrpcsexception)
+        {
+            Aspose.WrpGen.Interop.ExchangeHost.ReportException(wrpcsexception);
+            return -1;
+        }
     }
     /// <summary>
     /// A handle that is not a Notation fails the cast, the exception is reported, and 0 is

@@ -237,16 +237,21 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom {
 
     #region AST: Method ProcessingInstruction.BTP_IsAssignable
 
-    /// <summary>
-    /// There is no try block here. Any exception thrown by ToNotNullInstance goes straight to the
-    /// native caller.
-    /// </summary>
     public static int btp_IsAssignable(nint arg_0) {
-      {
-        if (!((GenericMarshaler.ToNotNullInstance(arg_0)) is global::Aspose.Html.Dom.ProcessingInstruction)) {
-          return unchecked((int)0);
+      try {
+        {
+          if (!((GenericMarshaler.ToNotNullInstance(arg_0)) is global::Aspose.Html.Dom.ProcessingInstruction)) {
+            return unchecked((int)0);
+          }
+          return unchecked((int)1);
         }
-        return unchecked((int)1);
+      } catch (PyInterruptContextException)
+      {
+        return unchecked((int)-1);
+      } catch (System.Exception e)
+      {
+        ExchangeHost.ReportException(e);
+        return unchecked((int)-1);
       }
     }
 

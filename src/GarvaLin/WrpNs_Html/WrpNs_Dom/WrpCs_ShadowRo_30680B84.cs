@@ -80,11 +80,20 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom {
     #region AST: Method ShadowRootMode.BTP_IsAssignable
 
     public static int btp_IsAssignable(nint arg_0) {
-      {
-        if (!((GenericMarshaler.ToNotNullInstance(arg_0)) is global::Aspose.Html.Dom.ShadowRootMode)) {
-          return unchecked((int)0);
+      try {
+        {
+          if (!((GenericMarshaler.ToNotNullInstance(arg_0)) is global::Aspose.Html.Dom.ShadowRootMode)) {
+            return unchecked((int)0);
+          }
+          return unchecked((int)1);
         }
-        return unchecked((int)1);
+      } catch (PyInterruptContextException)
+      {
+        return unchecked((int)-1);
+      } catch (System.Exception e)
+      {
+        ExchangeHost.ReportException(e);
+        return unchecked((int)-1);
       }
     }
 

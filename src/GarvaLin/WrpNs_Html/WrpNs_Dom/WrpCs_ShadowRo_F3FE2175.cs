@@ -123,15 +123,21 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom {
 
     #region AST: Method ShadowRoot.BTP_IsAssignable
 
-    /// <summary>
-    /// This is not guarded by try/catch.
-    /// </summary>
     public static int btp_IsAssignable(nint arg_0) {
-      {
-        if (!((GenericMarshaler.ToNotNullInstance(arg_0)) is global::Aspose.Html.Dom.ShadowRoot)) {
-          return unchecked((int)0);
+      try {
+        {
+          if (!((GenericMarshaler.ToNotNullInstance(arg_0)) is global::Aspose.Html.Dom.ShadowRoot)) {
+            return unchecked((int)0);
+          }
+          return unchecked((int)1);
         }
-        return unchecked((int)1);
+      } catch (PyInterruptContextException)
+      {
+        return unchecked((int)-1);
+      } catch (System.Exception e)
+      {
+        ExchangeHost.ReportException(e);
+        return unchecked((int)-1);
       }
     }
 

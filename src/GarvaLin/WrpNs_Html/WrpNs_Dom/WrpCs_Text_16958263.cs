@@ -298,16 +298,21 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom {
 
     #region AST: Method Text.BTP_IsAssignable
 
-    /// <summary>
-    /// There is no try block, so any exception from the handle conversion escapes to the native
-    /// caller.
-    /// </summary>
     public static int btp_IsAssignable(nint arg_0) {
-      {
-        if (!((GenericMarshaler.ToNotNullInstance(arg_0)) is global::Aspose.Html.Dom.Text)) {
-          return unchecked((int)0);
+      try {
+        {
+          if (!((GenericMarshaler.ToNotNullInstance(arg_0)) is global::Aspose.Html.Dom.Text)) {
+            return unchecked((int)0);
+          }
+          return unchecked((int)1);
         }
-        return unchecked((int)1);
+      } catch (PyInterruptContextException)
+      {
+        return unchecked((int)-1);
+      } catch (System.Exception e)
+      {
+        ExchangeHost.ReportException(e);
+        return unchecked((int)-1);
       }
     }
 

@@ -324,21 +324,32 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom
         }
 
         /// <summary>
-        /// There is no try/catch here, so any exception from ToNotNullInstance reaches the native
-        /// caller unhandled. The only return values are 1 (assignable) and 0.
+        /// The return values are 1 (assignable), 0, and -1 on failure.
         /// </summary>
         [UnmanagedCallersOnly(
             EntryPoint =
                 "TypeInfo_TypeInfo_IsAssignableTo_DERIVED_TYPE_BD1B57B5")]
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(input: arg_0) is
-                    ThisLib::Dom.TypeInfo))
+            try
             {
-                return 0;
-            }
+                if (!(GenericMarshaler.ToNotNullInstance(input: arg_0) is
+                        ThisLib::Dom.TypeInfo))
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e_)
+            {
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
+                return -1;
+            }
         }
 
         /// <summary>

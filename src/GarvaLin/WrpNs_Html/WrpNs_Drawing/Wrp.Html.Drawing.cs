@@ -64,8 +64,13 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Drawing
 
     public static int btp_IsAssignable(PyObjHandle arg_0)
     {
-      if (GenericMarshaler.ToNotNullInstance(arg_0) as Angle == null) return 0;
-      return 1;
+      try
+      {
+        if (GenericMarshaler.ToNotNullInstance(arg_0) as Angle == null) return 0;
+        return 1;
+      }
+      catch (PyInterruptContextException) { return -1; }
+      catch (AsposeException ex) { ExchangeHost.ReportException(ex); return -1; }
     }
 
     public static unsafe int btp_ReInterpretObj(PyObjHandle arg_0, void** argOut_1)
@@ -137,8 +142,13 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Drawing
 
     public static int btp_IsAssignable(PyObjHandle arg_0)
     {
-      if (GenericMarshaler.ToNotNullInstance(arg_0) is BrushType == false) return 0;
-      return 1;
+      try
+      {
+        if (GenericMarshaler.ToNotNullInstance(arg_0) is BrushType == false) return 0;
+        return 1;
+      }
+      catch (PyInterruptContextException) { return -1; }
+      catch (AsposeException ex) { ExchangeHost.ReportException(ex); return -1; }
     }
 
     public static unsafe int btp_ReInterpretObj(PyObjHandle arg_0, int* argOut_1)
@@ -233,8 +243,13 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Drawing
 
     public static int btp_IsAssignable(PyObjHandle arg_0)
     {
-      if (GenericMarshaler.ToNotNullInstance(arg_0) is ColorModel == false) return 0;
-      return 1;
+      try
+      {
+        if (GenericMarshaler.ToNotNullInstance(arg_0) is ColorModel == false) return 0;
+        return 1;
+      }
+      catch (PyInterruptContextException) { return -1; }
+      catch (AsposeException ex) { ExchangeHost.ReportException(ex); return -1; }
     }
 
     public static unsafe int btp_ReInterpretObj(PyObjHandle arg_0, int* argOut_1)

@@ -1068,14 +1068,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Drawing
         }
 
         /// <summary>
-        /// Type test with no try/catch, so an exception from ToNotNullInstance is not turned into a
-        /// return value here. Returns 1 only when the instance is the color type, and 0 otherwise.
+        /// Returns 1 only when the instance is the color type, and 0 otherwise.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            var value = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-            if (value is not Aspose.Html.Drawing.Color) return 0;
-            return 1;
+            try
+            {
+                var value = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+                if (value is not Aspose.Html.Drawing.Color) return 0;
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

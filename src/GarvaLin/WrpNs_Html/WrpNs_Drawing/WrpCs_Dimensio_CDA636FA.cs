@@ -50,13 +50,15 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Drawing
 		}
 		[UnmanagedCallersOnly(EntryPoint ="WrpCs_Dimensio_CDA636FA_btp_IsAssignable")]
 		public static int btp_IsAssignable(IntPtr arg_0) {
-			// Called outside any try block, so an exception here is not reported through
-			// ExchangeHost.
-			var argCastNn_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-			if (!(argCastNn_0 is global::Aspose.Html.Drawing.Dimension)) {
-				return 0;
+			try {
+				var argCastNn_0 = GenericMarshaler.ToNotNullInstance(arg_0);
+				if (!(argCastNn_0 is global::Aspose.Html.Drawing.Dimension)) {
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (PyInterruptContextException) { return -1; }
+			catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
 		}
 		[UnmanagedCallersOnly(EntryPoint ="WrpCs_Dimensio_CDA636FA_btp_ReInterpretObj")]
 		public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1) {

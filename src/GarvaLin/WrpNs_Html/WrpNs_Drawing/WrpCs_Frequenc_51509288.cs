@@ -48,12 +48,15 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Drawing
 		}
 		[UnmanagedCallersOnly(EntryPoint ="WrpCs_Frequenc_51509288_btp_IsAssignable")]
 		public static int btp_IsAssignable(IntPtr arg_0) {
-			// No try block surrounds this check, so marshaling exceptions escape unreported.
-			var argCastNn_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-			if (!(argCastNn_0 is global::Aspose.Html.Drawing.Frequency)) {
-				return 0;
+			try {
+				var argCastNn_0 = GenericMarshaler.ToNotNullInstance(arg_0);
+				if (!(argCastNn_0 is global::Aspose.Html.Drawing.Frequency)) {
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (PyInterruptContextException) { return -1; }
+			catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
 		}
 		[UnmanagedCallersOnly(EntryPoint ="WrpCs_Frequenc_51509288_btp_ReInterpretObj")]
 		public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1) {

@@ -59,12 +59,14 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Drawing
 		}
 		[UnmanagedCallersOnly(EntryPoint ="WrpCs_IBrush_0AAD19A2_btp_IsAssignable")]
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0) {
-			// Runs without a try block; any exception from unwrapping the variant is not reported
-			// to the host.
-			if (!((GenericMarshaler.ToVarNotNullInstance(arg_0)) is global::Aspose.Html.Drawing.IBrush)) {
-				return 0;
+			try {
+				if (!((GenericMarshaler.ToVarNotNullInstance(arg_0)) is global::Aspose.Html.Drawing.IBrush)) {
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (PyInterruptContextException) { return -1; }
+			catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
 		}
 		[UnmanagedCallersOnly(EntryPoint ="WrpCs_IBrush_0AAD19A2_btp_TypeOf")]
 		public static unsafe int btp_TypeOf(void** argOut_0) {

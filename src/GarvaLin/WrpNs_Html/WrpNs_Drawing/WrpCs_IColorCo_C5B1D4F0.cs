@@ -108,11 +108,14 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Drawing
 		}
 		[UnmanagedCallersOnly(EntryPoint ="WrpCs_IColorCo_C5B1D4F0_btp_IsAssignable")]
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0) {
-			// No exception handling here, unlike the other entry points.
-			if (!((GenericMarshaler.ToVarNotNullInstance(arg_0)) is global::Aspose.Html.Drawing.IColorComponents)) {
-				return 0;
+			try {
+				if (!((GenericMarshaler.ToVarNotNullInstance(arg_0)) is global::Aspose.Html.Drawing.IColorComponents)) {
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (PyInterruptContextException) { return -1; }
+			catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
 		}
 		[UnmanagedCallersOnly(EntryPoint ="WrpCs_IColorCo_C5B1D4F0_btp_TypeOf")]
 		public static unsafe int btp_TypeOf(void** argOut_0) {

@@ -124,11 +124,14 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Drawing
 		}
 		[UnmanagedCallersOnly(EntryPoint ="WrpCs_IDrawing_480BBA52_btp_IsAssignable")]
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0) {
-			// The check runs without error handling.
-			if (!((GenericMarshaler.ToVarNotNullInstance(arg_0)) is global::Aspose.Html.Drawing.IDrawingFactory)) {
-				return 0;
+			try {
+				if (!((GenericMarshaler.ToVarNotNullInstance(arg_0)) is global::Aspose.Html.Drawing.IDrawingFactory)) {
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (PyInterruptContextException) { return -1; }
+			catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
 		}
 		[UnmanagedCallersOnly(EntryPoint ="WrpCs_IDrawing_480BBA52_btp_TypeOf")]
 		public static unsafe int btp_TypeOf(void** argOut_0) {

@@ -136,11 +136,23 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Drawing
 
         public static unsafe int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg* arg_0)
         {
-            // Every value that is not a brush maps to 0, including one the marshaler unwraps to a
-            // different type.
-            if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Html.Drawing.ILinearGradientBrush))
-                return 0;
-            return 1;
+            try
+            {
+                // Every value that is not a brush maps to 0, including one the marshaler unwraps to a
+                // different type.
+                if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Html.Drawing.ILinearGradientBrush))
+                    return 0;
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)

@@ -620,10 +620,22 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Drawing
 
         public static unsafe int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg* arg_0)
         {
-            // The value counts only when its runtime type implements IMatrix.
-            if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Html.Drawing.IMatrix))
-                return 0;
-            return 1;
+            try
+            {
+                // The value counts only when its runtime type implements IMatrix.
+                if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Html.Drawing.IMatrix))
+                    return 0;
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -174,13 +174,22 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Drawing
             }
         }
 
-        /// <summary>
-        /// Has no exception handler, unlike the other entry points in this class.
-        /// </summary>
         [System.Runtime.InteropServices.UnmanagedCallersOnly()]
         public static unsafe int btp_IsAssignable(global::Aspose.WrpGen.Interop.VariantArg* arg_0)
         {
-            return global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Html.Drawing.ITextureBrush ? 1 : 0;
+            try
+            {
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Html.Drawing.ITextureBrush ? 1 : 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -308,16 +308,24 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Drawing
 			}
 		}
 
-		/// <summary>
-		/// This method has no try/catch, so an exception from ToNotNullInstance is not caught here.
-		/// </summary>
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			if(!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose . Html . Drawing . Margin))
-			{
-				return 0;
+			try {
+				if(!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose . Html . Drawing . Margin))
+				{
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>

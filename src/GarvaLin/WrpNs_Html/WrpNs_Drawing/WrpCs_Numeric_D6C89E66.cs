@@ -154,17 +154,24 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Drawing
 			}
 		}
 
-		/// <summary>
-		/// This method is not wrapped in try/catch, so exceptions from the marshaler are not caught
-		/// here.
-		/// </summary>
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			if(!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose . Html . Drawing . Numeric))
-			{
-				return 0;
+			try {
+				if(!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose . Html . Drawing . Numeric))
+				{
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		public static int btp_ReInterpretObj(nint arg_0, void** argOut_1)

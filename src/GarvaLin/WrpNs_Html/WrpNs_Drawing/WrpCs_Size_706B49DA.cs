@@ -284,10 +284,6 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Drawing
             }
         }
 
-        /// <summary>
-        /// No try block here, so an exception from ToNotNullInstance would escape the unmanaged
-        /// boundary and end the process.
-        /// </summary>
         [UnmanagedCallersOnly]
         public static
         int
@@ -295,12 +291,23 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Drawing
         IntPtr arg_0
         )
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is not Aspose.Html.Drawing.Size)
+            try
             {
-                return 0;
-            }
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is not Aspose.Html.Drawing.Size)
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex_) {
+                ExchangeHost.ReportException(ex_);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -84,12 +84,23 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Drawing
         IntPtr arg_0
         )
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is not Aspose.Html.Drawing.SpreadMode)
+            try
             {
-                return 0;
-            }
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is not Aspose.Html.Drawing.SpreadMode)
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex_) {
+                ExchangeHost.ReportException(ex_);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -81,10 +81,6 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Drawing
             }
         }
 
-        /// <summary>
-        /// No try block, so an exception from ToNotNullInstance would escape the unmanaged
-        /// boundary.
-        /// </summary>
         [UnmanagedCallersOnly]
         public static
         int
@@ -92,12 +88,23 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Drawing
         IntPtr arg_0
         )
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is not Aspose.Html.Drawing.Time)
+            try
             {
-                return 0;
-            }
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is not Aspose.Html.Drawing.Time)
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex_) {
+                ExchangeHost.ReportException(ex_);
+                return -1;
+            }
         }
 
         /// <summary>

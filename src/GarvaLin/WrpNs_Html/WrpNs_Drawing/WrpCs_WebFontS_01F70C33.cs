@@ -135,19 +135,27 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Drawing
             }
         }
 
-        /// <summary>
-        /// There is no try/catch here, so an exception from ToNotNullInstance propagates
-        /// unreported.
-        /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Drawing.WebFontStyle))
+            try
             {
-                return 0;
-            }
 
-            return 1;
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Drawing.WebFontStyle))
+                {
+                    return 0;
+                }
+
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception E)
+            {
+                ExchangeHost.ReportException(E);
+                return -1;
+            }
         }
 
         /// <summary>

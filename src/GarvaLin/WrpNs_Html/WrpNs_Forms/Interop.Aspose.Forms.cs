@@ -215,17 +215,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Forms
             }
         }
 
-        /// <summary>
-        /// Has no try block, so any exception from the not-null conversion propagates.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
+            try
             {
-                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Forms.ButtonElement))
                 {
-                    return 0;
+                    if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Forms.ButtonElement))
+                    {
+                        return 0;
+                    }
+                    return 1;
                 }
-                return 1;
+            }
+            catch (PyInterruptContextException x0)
+            {
+                return -1;
+            }
+            catch (Exception x1)
+            {
+                ExchangeHost.ReportException(x1);
+                return -1;
             }
         }
 
@@ -330,12 +339,24 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Forms
 
         public static int btp_IsAssignable(nint arg_0)
         {
+            try
             {
-                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Forms.ButtonType))
                 {
-                    return 0;
+                    if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Forms.ButtonType))
+                    {
+                        return 0;
+                    }
+                    return 1;
                 }
-                return 1;
+            }
+            catch (PyInterruptContextException x0)
+            {
+                return -1;
+            }
+            catch (Exception x1)
+            {
+                ExchangeHost.ReportException(x1);
+                return -1;
             }
         }
 
@@ -535,17 +556,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Forms
             }
         }
 
-        /// <summary>
-        /// Has no exception handling, so any throw from the conversion reaches the caller.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
+            try
             {
-                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Forms.DataListElement))
                 {
-                    return 0;
+                    if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Forms.DataListElement))
+                    {
+                        return 0;
+                    }
+                    return 1;
                 }
-                return 1;
+            }
+            catch (PyInterruptContextException x0)
+            {
+                return -1;
+            }
+            catch (Exception x1)
+            {
+                ExchangeHost.ReportException(x1);
+                return -1;
             }
         }
 

@@ -128,10 +128,13 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Forms
 
     public static int btp_IsAssignable(PyObjHandle arg_0)
     {
-      // Unlike the cast methods, this has no try block, so any exception from ToNotNullInstance
-      // reaches the caller.
-      if (GenericMarshaler.ToNotNullInstance(arg_0) as TextAreaElement == null) return 0;
-      return 1;
+      try
+      {
+        if (GenericMarshaler.ToNotNullInstance(arg_0) as TextAreaElement == null) return 0;
+        return 1;
+      }
+      catch (PyInterruptContextException) { return -1; }
+      catch (AsposeException ex) { ExchangeHost.ReportException(ex); return -1; }
     }
 
     public static unsafe int btp_ReInterpretObj(PyObjHandle arg_0, void** argOut_1)

@@ -69,13 +69,22 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Forms
                 return -1;
             }
         }
-        /// <summary>
-        /// Has no exception handling, unlike its neighbours.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            object obj = A.GenericMarshaler.ToNotNullInstance(arg_0);
-            return obj is FormElementType ? 1 : 0;
+            try
+            {
+                object obj = A.GenericMarshaler.ToNotNullInstance(arg_0);
+                return obj is FormElementType ? 1 : 0;
+            }
+            catch (A.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception p_ex)
+            {
+                A.ExchangeHost.ReportException(p_ex);
+                return -1;
+            }
         }
         /// <summary>
         /// The unbox cast throws for any other boxed type, which gives 0 after reporting.

@@ -212,14 +212,22 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Forms
                 return -1;
             }
         }
-        /// <summary>
-        /// A null or invalid handle goes through ToNotNullInstance with nothing here to catch what
-        /// it throws.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            object obj = A.GenericMarshaler.ToNotNullInstance(arg_0);
-            return obj is FormElement ? 1 : 0;
+            try
+            {
+                object obj = A.GenericMarshaler.ToNotNullInstance(arg_0);
+                return obj is FormElement ? 1 : 0;
+            }
+            catch (A.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception p_ex)
+            {
+                A.ExchangeHost.ReportException(p_ex);
+                return -1;
+            }
         }
         /// <summary>
         /// A handle of another type throws on the cast; this is reported and returns 0.

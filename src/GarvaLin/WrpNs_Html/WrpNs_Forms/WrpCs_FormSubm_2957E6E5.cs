@@ -298,13 +298,22 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Forms
                 return -1;
             }
         }
-        /// <summary>
-        /// Exceptions from this method are not caught here.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            object obj = A.GenericMarshaler.ToNotNullInstance(arg_0);
-            return obj is FormSubmitter ? 1 : 0;
+            try
+            {
+                object obj = A.GenericMarshaler.ToNotNullInstance(arg_0);
+                return obj is FormSubmitter ? 1 : 0;
+            }
+            catch (A.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception p_ex)
+            {
+                A.ExchangeHost.ReportException(p_ex);
+                return -1;
+            }
         }
         /// <summary>
         /// Returns 1 on success and 0 on failure. A handle of another type makes the cast throw,

@@ -64,19 +64,27 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Forms
       }
     }
 
-    /// <summary>
-    /// This method has no try block, so any exception from ToNotNullInstance propagates to the
-    /// native caller.
-    /// </summary>
     public unsafe static int btp_IsAssignable (nint arg_0)
     {
-      if ( !( GenericMarshaler.ToNotNullInstance(arg_0) is InputElementType ) )
+      try
       {
-        return 0;
+        if ( !( GenericMarshaler.ToNotNullInstance(arg_0) is InputElementType ) )
+        {
+          return 0;
+        }
+        else
+        {
+          return 1;
+        }
       }
-      else
+      catch ( PyInterruptContextException x_exChk )
       {
-        return 1;
+        return -1;
+      }
+      catch ( Exception ex )
+      {
+        ExchangeHost.ReportException (ex);
+        return -1;
       }
     }
 

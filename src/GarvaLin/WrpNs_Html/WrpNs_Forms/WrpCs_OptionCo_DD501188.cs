@@ -152,20 +152,28 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Forms
       }
     }
 
-    /// <summary>
-    /// This method has no try block, so any exception from ToNotNullInstance propagates to the
-    /// native caller.
-    /// </summary>
     public unsafe static int btp_IsAssignable (nint arg_0)
     {
-      var x_check = GenericMarshaler.ToNotNullInstance(arg_0) as OptionCollection;
-      if ( x_check == null )
+      try
       {
-        return 0;
+        var x_check = GenericMarshaler.ToNotNullInstance(arg_0) as OptionCollection;
+        if ( x_check == null )
+        {
+          return 0;
+        }
+        else
+        {
+          return 1;
+        }
       }
-      else
+      catch ( PyInterruptContextException x_exChk )
       {
-        return 1;
+        return -1;
+      }
+      catch ( Exception ex )
+      {
+        ExchangeHost.ReportException (ex);
+        return -1;
       }
     }
 

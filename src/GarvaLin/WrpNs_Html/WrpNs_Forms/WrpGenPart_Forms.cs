@@ -175,13 +175,16 @@ public static class WrpCs_OptionEl_4D70CE9D {
 			return -1;
 		}
 	}
-	/// <summary>
-	/// No try block, so any exception from ToNotNullInstance reaches the native caller directly
-	/// instead of going through ExchangeHost.ReportException.
-	/// </summary>
 	public static int btp_IsAssignable(IntPtr arg_0) {
-		if (GenericMarshaler.ToNotNullInstance(arg_0) is OptionElement) return 1;
-		return 0;
+		try {
+			if (GenericMarshaler.ToNotNullInstance(arg_0) is OptionElement) return 1;
+			return 0;
+		} catch (PyInterruptContextException) {
+			return -1;
+		} catch (Exception ex) {
+			ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 	/// <summary>
 	/// The cast on the next line throws for a handle of another type; that failure is reported and
@@ -395,13 +398,16 @@ public static class WrpCs_SelectEl_E6F33D98 {
 			return -1;
 		}
 	}
-	/// <summary>
-	/// This call is not wrapped in a try block, so exceptions from the handle lookup are not
-	/// reported to the host.
-	/// </summary>
 	public static int btp_IsAssignable(IntPtr arg_0) {
-		if (GenericMarshaler.ToNotNullInstance(arg_0) is SelectElement) return 1;
-		return 0;
+		try {
+			if (GenericMarshaler.ToNotNullInstance(arg_0) is SelectElement) return 1;
+			return 0;
+		} catch (PyInterruptContextException) {
+			return -1;
+		} catch (Exception ex) {
+			ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 	public unsafe static int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1) {
 		try {
@@ -515,12 +521,16 @@ public static class WrpCs_Submissi_F91FF816 {
 			return -1;
 		}
 	}
-	/// <summary>
-	/// There is no exception handling here, as in the other btp_IsAssignable entry points.
-	/// </summary>
 	public static int btp_IsAssignable(IntPtr arg_0) {
-		if (GenericMarshaler.ToNotNullInstance(arg_0) is SubmissionResult) return 1;
-		return 0;
+		try {
+			if (GenericMarshaler.ToNotNullInstance(arg_0) is SubmissionResult) return 1;
+			return 0;
+		} catch (PyInterruptContextException) {
+			return -1;
+		} catch (Exception ex) {
+			ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 	public unsafe static int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1) {
 		try {

@@ -284,13 +284,22 @@ namespace GarvaLin.WrpNs_Html.WrpNs_IO
             }
         }
         
-        /// <summary>
-        /// No try block; conversion exceptions are not reported to the host.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            object objRef = GenericMarshaler.ToNotNullInstance(arg_0);
-            return (objRef is Aspose.Html.IO.FileCreateStreamProvider) ? 1 : 0;
+            try
+            {
+                object objRef = GenericMarshaler.ToNotNullInstance(arg_0);
+                return (objRef is Aspose.Html.IO.FileCreateStreamProvider) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
         
         /// <summary>

@@ -143,13 +143,22 @@ namespace GarvaLin.WrpNs_Html.WrpNs_IO
             }
         }
         
-        /// <summary>
-        /// No try block; exceptions from the conversion are not reported to the host.
-        /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            object objRef = GenericMarshaler.ToVarNotNullInstance(arg_0);
-            return (objRef is Aspose.Html.IO.ICreateStreamProvider) ? 1 : 0;
+            try
+            {
+                object objRef = GenericMarshaler.ToVarNotNullInstance(arg_0);
+                return (objRef is Aspose.Html.IO.ICreateStreamProvider) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
         
         /// <summary>

@@ -146,13 +146,22 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Loading
             }
         }
         
-        /// <summary>
-        /// Not guarded by try; any conversion exception escapes to the caller.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            object objRef = GenericMarshaler.ToNotNullInstance(arg_0);
-            return (objRef is Aspose.Html.Loading.TemplateLoadOptions) ? 1 : 0;
+            try
+            {
+                object objRef = GenericMarshaler.ToNotNullInstance(arg_0);
+                return (objRef is Aspose.Html.Loading.TemplateLoadOptions) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
         
         /// <summary>

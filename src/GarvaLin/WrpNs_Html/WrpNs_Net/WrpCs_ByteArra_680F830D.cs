@@ -92,17 +92,29 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Net
             }
         }
         /// <summary>
-        /// There is no try block, so exceptions escape unreported. The `|| false` has no effect.
+        /// The `|| false` has no effect.
         /// </summary>
         public static Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            if ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)) is global::Aspose.Html.Net.ByteArrayContent  || false)
+            try
             {
-                return 1;
+                if ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)) is global::Aspose.Html.Net.ByteArrayContent  || false)
+                {
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
             }
-            else
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return 0;
+                return -1;
+            }
+            catch (global::System.Exception ____exp)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(____exp);
+                return -1;
             }
         }
         /// <summary>

@@ -115,19 +115,27 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Net
                 return -1;
             }
         }
-        /// <summary>
-        /// No try block, so any exception from ToNotNullInstance propagates to the caller instead
-        /// of being reported.
-        /// </summary>
         public static Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            if ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)) is global::Aspose.Html.Net.ContentHeaders  || false)
+            try
             {
-                return 1;
+                if ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)) is global::Aspose.Html.Net.ContentHeaders  || false)
+                {
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
             }
-            else
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return 0;
+                return -1;
+            }
+            catch (global::System.Exception ____exp)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(____exp);
+                return -1;
             }
         }
         /// <summary>

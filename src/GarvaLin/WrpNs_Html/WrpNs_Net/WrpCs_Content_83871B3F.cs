@@ -161,14 +161,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Net
         }
         public static Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            // No try block; exceptions from ToNotNullInstance propagate to the caller unreported.
-            if ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)) is global::Aspose.Html.Net.Content  || false)
+            try
             {
-                return 1;
+                if ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)) is global::Aspose.Html.Net.Content  || false)
+                {
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
             }
-            else
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return 0;
+                return -1;
+            }
+            catch (global::System.Exception ____exp)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(____exp);
+                return -1;
             }
         }
         public unsafe static Int32 btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

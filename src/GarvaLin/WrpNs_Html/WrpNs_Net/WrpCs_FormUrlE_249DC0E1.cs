@@ -73,15 +73,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Net
         }
         public static Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            // Has no exception handling, so failures escape to the caller. The `|| false` does not
-            // affect the result.
-            if ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)) is global::Aspose.Html.Net.FormUrlEncodedContent  || false)
+            try
             {
-                return 1;
+                // The `|| false` does not affect the result.
+                if ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)) is global::Aspose.Html.Net.FormUrlEncodedContent  || false)
+                {
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
             }
-            else
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return 0;
+                return -1;
+            }
+            catch (global::System.Exception ____exp)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(____exp);
+                return -1;
             }
         }
         public unsafe static Int32 btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

@@ -273,19 +273,27 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Net
             #endregion
         }
 
-        /// <summary>
-        /// This has no try block, so any exception from ToNotNullInstance, including a null handle,
-        /// propagates to the caller rather than being reported.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) as HttpMethod == null)
+            try
             {
-                // type cannot be handled
-                return 0;
+                if (GenericMarshaler.ToNotNullInstance(arg_0) as HttpMethod == null)
+                {
+                    // type cannot be handled
+                    return 0;
+                }
+                // argument is of expected type
+                return 1;
             }
-            // argument is of expected type
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

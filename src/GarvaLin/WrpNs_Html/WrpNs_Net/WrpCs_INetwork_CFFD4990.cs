@@ -212,18 +212,27 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Net
             #endregion
         }
 
-        /// <summary>
-        /// A null variant propagates as an exception, because there is no try block.
-        /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            if (GenericMarshaler.ToVarNotNullInstance(arg_0) as INetworkOperationContext == null)
+            try
             {
-                // type cannot be handled
-                return 0;
+                if (GenericMarshaler.ToVarNotNullInstance(arg_0) as INetworkOperationContext == null)
+                {
+                    // type cannot be handled
+                    return 0;
+                }
+                // argument is of expected type
+                return 1;
             }
-            // argument is of expected type
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)

@@ -143,18 +143,27 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Net
             #endregion
         }
 
-        /// <summary>
-        /// A null handle throws out of this method unhandled, because there is no try block.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) as MessageFilter == null)
+            try
             {
-                // type cannot be handled
-                return 0;
+                if (GenericMarshaler.ToNotNullInstance(arg_0) as MessageFilter == null)
+                {
+                    // type cannot be handled
+                    return 0;
+                }
+                // argument is of expected type
+                return 1;
             }
-            // argument is of expected type
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -140,18 +140,27 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Net
             #endregion
         }
 
-        /// <summary>
-        /// A null handle throws straight to the caller, because there is no try block.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) as MessageHandlerCollection == null)
+            try
             {
-                // type cannot be handled
-                return 0;
+                if (GenericMarshaler.ToNotNullInstance(arg_0) as MessageHandlerCollection == null)
+                {
+                    // type cannot be handled
+                    return 0;
+                }
+                // argument is of expected type
+                return 1;
             }
-            // argument is of expected type
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -183,14 +183,24 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Net
         
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // This check has no try block, so an exception thrown while reading the handle is not
-            // caught here.
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is MultipartFormDataContent))
+            try
             {
-                return 0;
-            }
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is MultipartFormDataContent))
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         
         /// <summary>

@@ -164,13 +164,24 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Net
         
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // There is no exception handling here, unlike the other entry points.
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is MultipartContent))
+            try
             {
-                return 0;
-            }
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is MultipartContent))
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         
         /// <summary>

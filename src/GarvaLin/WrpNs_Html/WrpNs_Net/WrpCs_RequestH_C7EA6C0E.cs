@@ -104,14 +104,24 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Net
         
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // This runs outside a try block, so an exception thrown while reading the handle is
-            // not caught.
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is RequestHeaders))
+            try
             {
-                return 0;
-            }
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is RequestHeaders))
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         
         /// <summary>

@@ -326,13 +326,24 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Net
         
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // This has no try block, unlike the other entry points.
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is RequestMessage))
+            try
             {
-                return 0;
-            }
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is RequestMessage))
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         
         /// <summary>

@@ -222,18 +222,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Net
                 return -1;
             }
         }
-        /// <summary>
-        /// No try block here, so an exception from ToNotNullInstance escapes directly to the
-        /// caller.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            
-            if(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Net.ResponseMessage)
+            try
             {
-                return 1;
+            
+                if(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Net.ResponseMessage)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException ex) 
+            {
+                return -1;
+            }
+            catch (Exception ex) 
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// Uses a hard cast, so a handle of the wrong type throws and yields 0. The result codes

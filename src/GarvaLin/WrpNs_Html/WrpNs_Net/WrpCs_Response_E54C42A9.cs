@@ -109,17 +109,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Net
                 return -1;
             }
         }
-        /// <summary>
-        /// Unguarded, so exceptions from the marshaler propagate to the caller.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            
-            if(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Net.ResponseHeaders)
+            try
             {
-                return 1;
+            
+                if(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Net.ResponseHeaders)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException ex) 
+            {
+                return -1;
+            }
+            catch (Exception ex) 
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// The hard cast throws on a mismatch, and 0 is returned after the exception is reported.

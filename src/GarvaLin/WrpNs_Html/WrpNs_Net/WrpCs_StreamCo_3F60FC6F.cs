@@ -88,17 +88,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Net
                 return -1;
             }
         }
-        /// <summary>
-        /// No exception handling: failures propagate to the caller.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            
-            if(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Net.StreamContent)
+            try
             {
-                return 1;
+            
+                if(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Net.StreamContent)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException ex) 
+            {
+                return -1;
+            }
+            catch (Exception ex) 
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// A mismatched type throws inside the try block, so the caller receives 0.

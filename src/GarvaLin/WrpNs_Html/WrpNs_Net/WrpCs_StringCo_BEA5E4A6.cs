@@ -134,17 +134,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Net
                 return -1;
             }
         }
-        /// <summary>
-        /// Unguarded, so marshaler exceptions reach the caller directly.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            
-            if(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Net.StringContent)
+            try
             {
-                return 1;
+            
+                if(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Net.StringContent)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException ex) 
+            {
+                return -1;
+            }
+            catch (Exception ex) 
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// The hard cast means a wrong type yields 0 after the exception is reported.

@@ -107,17 +107,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Net
                 return -1;
             }
         }
-        /// <summary>
-        /// No try block, so exceptions propagate to the caller.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            
-            if(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Net.UrlResolver)
+            try
             {
-                return 1;
+            
+                if(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Net.UrlResolver)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException ex) 
+            {
+                return -1;
+            }
+            catch (Exception ex) 
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// A wrong type throws, and 0 is returned after the exception is reported.

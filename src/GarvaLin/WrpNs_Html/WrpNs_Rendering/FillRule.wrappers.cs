@@ -83,19 +83,27 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering
             }
         }
 
-        /// <summary>
-        /// Has no try block, so an exception raised by the handle lookup reaches the caller instead
-        /// of being reported.
-        /// </summary>
         [global::System.Security.SecurityCritical]
         
         
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            global::System.IntPtr ih_0; ih_0 = arg_0;
-            if (!(GenericMarshaler.ToNotNullInstance(ih_0) is global::Aspose.Html.Rendering.FillRule)) return BaseCore.FALSE;
-            return (int)BaseCore.TRUE;
+            try
+            {
+                global::System.IntPtr ih_0; ih_0 = arg_0;
+                if (!(GenericMarshaler.ToNotNullInstance(ih_0) is global::Aspose.Html.Rendering.FillRule)) return BaseCore.FALSE;
+                return (int)BaseCore.TRUE;
+            }
+            catch (PyInterruptContextException var_e0)
+            {
+                return -1;
+            }
+            catch (System.Exception var_e)
+            {
+                ExchangeHost.ReportException(var_e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -63,16 +63,22 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering
             }
         }
         
-        /// <summary>
-        /// No try block, so an exception thrown while resolving the handle is not caught here.
-        /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is AtPagePriority intTypedVal)
-            {
-                return 1;
+            try {
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is AtPagePriority intTypedVal)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException) {
+            return -1;
+            }
+            catch (System.Exception wrp_ex) {
+            ExchangeHost.ReportException(wrp_ex);
+                return -1;
+            }
         }
         
         /// <summary>

@@ -62,16 +62,22 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering
             }
         }
         
-        /// <summary>
-        /// Not wrapped in a try block, so exceptions reach the caller.
-        /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is Device intTypedVal)
-            {
-                return 1;
+            try {
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is Device intTypedVal)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException) {
+            return -1;
+            }
+            catch (System.Exception wrp_ex) {
+            ExchangeHost.ReportException(wrp_ex);
+                return -1;
+            }
         }
         
         /// <summary>

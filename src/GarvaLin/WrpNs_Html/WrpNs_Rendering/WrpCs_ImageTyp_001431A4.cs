@@ -67,17 +67,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering
             return 0;
         }
 
-        /// <summary>
-        /// No try block here, so any failure in unwrapping the handle escapes to the caller instead
-        /// of being reported.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            var arg0 = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (!(arg0 is ImageType
-                        ))
-                return 0;
-            return 1;
+            try
+            {
+                var arg0 = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (!(arg0 is ImageType
+                            ))
+                    return 0;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

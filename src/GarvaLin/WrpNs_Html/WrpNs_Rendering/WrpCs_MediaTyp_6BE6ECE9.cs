@@ -60,14 +60,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering
 
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            // Only a boxed MediaType matches. A plain int handle returns 0 even when its value
-            // equals a defined member.
-            if (!(global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Rendering.MediaType))
+            try
             {
-                return 0;
-            }
+                // Only a boxed MediaType matches. A plain int handle returns 0 even when its value
+                // equals a defined member.
+                if (!(global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Rendering.MediaType))
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -220,15 +220,23 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering
             }
         }
 
-        /// <summary>
-        /// Has no try block, so an exception from unwrapping a null or invalid handle is not
-        /// reported here and escapes to the caller.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Rendering.MhtmlAttachmentInfo))
-                return 0;
-            return 1;
+            try
+            {
+                if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Rendering.MhtmlAttachmentInfo))
+                    return 0;
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

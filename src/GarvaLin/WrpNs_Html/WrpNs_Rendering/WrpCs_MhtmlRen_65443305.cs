@@ -242,15 +242,23 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering
             }
         }
 
-        /// <summary>
-        /// Exceptions are not caught here, unlike the other exports, so a bad handle propagates to
-        /// the caller.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Rendering.MhtmlRenderingOptions))
-                return 0;
-            return 1;
+            try
+            {
+                if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Rendering.MhtmlRenderingOptions))
+                    return 0;
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

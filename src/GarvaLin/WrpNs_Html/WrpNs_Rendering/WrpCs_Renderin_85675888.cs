@@ -251,13 +251,22 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering
             }
         }
 
-        /// <summary>
-        /// Not wrapped in try/catch.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is RenderingOptions)) return 0;
-            return 1;
+            try
+            {
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is RenderingOptions)) return 0;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

@@ -67,9 +67,20 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // Not wrapped in try/catch.
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is StrokeLineJoin)) return 0;
-            return 1;
+            try
+            {
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is StrokeLineJoin)) return 0;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

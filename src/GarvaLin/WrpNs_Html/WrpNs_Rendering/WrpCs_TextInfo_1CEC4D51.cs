@@ -94,14 +94,23 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering
             }
         }
         
-        /// <summary>
-        /// Exceptions while resolving the handle are not caught here.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if(!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Rendering.TextInfo))
-                return 0;
-            return 1;
+            try
+            {
+                if(!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Rendering.TextInfo))
+                    return 0;
+                return 1;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
         
         /// <summary>

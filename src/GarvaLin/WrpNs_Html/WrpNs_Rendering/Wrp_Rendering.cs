@@ -440,9 +440,21 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return
-                GenericMarshaler.ToNotNullInstance(arg_0) is AsposeHtmlWrp.Rendering.MhtmlRenderer
-                ? 1 : 0;
+            try
+            {
+                return
+                    GenericMarshaler.ToNotNullInstance(arg_0) is AsposeHtmlWrp.Rendering.MhtmlRenderer
+                    ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception err)
+            {
+                ExchangeHost.ReportException(err);
+                return -1;
+            }
         }
         
         /// <summary>
@@ -555,7 +567,19 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is AsposeHtmlWrp.Rendering.PageLayoutOptions) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is AsposeHtmlWrp.Rendering.PageLayoutOptions) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception err)
+            {
+                ExchangeHost.ReportException(err);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -97,18 +97,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Saving
         }
 
 
-        /// <summary>
-        /// Exceptions are not caught here, so a null or invalid handle throws straight to the
-        /// caller.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            DocSaveOptions valueInst = GenericMarshaler.ToNotNullInstance(arg_0) as DocSaveOptions;
-            if ((object)valueInst == null)
+            try
             {
-                return 0;
+                DocSaveOptions valueInst = GenericMarshaler.ToNotNullInstance(arg_0) as DocSaveOptions;
+                if ((object)valueInst == null)
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
 

@@ -101,17 +101,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Saving {
             }
         }
 
-        /// <summary>
-        /// This method has no try block, unlike its siblings, so exceptions are not converted to a
-        /// sentinel value.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is ImageSaveOptions))
+            try
             {
-                return 0;
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is ImageSaveOptions))
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

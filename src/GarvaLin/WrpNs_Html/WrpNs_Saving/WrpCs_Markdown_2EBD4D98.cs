@@ -62,17 +62,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Saving {
             }
         }
 
-        /// <summary>
-        /// This method has no try block, so a failure while resolving the handle propagates to the
-        /// caller.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is MarkdownFormatter))
+            try
             {
-                return 0;
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is MarkdownFormatter))
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

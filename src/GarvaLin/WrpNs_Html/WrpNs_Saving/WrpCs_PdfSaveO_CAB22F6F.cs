@@ -116,13 +116,24 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Saving
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
         public static int btp_IsAssignable(nint arg_0)
         {
-            // There is no exception handling, unlike the other entry points in this class.
-            var instance = GenericMarshaler.ToNotNullInstance(arg_0) as PdfSaveOptions;
-            if (instance is null)
+            try
             {
-                return 0;
+                var instance = GenericMarshaler.ToNotNullInstance(arg_0) as PdfSaveOptions;
+                if (instance is null)
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception err)
+            {
+                ExchangeHost.ReportException(err);
+                return -1;
+            }
         }
         /// <summary>Reinterprets B# object as C# object (bool)</summary>
         /// <param name="arg_0">Wrapped .NET object</param>

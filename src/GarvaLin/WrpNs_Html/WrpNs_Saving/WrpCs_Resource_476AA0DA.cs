@@ -76,13 +76,24 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Saving
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
         public static int btp_IsAssignable(nint arg_0)
         {
-            // There is no try block, so a marshaler failure here goes unreported.
-            var assignable = GenericMarshaler.ToNotNullInstance(arg_0) is ResourceStatus;
-            if (!assignable)
+            try
             {
-                return 0;
+                var assignable = GenericMarshaler.ToNotNullInstance(arg_0) is ResourceStatus;
+                if (!assignable)
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception err)
+            {
+                ExchangeHost.ReportException(err);
+                return -1;
+            }
         }
         /// <summary>Reinterprets B# object as C# object (bool)</summary>
         /// <param name="arg_0">Wrapped .NET object</param>

@@ -379,13 +379,24 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Saving
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
         public static int btp_IsAssignable(nint arg_0)
         {
-            // There is no try block, so a marshaler failure here is not reported.
-            var instance = GenericMarshaler.ToNotNullInstance(arg_0) as Resource;
-            if (instance is null)
+            try
             {
-                return 0;
+                var instance = GenericMarshaler.ToNotNullInstance(arg_0) as Resource;
+                if (instance is null)
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception err)
+            {
+                ExchangeHost.ReportException(err);
+                return -1;
+            }
         }
         /// <summary>Reinterprets B# object as C# object (bool)</summary>
         /// <param name="arg_0">Wrapped .NET object</param>

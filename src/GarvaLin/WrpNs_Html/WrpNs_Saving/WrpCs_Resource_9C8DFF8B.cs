@@ -76,13 +76,24 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Saving
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
         public static int btp_IsAssignable(nint arg_0)
         {
-            // Any exception here escapes without being reported, because there is no try block.
-            var assignable = GenericMarshaler.ToNotNullInstance(arg_0) is ResourceHandling;
-            if (!assignable)
+            try
             {
-                return 0;
+                var assignable = GenericMarshaler.ToNotNullInstance(arg_0) is ResourceHandling;
+                if (!assignable)
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception err)
+            {
+                ExchangeHost.ReportException(err);
+                return -1;
+            }
         }
         /// <summary>Reinterprets B# object as C# object (bool)</summary>
         /// <param name="arg_0">Wrapped .NET object</param>

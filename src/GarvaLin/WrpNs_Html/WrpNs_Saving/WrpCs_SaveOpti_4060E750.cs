@@ -102,18 +102,27 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Saving
             return -1;
         }
         
-        /// <summary>
-        /// Not wrapped in try/catch, unlike the other helpers.
-        /// </summary>
         public static Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            var __inst=GenericMarshaler.ToNotNullInstance(arg_0);
-            var __tInst = __inst as Aspose.Html.Saving.SaveOptions;
-            if (__tInst!=null)
+            try
             {
-                return 1;
+                var __inst=GenericMarshaler.ToNotNullInstance(arg_0);
+                var __tInst = __inst as Aspose.Html.Saving.SaveOptions;
+                if (__tInst!=null)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __x)
+            {
+                ExchangeHost.ReportException(__x);
+            }
+            return -1;
         }
         
         public static unsafe Int32 btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

@@ -68,17 +68,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Saving
             return -1;
         }
         
-        /// <summary>
-        /// No try/catch, so exceptions propagate to the caller.
-        /// </summary>
         public static Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            var __inst=GenericMarshaler.ToNotNullInstance(arg_0);
-            if (__inst is Aspose.Html.Saving.UrlRestriction)
+            try
             {
-                return 1;
+                var __inst=GenericMarshaler.ToNotNullInstance(arg_0);
+                if (__inst is Aspose.Html.Saving.UrlRestriction)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __x)
+            {
+                ExchangeHost.ReportException(__x);
+            }
+            return -1;
         }
         
         public static unsafe Int32 btp_ReInterpretObj(IntPtr arg_0, Int32* argOut_1)

@@ -245,18 +245,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Services
         }
 
 
-        /// <summary>
-        /// No try block here, so whatever ToVarNotNullInstance throws, null included, reaches the
-        /// caller unhandled.
-        /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            IDeviceInformationService valueInst = GenericMarshaler.ToVarNotNullInstance(arg_0) as IDeviceInformationService;
-            if (valueInst == null)
+            try
             {
-                return 0;
+                IDeviceInformationService valueInst = GenericMarshaler.ToVarNotNullInstance(arg_0) as IDeviceInformationService;
+                if (valueInst == null)
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
 

@@ -144,17 +144,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Services
         }
 
 
-        /// <summary>
-        /// Errors from unwrapping are not caught here and go straight to the caller.
-        /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            INetworkService valueInst = GenericMarshaler.ToVarNotNullInstance(arg_0) as INetworkService;
-            if (valueInst == null)
+            try
             {
-                return 0;
+                INetworkService valueInst = GenericMarshaler.ToVarNotNullInstance(arg_0) as INetworkService;
+                if (valueInst == null)
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
 

@@ -117,17 +117,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Services
         }
 
 
-        /// <summary>
-        /// Exceptions from unwrapping are not caught here.
-        /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            IRuntimeService valueInst = GenericMarshaler.ToVarNotNullInstance(arg_0) as IRuntimeService;
-            if (valueInst == null)
+            try
             {
-                return 0;
+                IRuntimeService valueInst = GenericMarshaler.ToVarNotNullInstance(arg_0) as IRuntimeService;
+                if (valueInst == null)
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
 

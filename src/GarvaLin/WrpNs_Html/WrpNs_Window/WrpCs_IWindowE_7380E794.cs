@@ -67,11 +67,14 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Window
 		/// </remarks>
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
-			// This check has no try block, so any exception from the marshaler reaches the caller
-			// directly.
-			if (!((GenericMarshaler.ToVarNotNullInstance(arg_0)) is __PyInt_IWindowEventHandlers)) return 0;
+			try
+			{
+				if (!((GenericMarshaler.ToVarNotNullInstance(arg_0)) is __PyInt_IWindowEventHandlers)) return 0;
 
-			return 1;
+				return 1;
+			}
+			catch (PyInterruptContextException) { return -1; }
+			catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
 		}
 
 		/// <remarks>

@@ -130,11 +130,14 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Window
 		/// </remarks>
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
-			// No exception guard here; a failure from the marshaler propagates to the host
-			// boundary.
-			if (!((GenericMarshaler.ToVarNotNullInstance(arg_0)) is __PyInt_IWindowTimers)) return 0;
+			try
+			{
+				if (!((GenericMarshaler.ToVarNotNullInstance(arg_0)) is __PyInt_IWindowTimers)) return 0;
 
-			return 1;
+				return 1;
+			}
+			catch (PyInterruptContextException) { return -1; }
+			catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
 		}
 
 		/// <remarks>

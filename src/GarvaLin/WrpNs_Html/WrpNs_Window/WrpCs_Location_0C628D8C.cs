@@ -446,15 +446,24 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Window
             }
         }
 
-        /// <summary>
-        /// This has no try/catch, so a failure from ToNotNullInstance is not reported here.
-        /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Window.Location)
-                return 1;
+            try
+            {
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Window.Location)
+                    return 1;
 
-            return 0;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

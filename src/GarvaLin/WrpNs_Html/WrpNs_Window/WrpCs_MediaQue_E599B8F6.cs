@@ -205,18 +205,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Window
 			}
 		}
 
-		/// <summary>
-		/// This has no try/catch, so an exception from ToNotNullInstance is not reported to the
-		/// host the way the other entry points report failures.
-		/// </summary>
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			if ((GenericMarshaler.ToNotNullInstance(arg_0) as
-				Aspose.Html.Window.MediaQueryList) == null)
+			try
 			{
-				return 0;
+				if ((GenericMarshaler.ToNotNullInstance(arg_0) as
+					Aspose.Html.Window.MediaQueryList) == null)
+				{
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -64,10 +64,11 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Accessibility.WrpNs_Results
 
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            // There is no try block here, so exceptions reach the caller directly.
-            object obj = (GenericMarshaler.ToNotNullInstance(arg_0));
-            if (obj is RuleValidationResult) { return 1; }
-            return 0;
+            try {
+                object obj = (GenericMarshaler.ToNotNullInstance(arg_0));
+                if (obj is RuleValidationResult) { return 1; }
+                return 0;
+            } catch (PyInterruptContextException) { return -1; } catch (System.Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
         public static unsafe int btp_ReInterpretObj(System.IntPtr arg_0, void** argOut_1)

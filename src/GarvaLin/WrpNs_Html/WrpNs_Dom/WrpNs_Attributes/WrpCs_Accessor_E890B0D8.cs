@@ -39,8 +39,15 @@ public static unsafe class WrpCs_Accessor_E890B0D8
 	}
 	public static int btp_IsAssignable(nint arg_0)
 	{
-		return
-			GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Attributes.Accessors?1:0;
+		try{
+			return
+				GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Attributes.Accessors?1:0;
+		}catch(PyInterruptContextException) {
+			return -1;
+		}catch(Exception ex) {
+			ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 	public static unsafe int btp_ReInterpretObj(nint arg_0, byte* argOut_1)
 	{

@@ -48,13 +48,17 @@ public static unsafe class WrpCs_DOMConst_5024B7FB
 			return -1;
 		}
 	}
-	/// <summary>
-	/// There is no handler here, so a failure in the null check escapes to the native caller.
-	/// </summary>
 	public static int btp_IsAssignable(nint arg_0)
 	{
-		return
-			GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Attributes.DOMConstructorAttribute?1:0;
+		try{
+			return
+				GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Attributes.DOMConstructorAttribute?1:0;
+		}catch(PyInterruptContextException) {
+			return -1;
+		}catch(Exception ex) {
+			ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 	/// <summary>
 	/// Applies the cast without checking the type first; a mismatch lands in the generic handler

@@ -62,13 +62,17 @@ public static unsafe class WrpCs_DOMNameA_D72499EF
 			return -1;
 		}
 	}
-	/// <summary>
-	/// Throws to the caller on failure because it has no handler.
-	/// </summary>
 	public static int btp_IsAssignable(nint arg_0)
 	{
-		return
-			GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Attributes.DOMNameAttribute?1:0;
+		try{
+			return
+				GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Attributes.DOMNameAttribute?1:0;
+		}catch(PyInterruptContextException) {
+			return -1;
+		}catch(Exception ex) {
+			ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 	/// <summary>
 	/// Relies on the caller having checked the type, because a wrong type throws and the method

@@ -96,8 +96,19 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Attributes
 
         public static int btp_IsAssignable(nint arg_0)
         {
-            // Has no try block, so a conversion exception goes straight to the caller.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is DOMObjectAttribute ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is DOMObjectAttribute ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)

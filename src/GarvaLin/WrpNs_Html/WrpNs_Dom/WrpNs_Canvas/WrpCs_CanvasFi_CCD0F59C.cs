@@ -72,14 +72,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Canvas
 		}
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			// No try block surrounds this check, so a throwing lookup is not reported to the host.
-			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is SysRef_Aspose_Html_Dom_Canvas::CanvasFillRule))
+			try
 			{
-				return 0;
+				if (!(GenericMarshaler.ToNotNullInstance(arg_0) is SysRef_Aspose_Html_Dom_Canvas::CanvasFillRule))
+				{
+					return 0;
+				}
+				else
+				{
+					return 1;
+				}
 			}
-			else
+			catch (PyInterruptContextException)
 			{
-				return 1;
+				return -1;
+			}
+			catch (Exception ex__)
+			{
+				ExchangeHost.ReportException(ex__);
+				return -1;
 			}
 		}
 		/// <summary>

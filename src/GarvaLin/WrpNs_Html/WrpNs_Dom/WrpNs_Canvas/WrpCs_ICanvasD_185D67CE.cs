@@ -497,18 +497,27 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Canvas
 				return -1;
 			}
 		}
-		/// <summary>
-		/// Lacks a try block, so exceptions from the lookup are not turned into a return code.
-		/// </summary>
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
-			if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is SysRef_Aspose_Html_Dom_Canvas::ICanvasDrawingStyles))
+			try
 			{
-				return 0;
+				if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is SysRef_Aspose_Html_Dom_Canvas::ICanvasDrawingStyles))
+				{
+					return 0;
+				}
+				else
+				{
+					return 1;
+				}
 			}
-			else
+			catch (PyInterruptContextException)
 			{
-				return 1;
+				return -1;
+			}
+			catch (Exception ex__)
+			{
+				ExchangeHost.ReportException(ex__);
+				return -1;
 			}
 		}
 		public static unsafe int btp_TypeOf(void* *argOut_0)

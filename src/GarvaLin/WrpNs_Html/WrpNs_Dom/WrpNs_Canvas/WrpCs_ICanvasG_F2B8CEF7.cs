@@ -99,19 +99,27 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Canvas
 				return -1;
 			}
 		}
-		/// <summary>
-		/// An exception thrown by the lookup escapes this method unreported because there is no try
-		/// block.
-		/// </summary>
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
-			if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is SysRef_Aspose_Html_Dom_Canvas::ICanvasGradient))
+			try
 			{
-				return 0;
+				if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is SysRef_Aspose_Html_Dom_Canvas::ICanvasGradient))
+				{
+					return 0;
+				}
+				else
+				{
+					return 1;
+				}
 			}
-			else
+			catch (PyInterruptContextException)
 			{
-				return 1;
+				return -1;
+			}
+			catch (Exception ex__)
+			{
+				ExchangeHost.ReportException(ex__);
+				return -1;
 			}
 		}
 		public static unsafe int btp_TypeOf(void* *argOut_0)

@@ -296,19 +296,29 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Canvas
 
         /// <summary>
         /// Returns 1 when the variant's object implements ICanvasPathMethods and 0 otherwise.
-        /// Unlike the other btp_ methods, this one has no try/catch, so nothing here reports
-        /// exceptions to the host.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            var inp0 = GenericMarshaler.ToVarNotNullInstance(arg_0);
-
-            if (!(inp0 is global::Aspose.Html.Dom.Canvas.ICanvasPathMethods))
+            try
             {
-                return 0;
-            }
+                var inp0 = GenericMarshaler.ToVarNotNullInstance(arg_0);
 
-            return 1;
+                if (!(inp0 is global::Aspose.Html.Dom.Canvas.ICanvasPathMethods))
+                {
+                    return 0;
+                }
+
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

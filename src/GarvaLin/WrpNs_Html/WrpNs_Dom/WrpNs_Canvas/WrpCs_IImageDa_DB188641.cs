@@ -80,13 +80,17 @@ public static unsafe class WrpCs_IImageDa_DB188641
 			return -1;
 		}
 	}
-	/// <summary>
-	/// Has no try/catch, so a failure in the conversion is not reported through the host here.
-	/// </summary>
 	public static int btp_IsAssignable(VariantArg* arg_0)
 	{
-		return
-			GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Html.Dom.Canvas.IImageData?1:0;
+		try{
+			return
+				GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Html.Dom.Canvas.IImageData?1:0;
+		}catch(PyInterruptContextException) {
+			return -1;
+		}catch(Exception ex) {
+			ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 	public static int btp_TypeOf(void** argOut_0)
 	{

@@ -50,13 +50,17 @@ public static unsafe class WrpCs_ITextMet_66ED3F09
 			return -1;
 		}
 	}
-	/// <summary>
-	/// Throws straight to the caller on conversion failure, since it has no handler.
-	/// </summary>
 	public static int btp_IsAssignable(VariantArg* arg_0)
 	{
-		return
-			GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Html.Dom.Canvas.ITextMetrics?1:0;
+		try{
+			return
+				GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Html.Dom.Canvas.ITextMetrics?1:0;
+		}catch(PyInterruptContextException) {
+			return -1;
+		}catch(Exception ex) {
+			ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 	public static int btp_TypeOf(void** argOut_0)
 	{

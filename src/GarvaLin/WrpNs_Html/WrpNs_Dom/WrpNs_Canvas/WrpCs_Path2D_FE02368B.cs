@@ -252,8 +252,15 @@ public static unsafe class WrpCs_Path2D_FE02368B
 	}
 	public static int btp_IsAssignable(nint arg_0)
 	{
-		return
-			GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Canvas.Path2D?1:0;
+		try{
+			return
+				GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Canvas.Path2D?1:0;
+		}catch(PyInterruptContextException) {
+			return -1;
+		}catch(Exception ex) {
+			ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 	/// <summary>
 	/// Casts with no type test, so a wrong type throws and the method returns 0 after reporting it.

@@ -105,9 +105,20 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Css
 
     public static unsafe int btp_IsAssignable(VariantArg* arg_0)
     {
-      // Any conversion exception is not caught here.
-      return GenericMarshaler.ToVarNotNullInstance(arg_0) is IElementCSSInlineStyle ? 1
-                                                                                  : 0;
+      try
+      {
+        return GenericMarshaler.ToVarNotNullInstance(arg_0) is IElementCSSInlineStyle ? 1
+                                                                                    : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception ex)
+      {
+        ExchangeHost.ReportException(ex);
+        return -1;
+      }
     }
 
     public static unsafe int btp_TypeOf(void** argOut_0)

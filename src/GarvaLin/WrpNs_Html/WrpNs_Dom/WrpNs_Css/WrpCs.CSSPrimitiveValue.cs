@@ -1018,14 +1018,24 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Css
         // IsAssignable(Object) -> Int32
         public static int btp_IsAssignable(nint arg_0)
         {
-            // This method has no try/catch, so any exception from ToNotNullInstance reaches the
-            // caller directly, unlike the other entry points.
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is not Aspose.Html.Dom.Css.CSSPrimitiveValue)
+            try
             {
-                return 0;
-            }
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is not Aspose.Html.Dom.Css.CSSPrimitiveValue)
+                {
+                    return -1;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         // ReInterpretObj(ProtoObject) -> CSSPrimitiveValue

@@ -71,12 +71,24 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Css
         // REF: Aspose.Html.Dom.Css.CSSEngineMode unienum
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            object	tmp_boxed = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (tmp_boxed is Aspose.Html.Dom.Css.CSSEngineMode)
+            try
             {
-                return(1);
+                object	tmp_boxed = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (tmp_boxed is Aspose.Html.Dom.Css.CSSEngineMode)
+                {
+                    return(1);
+                }
+                return(0);
+            } 			
+            catch (PyInterruptContextException)
+            {
+                return(-1);
             }
-            return(0);
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return(-1);
+            }
         }
 
         // ENG: REINTERPRET VIA HANDLE

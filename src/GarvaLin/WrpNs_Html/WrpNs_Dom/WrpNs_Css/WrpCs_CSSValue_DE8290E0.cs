@@ -184,13 +184,18 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Css
             }
         }
         
-        /// <summary>
-        /// Has no exception handler, so any exception from the marshaler or the type test
-        /// propagates to the native caller instead of being reported.
-        /// </summary>
         public static /*WrpCe_IsAssignableTo*/int btp_IsAssignable(System.IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is CSSValue ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is CSSValue ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception exception) {
+                ExchangeHost.ReportException(exception);
+                return -1;
+            }
         }
         
         /// <summary>

@@ -4925,12 +4925,24 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Css
         /// </summary>
         public static int btp_IsAssignable(VariantArg* arg_0)
         {
-            // The value is read, tested and discarded. No handle is produced.
-            if (!((GenericMarshaler.ToVarNotNullInstance(arg_0) is ICSS2Properties))) 
+            try
             {
-                return 0;
+                // The value is read, tested and discarded. No handle is produced.
+                if (!((GenericMarshaler.ToVarNotNullInstance(arg_0) is ICSS2Properties))) 
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception _ex)
+            {
+                ExchangeHost.ReportException(_ex);
+                return -1;
+            }
         }
         
         /// <summary>

@@ -82,19 +82,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Css {
       }
     }
     
-    /// <summary>
-    /// Exceptions from converting arg_0 pass to the caller because this method has no try block.
-    /// </summary>
     [WrpMd_CastMemberFn(TMemberKind.TMemberKind_WrpIsAssignable)]
     public static unsafe Int32 btp_IsAssignable(VariantArg* arg_0) {
+      try {
       
-      object srcInstVal = GenericMarshaler.ToVarNotNullInstance(arg_0);
+        object srcInstVal = GenericMarshaler.ToVarNotNullInstance(arg_0);
       
-      if ( !( srcInstVal is Aspose.Html.Dom.Css.ICSSFontFaceRule ) ) {
-        return 0;
+        if ( !( srcInstVal is Aspose.Html.Dom.Css.ICSSFontFaceRule ) ) {
+          return 0;
+        }
+        return 1;
+      
       }
-      return 1;
-      
+      catch (PyInterruptContextException e) {
+        return -1;
+      }
+      catch ( Exception ex ) {
+        ExchangeHost.ReportException(ex);
+        return -1;
+      }
     }
         
     [WrpMd_CastMemberFn(TMemberKind.TMemberKind_WrpTypeOf)]

@@ -108,11 +108,23 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Css
         }
         public static unsafe System.Int32 btp_IsAssignable(VariantArg* arg_0)
         {
-            if ((GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Html.Dom.Css.ICSSStyleRule) ==  false)
+            try
             {
-                return 0;
+                if ((GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Html.Dom.Css.ICSSStyleRule) ==  false)
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
         public static unsafe System.Int32 btp_TypeOf(void** argOut_0)
         {

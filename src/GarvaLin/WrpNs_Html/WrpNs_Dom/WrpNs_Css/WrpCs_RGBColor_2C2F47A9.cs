@@ -218,19 +218,27 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Css
 				return -1;
 			}
 		}
-		/// <summary>
-		/// This check has no try block, so an exception from the lookup leaves the method
-		/// unreported.
-		/// </summary>
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is SysRef_Aspose_Html_Dom_Css::RGBColor))
+			try
 			{
-				return 0;
+				if (!(GenericMarshaler.ToNotNullInstance(arg_0) is SysRef_Aspose_Html_Dom_Css::RGBColor))
+				{
+					return 0;
+				}
+				else
+				{
+					return 1;
+				}
 			}
-			else
+			catch (PyInterruptContextException)
 			{
-				return 1;
+				return -1;
+			}
+			catch (Exception ex__)
+			{
+				ExchangeHost.ReportException(ex__);
+				return -1;
 			}
 		}
 		/// <summary>

@@ -129,17 +129,22 @@ public static unsafe class WrpCs_InputEve_A8909089
 
     // NotNullImpl 
     public static int btp_IsAssignable(nint arg_0) {
-        // This sits outside a try block, so an exception thrown while unwrapping a handle is
-        // neither caught nor reported here.
-        var _inst = global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-        {
-            var _res = _inst is global::Aspose.Html.Dom.Events.InputEvent;
-            if(_res) {
-                return 1;
+        try {
+            var _inst = global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+            {
+                var _res = _inst is global::Aspose.Html.Dom.Events.InputEvent;
+                if(_res) {
+                    return 1;
+                }
             }
-        }
 
-        return 0;
+            return 0;
+        }
+        catch (PyInterruptContextException) { return -1; }
+        catch (global::System.Exception e) {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
 
     // NotNullImpl 

@@ -274,17 +274,22 @@ public static unsafe class WrpCs_MouseEve_27CB5E53
 
     // NotNullImpl 
     public static int btp_IsAssignable(nint arg_0) {
-        // This runs with no try block, so an exception from unwrapping the handle propagates to
-        // the caller unreported.
-        var _inst = global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-        {
-            var _res = _inst is global::Aspose.Html.Dom.Events.MouseEvent;
-            if(_res) {
-                return 1;
+        try {
+            var _inst = global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+            {
+                var _res = _inst is global::Aspose.Html.Dom.Events.MouseEvent;
+                if(_res) {
+                    return 1;
+                }
             }
-        }
 
-        return 0;
+            return 0;
+        }
+        catch (PyInterruptContextException) { return -1; }
+        catch (global::System.Exception e) {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
 
     // NotNullImpl 

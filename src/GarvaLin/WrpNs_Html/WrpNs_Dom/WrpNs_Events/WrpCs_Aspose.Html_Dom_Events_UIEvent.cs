@@ -122,17 +122,22 @@ public static unsafe class WrpCs_UIEvent_824F39E8
 
     // NotNullImpl 
     public static int btp_IsAssignable(nint arg_0) {
-        // This runs with no try block, so an exception from unwrapping the handle is not reported
-        // to the host here.
-        var _inst = global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-        {
-            var _res = _inst is global::Aspose.Html.Dom.Events.UIEvent;
-            if(_res) {
-                return 1;
+        try {
+            var _inst = global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+            {
+                var _res = _inst is global::Aspose.Html.Dom.Events.UIEvent;
+                if(_res) {
+                    return 1;
+                }
             }
-        }
 
-        return 0;
+            return 0;
+        }
+        catch (PyInterruptContextException) { return -1; }
+        catch (global::System.Exception e) {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
 
     // NotNullImpl 

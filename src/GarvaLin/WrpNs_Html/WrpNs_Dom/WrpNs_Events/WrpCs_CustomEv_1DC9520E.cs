@@ -174,17 +174,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Events
             }
         }
 
-        /// <summary>
-        /// <para>Interop code</para>
-        /// </summary>
         [DllExport]
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // No try block, so exceptions from unwrapping escape this method.
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is CustomEvent))
-                return 0;
-            // The object can be used as a CustomEvent.
-            return 1;
+            try
+            {
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is CustomEvent))
+                    return 0;
+                // The object can be used as a CustomEvent.
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                // Interrupt: -1, unreported.
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

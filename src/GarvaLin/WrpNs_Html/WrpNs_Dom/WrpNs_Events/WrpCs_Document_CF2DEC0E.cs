@@ -91,17 +91,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Events
             }
         }
 
-        /// <summary>
-        /// <para>Interop code</para>
-        /// </summary>
         [DllExport]
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // Not wrapped in try, so unwrapping exceptions propagate.
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is DocumentLoadErrorEvent))
-                return 0;
-            // Assignable.
-            return 1;
+            try
+            {
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is DocumentLoadErrorEvent))
+                    return 0;
+                // Assignable.
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                // Interrupt: -1.
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

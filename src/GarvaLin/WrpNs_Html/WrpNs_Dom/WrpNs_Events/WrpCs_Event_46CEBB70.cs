@@ -450,19 +450,27 @@ PyStringArg* arg_0, [ArgType("System.Boolean", WrpEnabled = true), System.Runtim
             }
         }
 
-        /// <summary>
-        /// Has no try/catch, so an exception thrown while resolving the handle is not turned into a
-        /// reported error here.
-        /// </summary>
         [MarshalAsBaseTypeCheckObj()]
         public static System.Int32 btp_IsAssignable([ArgType("System.Object", WrpIf = "Aspose.Html.Dom.Events.Event", WrpEnabled = true)] System.IntPtr arg_0)
         {
-            if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Events.Event))
+            try
             {
-                return 0;
-            }
+                if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Events.Event))
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -125,18 +125,27 @@ PyStringArg* arg_0)
             }
         }
 
-        /// <summary>
-        /// Has no exception guard; it returns 1 only when the resolved object is a FocusEvent.
-        /// </summary>
         [MarshalAsBaseTypeCheckObj()]
         public static System.Int32 btp_IsAssignable([ArgType("System.Object", WrpIf = "Aspose.Html.Dom.Events.FocusEvent", WrpEnabled = true)] System.IntPtr arg_0)
         {
-            if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Events.FocusEvent))
+            try
             {
-                return 0;
-            }
+                if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Events.FocusEvent))
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -191,12 +191,24 @@ System.IntPtr arg_0)
         [MarshalAsBaseTypeCheckVariant()]
         public static unsafe int btp_IsAssignable([ArgType("System.Object", WrpIf = "Aspose.Html.Dom.Events.IEventTarget", WrpEnabled = true)] VariantArg* arg_0)
         {
-            if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Html.Dom.Events.IEventTarget))
+            try
             {
-                return 0;
-            }
+                if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Html.Dom.Events.IEventTarget))
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -244,14 +244,24 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Events
         // REF: Aspose.Html.Dom.Events.WheelEvent class
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // This method has no try block, so a null handle or a marshaling failure propagates
-            // out instead of returning a code.
-            object	tmp_instance = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (tmp_instance is Aspose.Html.Dom.Events.WheelEvent)
+            try
             {
-                return(1);
+                object	tmp_instance = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (tmp_instance is Aspose.Html.Dom.Events.WheelEvent)
+                {
+                    return(1);
+                }
+                return(0);
+            } 			
+            catch (PyInterruptContextException)
+            {
+                return(-1);
             }
-            return(0);
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return(-1);
+            }
         }
 
         // ENG: REINTERPRET VIA HANDLE

@@ -705,13 +705,24 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
         }
 
         /// <summary>
-        /// There is no try block, so an exception from ToNotNullInstance reaches the caller
-        /// directly. Subclasses of SVGDocument also give 1.
+        /// Subclasses of SVGDocument also give 1.
         /// </summary>
         public static unsafe int btp_IsAssignable(nint arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is SVGDocument) return 1;
-            return 0;
+            try
+            {
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is SVGDocument) return 1;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -95,18 +95,28 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
         }
 
         /// <summary>
-        /// This method has no try block. Any exception from ToNotNullInstance leaves it instead of
-        /// becoming a return code. It returns 1 for SVGTextElement or any derived type, otherwise
-        /// 0.
+        /// It returns 1 for SVGTextElement or any derived type, otherwise 0.
         /// </summary>
         public static unsafe Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.SVGTextElement)
+            try
             {
-                return 1;
-            }
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.SVGTextElement)
+                {
+                    return 1;
+                }
 
-            return 0;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -422,12 +432,24 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
 
         public static unsafe Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.SVGTextPathElement)
+            try
             {
-                return 1;
-            }
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.SVGTextPathElement)
+                {
+                    return 1;
+                }
 
-            return 0;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -645,14 +667,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
 
         public static unsafe Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            // A derived element passes this test, so IsAssignable is true for any element that
-            // inherits from SVGTextPositioningElement.
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.SVGTextPositioningElement)
+            try
             {
-                return 1;
-            }
+                // A derived element passes this test, so IsAssignable is true for any element that
+                // inherits from SVGTextPositioningElement.
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.SVGTextPositioningElement)
+                {
+                    return 1;
+                }
 
-            return 0;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         public static unsafe Int32 btp_ReInterpretObj(IntPtr arg_0, void **argOut_1)
@@ -765,12 +799,24 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
 
         public static unsafe Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.SVGTitleElement)
+            try
             {
-                return 1;
-            }
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.SVGTitleElement)
+                {
+                    return 1;
+                }
 
-            return 0;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         public static unsafe Int32 btp_ReInterpretObj(IntPtr arg_0, void **argOut_1)
@@ -882,12 +928,24 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
 
         public static unsafe Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.SVGTSpanElement)
+            try
             {
-                return 1;
-            }
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.SVGTSpanElement)
+                {
+                    return 1;
+                }
 
-            return 0;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         public static unsafe Int32 btp_ReInterpretObj(IntPtr arg_0, void **argOut_1)
@@ -1006,12 +1064,24 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
 
         public static unsafe Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.SVGUnitTypes)
+            try
             {
-                return 1;
-            }
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.SVGUnitTypes)
+                {
+                    return 1;
+                }
 
-            return 0;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -113,17 +113,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
             }
         }
 
-        /// <summary>
-        /// Has no try/catch, so an exception while reading the argument escapes instead of giving
-        /// 0.
-        /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            if(!(GenericMarshaler.ToVarNotNullInstance(arg_0) is AsposeNS.Dom.Svg.ISVGAnimatedPoints))
+            try
             {
-                return 0;
+                if(!(GenericMarshaler.ToVarNotNullInstance(arg_0) is AsposeNS.Dom.Svg.ISVGAnimatedPoints))
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(LangNS.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)

@@ -110,17 +110,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
         return -1;
       }
     }
-    /// <summary>
-    /// This has no try/catch, so an exception from the conversion reaches the caller instead of
-    /// becoming a result code.
-    /// </summary>
     public unsafe static int btp_IsAssignable(VariantArg* arg_0)
     {
-      if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is ApsNs::Html.Dom.Svg.ISVGFitToViewBox))
+      try
       {
-        return 0;
+        if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is ApsNs::Html.Dom.Svg.ISVGFitToViewBox))
+        {
+          return 0;
+        }
+        return 1;
       }
-      return 1;
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception ex)
+      {
+        ExchangeHost.ReportException(ex);
+        return -1;
+      }
     }
     /// <summary>
     /// Writes the runtime Type of the interface. It returns 1 on success and 0 on any exception.

@@ -125,17 +125,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
         return -1;
       }
     }
-    /// <summary>
-    /// This is the only helper here with no exception handling, so failures propagate to the
-    /// caller.
-    /// </summary>
     public unsafe static int btp_IsAssignable(VariantArg* arg_0)
     {
-      if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is ApsNs::Html.Dom.Svg.ISVGTests))
+      try
       {
-        return 0;
+        if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is ApsNs::Html.Dom.Svg.ISVGTests))
+        {
+          return 0;
+        }
+        return 1;
       }
-      return 1;
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception ex)
+      {
+        ExchangeHost.ReportException(ex);
+        return -1;
+      }
     }
     /// <summary>
     /// Returns 1 with the interface Type written out, or 0 on an exception.

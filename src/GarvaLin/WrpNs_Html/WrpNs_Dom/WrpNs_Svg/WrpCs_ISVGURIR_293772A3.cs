@@ -89,16 +89,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
         return -1;
       }
     }
-    /// <summary>
-    /// This has no exception handling, unlike its siblings.
-    /// </summary>
     public unsafe static int btp_IsAssignable(VariantArg* arg_0)
     {
-      if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is ApsNs::Html.Dom.Svg.ISVGURIReference))
+      try
       {
-        return 0;
+        if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is ApsNs::Html.Dom.Svg.ISVGURIReference))
+        {
+          return 0;
+        }
+        return 1;
       }
-      return 1;
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception ex)
+      {
+        ExchangeHost.ReportException(ex);
+        return -1;
+      }
     }
     public unsafe static int btp_TypeOf(void** argOut_0)
     {

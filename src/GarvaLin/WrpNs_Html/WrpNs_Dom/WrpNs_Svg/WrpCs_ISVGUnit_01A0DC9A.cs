@@ -67,16 +67,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
         return -1;
       }
     }
-    /// <summary>
-    /// Not wrapped in try/catch, so a conversion exception escapes to the caller.
-    /// </summary>
     public unsafe static int btp_IsAssignable(VariantArg* arg_0)
     {
-      if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is ApsNs::Html.Dom.Svg.ISVGUnitTypes))
+      try
       {
-        return 0;
+        if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is ApsNs::Html.Dom.Svg.ISVGUnitTypes))
+        {
+          return 0;
+        }
+        return 1;
       }
-      return 1;
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception ex)
+      {
+        ExchangeHost.ReportException(ex);
+        return -1;
+      }
     }
     public unsafe static int btp_TypeOf(void** argOut_0)
     {

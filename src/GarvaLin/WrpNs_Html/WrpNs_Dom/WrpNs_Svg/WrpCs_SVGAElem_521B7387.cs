@@ -107,16 +107,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
         return -1;
       }
     }
-    /// <summary>
-    /// Has no try/catch, so exceptions from ToNotNullInstance propagate.
-    /// </summary>
     public static int btp_IsAssignable(nint arg_0)
     {
-      if (!(GenericMarshaler.ToNotNullInstance(arg_0) is ApsNs::Html.Dom.Svg.SVGAElement))
+      try
       {
-        return 0;
+        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is ApsNs::Html.Dom.Svg.SVGAElement))
+        {
+          return 0;
+        }
+        return 1;
       }
-      return 1;
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception ex)
+      {
+        ExchangeHost.ReportException(ex);
+        return -1;
+      }
     }
     /// <summary>
     /// A direct cast rather than an as-test, so a handle to another type throws inside the try and

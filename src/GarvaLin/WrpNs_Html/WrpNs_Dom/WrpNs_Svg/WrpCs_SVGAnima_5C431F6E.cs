@@ -68,16 +68,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
         return -1;
       }
     }
-    /// <summary>
-    /// No exception handling is present, so errors reach the caller.
-    /// </summary>
     public static int btp_IsAssignable(nint arg_0)
     {
-      if (!(GenericMarshaler.ToNotNullInstance(arg_0) is ApsNs::Html.Dom.Svg.SVGAnimateTransformElement))
+      try
       {
-        return 0;
+        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is ApsNs::Html.Dom.Svg.SVGAnimateTransformElement))
+        {
+          return 0;
+        }
+        return 1;
       }
-      return 1;
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception ex)
+      {
+        ExchangeHost.ReportException(ex);
+        return -1;
+      }
     }
     /// <summary>
     /// This hard cast throws on a different type, and the catch turns that into 0. On success it

@@ -68,16 +68,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
         return -1;
       }
     }
-    /// <summary>
-    /// Unguarded, so a conversion exception is not turned into a result code.
-    /// </summary>
     public static int btp_IsAssignable(nint arg_0)
     {
-      if (!(GenericMarshaler.ToNotNullInstance(arg_0) is ApsNs::Html.Dom.Svg.SVGAnimateMotionElement))
+      try
       {
-        return 0;
+        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is ApsNs::Html.Dom.Svg.SVGAnimateMotionElement))
+        {
+          return 0;
+        }
+        return 1;
       }
-      return 1;
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception ex)
+      {
+        ExchangeHost.ReportException(ex);
+        return -1;
+      }
     }
     /// <summary>
     /// A hard cast, so a wrong type throws, is reported, and gives 0 rather than a distinct

@@ -142,18 +142,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
         }
 
 
-        /// <summary>
-        /// Type check with no exception handling: 1 if the object is an SVGCircleElement, otherwise
-        /// 0.
-        /// </summary>
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            if (!(global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Dom.Svg.SVGCircleElement))
+            try
             {
-                return 0;
-            }
+                if (!(global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Dom.Svg.SVGCircleElement))
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception e)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
 

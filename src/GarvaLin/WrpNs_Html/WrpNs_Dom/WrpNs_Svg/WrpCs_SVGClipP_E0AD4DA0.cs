@@ -123,17 +123,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
         }
 
 
-        /// <summary>
-        /// Returns 1 only for an SVGClipPathElement; marshaling exceptions are not caught here.
-        /// </summary>
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            if (!(global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Dom.Svg.SVGClipPathElement))
+            try
             {
-                return 0;
-            }
+                if (!(global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Dom.Svg.SVGClipPathElement))
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception e)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
 

@@ -147,17 +147,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
             }
         }
 
-        /// <summary>
-        /// Not wrapped in try, so exceptions escape to the caller unreported.
-        /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.SVGEllipseElement))
+            try
             {
-                return 0;
-            }
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.SVGEllipseElement))
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc180)
+            {
+                ExchangeHost.ReportException(exc180);
+                return -1;
+            }
         }
 
 

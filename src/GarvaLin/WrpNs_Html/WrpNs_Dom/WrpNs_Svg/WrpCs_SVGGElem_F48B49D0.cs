@@ -70,19 +70,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
             }
         }
 
-        /// <summary>
-        /// This method has no try block, so an exception thrown while resolving the handle is
-        /// neither reported to the host nor turned into a return value.
-        /// </summary>
         [UnmanagedCallersOnly(EntryPoint = "btp_IsAssignable_F48B49D0")]
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (!(obj is global::Aspose.Html.Dom.Svg.SVGGElement))
+            try
             {
-                return 0;
+                var obj = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (!(obj is global::Aspose.Html.Dom.Svg.SVGGElement))
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            { return -1; }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -173,19 +173,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
             }
         }
 
-        /// <summary>
-        /// This method has no try block, so a failure while resolving the handle escapes
-        /// unreported.
-        /// </summary>
         [UnmanagedCallersOnly(EntryPoint = "btp_IsAssignable_497CCD3A")]
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (!(obj is global::Aspose.Html.Dom.Svg.SVGGeometryElement))
+            try
             {
-                return 0;
+                var obj = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (!(obj is global::Aspose.Html.Dom.Svg.SVGGeometryElement))
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            { return -1; }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

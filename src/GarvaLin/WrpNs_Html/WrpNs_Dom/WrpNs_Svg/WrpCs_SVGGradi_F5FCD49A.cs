@@ -239,19 +239,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
             }
         }
 
-        /// <summary>
-        /// This method has no try block, so an exception is neither reported nor translated into a
-        /// return value.
-        /// </summary>
         [UnmanagedCallersOnly(EntryPoint = "btp_IsAssignable_F5FCD49A")]
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (!(obj is global::Aspose.Html.Dom.Svg.SVGGradientElement))
+            try
             {
-                return 0;
+                var obj = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (!(obj is global::Aspose.Html.Dom.Svg.SVGGradientElement))
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            { return -1; }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

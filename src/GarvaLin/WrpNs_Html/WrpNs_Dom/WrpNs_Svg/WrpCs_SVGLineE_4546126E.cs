@@ -111,20 +111,21 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
             catch (Exception exc_) { ExchangeHost.ReportException(exc_); return -1; }
             finally { }
         }
-        /// <summary>
-        /// This check is not wrapped in a try block, so any exception thrown during the conversion
-        /// reaches the caller directly.
-        /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is SVGLineElement))
+            try
             {
-                return 0;
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is SVGLineElement))
+                {
+                    return 0;
+                }
+                else
+                {
+                    return 1;
+                }
             }
-            else
-            {
-                return 1;
-            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception exc_) { ExchangeHost.ReportException(exc_); return -1; }
         }
         /// <summary>
         /// The direct cast throws when the object is not a line element. The exception is reported

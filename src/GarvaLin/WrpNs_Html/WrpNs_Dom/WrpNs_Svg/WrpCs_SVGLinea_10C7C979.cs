@@ -112,20 +112,21 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
             catch (Exception exc_) { ExchangeHost.ReportException(exc_); return -1; }
             finally { }
         }
-        /// <summary>
-        /// This check has no try block, so an exception from ToNotNullInstance is not reported to
-        /// the host and goes back to the caller as it is.
-        /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is SVGLinearGradientElement))
+            try
             {
-                return 0;
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is SVGLinearGradientElement))
+                {
+                    return 0;
+                }
+                else
+                {
+                    return 1;
+                }
             }
-            else
-            {
-                return 1;
-            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception exc_) { ExchangeHost.ReportException(exc_); return -1; }
         }
         /// <summary>
         /// The hard cast throws on a mismatch, so a wrong type is reported to the host and gives 0,

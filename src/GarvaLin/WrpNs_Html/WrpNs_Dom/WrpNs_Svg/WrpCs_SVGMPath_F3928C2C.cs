@@ -89,13 +89,21 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
 			}
 		}
 
-		/// <summary>
-		/// There is no try block here, so any exception from ToNotNullInstance, including one for a
-		/// null handle, propagates to the caller and is not reported.
-		/// </summary>
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			return ((GenericMarshaler.ToNotNullInstance((nint)arg_0) is Aspose.Html.Dom.Svg.SVGMPathElement) ? 1 : 0);
+			try
+			{
+				return ((GenericMarshaler.ToNotNullInstance((nint)arg_0) is Aspose.Html.Dom.Svg.SVGMPathElement) ? 1 : 0);
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -288,20 +288,21 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
             catch (Exception exc_) { ExchangeHost.ReportException(exc_); return -1; }
             finally { }
         }
-        /// <summary>
-        /// There is no exception handling here, so conversion errors reach the caller directly and
-        /// are not reported to the host.
-        /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is SVGMarkerElement))
+            try
             {
-                return 0;
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is SVGMarkerElement))
+                {
+                    return 0;
+                }
+                else
+                {
+                    return 1;
+                }
             }
-            else
-            {
-                return 1;
-            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception exc_) { ExchangeHost.ReportException(exc_); return -1; }
         }
         /// <summary>
         /// A non-marker object makes the hard cast throw. The error is reported and the result is

@@ -185,20 +185,21 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
             catch (Exception exc_) { ExchangeHost.ReportException(exc_); return -1; }
             finally { }
         }
-        /// <summary>
-        /// There is no try block, so any exception from the conversion reaches the caller
-        /// unreported.
-        /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is SVGMaskElement))
+            try
             {
-                return 0;
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is SVGMaskElement))
+                {
+                    return 0;
+                }
+                else
+                {
+                    return 1;
+                }
             }
-            else
-            {
-                return 1;
-            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception exc_) { ExchangeHost.ReportException(exc_); return -1; }
         }
         /// <summary>
         /// The hard cast throws for non-mask objects. The exception is reported to the host and the

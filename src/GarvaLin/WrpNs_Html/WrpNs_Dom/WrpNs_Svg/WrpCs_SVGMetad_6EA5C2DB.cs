@@ -76,7 +76,19 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
 
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			return ((GenericMarshaler.ToNotNullInstance((nint)arg_0) is Aspose.Html.Dom.Svg.SVGMetadataElement) ? 1 : 0);
+			try
+			{
+				return ((GenericMarshaler.ToNotNullInstance((nint)arg_0) is Aspose.Html.Dom.Svg.SVGMetadataElement) ? 1 : 0);
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>

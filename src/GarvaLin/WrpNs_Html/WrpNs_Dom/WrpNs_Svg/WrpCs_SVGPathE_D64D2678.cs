@@ -483,12 +483,21 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
 			}
 		}
 
-		/// <summary>
-		/// This method is not wrapped in try/catch, so exceptions reach the caller unreported.
-		/// </summary>
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			return ((GenericMarshaler.ToNotNullInstance((nint)arg_0) is Aspose.Html.Dom.Svg.SVGPathElement) ? 1 : 0);
+			try
+			{
+				return ((GenericMarshaler.ToNotNullInstance((nint)arg_0) is Aspose.Html.Dom.Svg.SVGPathElement) ? 1 : 0);
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -5,8 +5,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
 
    /// <summary>
    /// Exposes SVGPatternElement members to the Python host as static entry points over marshaled
-   /// handles. Every method except btp_IsAssignable catches all exceptions and turns them into
-   /// return codes.
+   /// handles. Every method catches all exceptions and turns them into return codes.
    /// </summary>
    public static class WrpCs_SVGPatte_E38E2174
    {
@@ -320,17 +319,28 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
       }
 
       /// <summary>
-      /// There is no try block, so an exception from ToNotNullInstance is not reported through
-      /// ExchangeHost and leaves this method. Returns 1 for SVGPatternElement or a subtype.
+      /// Returns 1 for SVGPatternElement or a subtype.
       /// </summary>
       public static  int btp_IsAssignable(nint arg_0)
       {
-         if(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.SVGPatternElement)
+         try
          {
-            return 1;
-         }
+            if(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.SVGPatternElement)
+            {
+               return 1;
+            }
 
-         return 0;
+            return 0;
+         }
+         catch (PyInterruptContextException)
+         {
+            return -1;
+         }
+         catch (System.Exception ex)
+         {
+            ExchangeHost.ReportException(ex);
+            return -1;
+         }
       }
 
       /// <summary>

@@ -5,7 +5,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
 
    /// <summary>
    /// Exposes SVGPolygonElement members to the Python host. Failures come back as return codes,
-   /// never as escaping exceptions, except in btp_IsAssignable.
+   /// never as escaping exceptions.
    /// </summary>
    public static class WrpCs_SVGPolyg_07E298ED
    {
@@ -106,17 +106,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
          }
       }
 
-      /// <summary>
-      /// Unguarded: an exception from ToNotNullInstance is not reported to the host.
-      /// </summary>
       public static  int btp_IsAssignable(nint arg_0)
       {
-         if(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.SVGPolygonElement)
+         try
          {
-            return 1;
-         }
+            if(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.SVGPolygonElement)
+            {
+               return 1;
+            }
 
-         return 0;
+            return 0;
+         }
+         catch (PyInterruptContextException)
+         {
+            return -1;
+         }
+         catch (System.Exception ex)
+         {
+            ExchangeHost.ReportException(ex);
+            return -1;
+         }
       }
 
       public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)

@@ -105,18 +105,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
          }
       }
 
-      /// <summary>
-      /// Nothing here catches exceptions, so a failure in ToNotNullInstance is not turned into a
-      /// return code.
-      /// </summary>
       public static  int btp_IsAssignable(nint arg_0)
       {
-         if(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.SVGPolylineElement)
+         try
          {
-            return 1;
-         }
+            if(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.SVGPolylineElement)
+            {
+               return 1;
+            }
 
-         return 0;
+            return 0;
+         }
+         catch (PyInterruptContextException)
+         {
+            return -1;
+         }
+         catch (System.Exception ex)
+         {
+            ExchangeHost.ReportException(ex);
+            return -1;
+         }
       }
 
       public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)

@@ -5,8 +5,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
 
    /// <summary>
    /// Exposes SVGRadialGradientElement members to the Python host. Each entry point reports managed
-   /// failures through ExchangeHost and returns a code instead of letting them escape, except
-   /// btp_IsAssignable.
+   /// failures through ExchangeHost and returns a code instead of letting them escape.
    /// </summary>
    public static class WrpCs_SVGRadia_4EB9E6D8
    {
@@ -186,18 +185,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
          }
       }
 
-      /// <summary>
-      /// Any exception from ToNotNullInstance escapes this method unreported, since there is no try
-      /// block.
-      /// </summary>
       public static  int btp_IsAssignable(nint arg_0)
       {
-         if(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.SVGRadialGradientElement)
+         try
          {
-            return 1;
-         }
+            if(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.SVGRadialGradientElement)
+            {
+               return 1;
+            }
 
-         return 0;
+            return 0;
+         }
+         catch (PyInterruptContextException)
+         {
+            return -1;
+         }
+         catch (System.Exception ex)
+         {
+            ExchangeHost.ReportException(ex);
+            return -1;
+         }
       }
 
       /// <summary>

@@ -4,8 +4,8 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
    using GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Stylesheets;
 
    /// <summary>
-   /// Exposes SVGRectElement members to the Python host. All methods except btp_IsAssignable
-   /// convert exceptions into return codes.
+   /// Exposes SVGRectElement members to the Python host. All methods convert exceptions into
+   /// return codes.
    /// </summary>
    public static class WrpCs_SVGRectE_D31DB319
    {
@@ -181,18 +181,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
          }
       }
 
-      /// <summary>
-      /// Without a try block, a failure inside ToNotNullInstance is not reported to the host and
-      /// leaves this method.
-      /// </summary>
       public static  int btp_IsAssignable(nint arg_0)
       {
-         if(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.SVGRectElement)
+         try
          {
-            return 1;
-         }
+            if(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.SVGRectElement)
+            {
+               return 1;
+            }
 
-         return 0;
+            return 0;
+         }
+         catch (PyInterruptContextException)
+         {
+            return -1;
+         }
+         catch (System.Exception ex)
+         {
+            ExchangeHost.ReportException(ex);
+            return -1;
+         }
       }
 
       public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)

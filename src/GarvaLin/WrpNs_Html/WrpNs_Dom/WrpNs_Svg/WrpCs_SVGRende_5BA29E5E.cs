@@ -86,20 +86,28 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
             }
         }
         
-        /// <summary>
-        /// Runs outside any try block, so an exception thrown while resolving the handle reaches
-        /// the caller unreported.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            var param_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-
-            if(param_0 is SVGRenderingIntent)
+            try
             {
-                return 1;
-            }
+                var param_0 = GenericMarshaler.ToNotNullInstance(arg_0);
+
+                if(param_0 is SVGRenderingIntent)
+                {
+                    return 1;
+                }
             
-            return 0;
+                return 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+				return -1;
+            }
         }
         
         /// <summary>

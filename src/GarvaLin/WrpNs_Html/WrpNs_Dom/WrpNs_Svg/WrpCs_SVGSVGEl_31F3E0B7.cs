@@ -487,20 +487,20 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
             catch (global::System.Exception Cs_E) { global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(Cs_E); return -1; }
         }
 
-        /// <summary>
-        /// There is no try block here, unlike the other entry points. Any exception from
-        /// ToNotNullInstance propagates out of this method rather than being reported and turned
-        /// into a return code.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0) 
         {
-            // The "is not" test also rejects derived-type mismatches. It returns 1 only when the
-            // object is an SVGSVGElement or a subclass of it.
-            if (global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is not global::Aspose.Html.Dom.Svg.SVGSVGElement)
+            try
             {
-                return 0;
+                // The "is not" test also rejects derived-type mismatches. It returns 1 only when the
+                // object is an SVGSVGElement or a subclass of it.
+                if (global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is not global::Aspose.Html.Dom.Svg.SVGSVGElement)
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return -1; }
+            catch (global::System.Exception Cs_E) { global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(Cs_E); return -1; }
         }
 
         /// <summary>

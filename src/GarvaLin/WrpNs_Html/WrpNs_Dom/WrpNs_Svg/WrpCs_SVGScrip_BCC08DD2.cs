@@ -190,20 +190,28 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
             }
         }
         
-        /// <summary>
-        /// Has no try block, so a failure while resolving the handle is not reported through
-        /// ExchangeHost.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            var param_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-
-            if(param_0 is SVGScriptElement)
+            try
             {
-                return 1;
-            }
+                var param_0 = GenericMarshaler.ToNotNullInstance(arg_0);
+
+                if(param_0 is SVGScriptElement)
+                {
+                    return 1;
+                }
             
-            return 0;
+                return 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+				return -1;
+            }
         }
         
         /// <summary>

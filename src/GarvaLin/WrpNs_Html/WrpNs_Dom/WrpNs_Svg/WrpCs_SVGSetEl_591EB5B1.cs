@@ -77,19 +77,28 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
             }
         }
         
-        /// <summary>
-        /// Not guarded by try/catch, so errors propagate to the caller instead of being reported.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            var param_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-
-            if(param_0 is SVGSetElement)
+            try
             {
-                return 1;
-            }
+                var param_0 = GenericMarshaler.ToNotNullInstance(arg_0);
+
+                if(param_0 is SVGSetElement)
+                {
+                    return 1;
+                }
             
-            return 0;
+                return 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+				return -1;
+            }
         }
         
         /// <summary>

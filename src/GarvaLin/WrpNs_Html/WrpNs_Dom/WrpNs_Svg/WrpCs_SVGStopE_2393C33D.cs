@@ -101,19 +101,28 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
             }
         }
         
-        /// <summary>
-        /// Has no exception handling; failures from resolving the handle go straight to the caller.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            var param_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-
-            if(param_0 is SVGStopElement)
+            try
             {
-                return 1;
-            }
+                var param_0 = GenericMarshaler.ToNotNullInstance(arg_0);
+
+                if(param_0 is SVGStopElement)
+                {
+                    return 1;
+                }
             
-            return 0;
+                return 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+				return -1;
+            }
         }
         
         /// <summary>

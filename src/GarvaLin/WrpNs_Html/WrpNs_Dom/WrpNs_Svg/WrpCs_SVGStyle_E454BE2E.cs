@@ -230,19 +230,28 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
             }
         }
         
-        /// <summary>
-        /// Has no try block, so an exception is not reported and reaches the caller.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            var param_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-
-            if(param_0 is SVGStyleElement)
+            try
             {
-                return 1;
-            }
+                var param_0 = GenericMarshaler.ToNotNullInstance(arg_0);
+
+                if(param_0 is SVGStyleElement)
+                {
+                    return 1;
+                }
             
-            return 0;
+                return 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+				return -1;
+            }
         }
         
         /// <summary>

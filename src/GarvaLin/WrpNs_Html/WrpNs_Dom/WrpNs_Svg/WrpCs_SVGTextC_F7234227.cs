@@ -170,17 +170,18 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg
             catch (global::System.Exception Cs_E) { global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(Cs_E); return -1; }
         }
 
-        /// <summary>
-        /// Not wrapped in try, so exceptions from ToNotNullInstance reach the native caller
-        /// unreported.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0) 
         {
-            if (global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is not global::Aspose.Html.Dom.Svg.SVGTextContentElement)
+            try
             {
-                return 0;
+                if (global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is not global::Aspose.Html.Dom.Svg.SVGTextContentElement)
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return -1; }
+            catch (global::System.Exception Cs_E) { global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(Cs_E); return -1; }
         }
 
         /// <summary>

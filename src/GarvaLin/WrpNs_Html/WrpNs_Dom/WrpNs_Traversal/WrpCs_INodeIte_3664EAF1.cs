@@ -179,17 +179,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Traversal
             }
         }
 
-        /// <summary>
-        /// Has no try/catch. An exception thrown while reading the argument is not reported here
-        /// and would escape to the caller.
-        /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            if(!(GenericMarshaler.ToVarNotNullInstance(arg_0) is AsposeNS.Dom.Traversal.INodeIterator))
+            try
             {
-                return 0;
+                if(!(GenericMarshaler.ToVarNotNullInstance(arg_0) is AsposeNS.Dom.Traversal.INodeIterator))
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(LangNS.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

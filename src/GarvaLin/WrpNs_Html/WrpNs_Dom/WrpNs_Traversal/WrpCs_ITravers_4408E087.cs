@@ -140,11 +140,23 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Traversal
 
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            if(!(GenericMarshaler.ToVarNotNullInstance(arg_0) is AsposeNS.Dom.Traversal.ITraversal))
+            try
             {
-                return 0;
+                if(!(GenericMarshaler.ToVarNotNullInstance(arg_0) is AsposeNS.Dom.Traversal.ITraversal))
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(LangNS.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)

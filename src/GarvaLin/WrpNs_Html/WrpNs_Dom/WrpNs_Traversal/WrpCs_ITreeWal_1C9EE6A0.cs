@@ -239,17 +239,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Traversal
             }
         }
 
-        /// <summary>
-        /// Has no try/catch, so an exception from reading the argument is not turned into a return
-        /// code.
-        /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            if(!(GenericMarshaler.ToVarNotNullInstance(arg_0) is AsposeNS.Dom.Traversal.ITreeWalker))
+            try
             {
-                return 0;
+                if(!(GenericMarshaler.ToVarNotNullInstance(arg_0) is AsposeNS.Dom.Traversal.ITreeWalker))
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(LangNS.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)

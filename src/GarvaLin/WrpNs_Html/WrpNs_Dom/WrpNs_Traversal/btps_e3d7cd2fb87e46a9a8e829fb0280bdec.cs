@@ -173,12 +173,24 @@ public static unsafe int btp_CastAs(VariantArg* arg_0, void** argOut_1)
 
 public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 {
-    if( !( GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Html.Dom.Traversal.IDocumentTraversal ) )
+    try
     {
-        return 0;
-    }
+        if( !( GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Html.Dom.Traversal.IDocumentTraversal ) )
+        {
+            return 0;
+        }
 
-    return 1;
+        return 1;
+    }
+    catch(PyInterruptContextException)
+    {
+        return -1;
+    }
+    catch(Exception ex)
+    {
+        ExchangeHost.ReportException(ex);
+        return -1;
+    }
 }
 
 public static unsafe int btp_TypeOf(void** argOut_0)
@@ -365,12 +377,24 @@ public static unsafe int btp_CastAs(VariantArg* arg_0, void** argOut_1)
 
 public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 {
-    if( !( GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Html.Dom.Traversal.IElementTraversal ) )
+    try
     {
-        return 0;
-    }
+        if( !( GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Html.Dom.Traversal.IElementTraversal ) )
+        {
+            return 0;
+        }
 
-    return 1;
+        return 1;
+    }
+    catch(PyInterruptContextException)
+    {
+        return -1;
+    }
+    catch(Exception ex)
+    {
+        ExchangeHost.ReportException(ex);
+        return -1;
+    }
 }
 
 public static unsafe int btp_TypeOf(void** argOut_0)
@@ -485,12 +509,24 @@ public static unsafe int btp_CastAs(VariantArg* arg_0, void** argOut_1)
 
 public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 {
-    if( !( GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Html.Dom.Traversal.INodeFilter ) )
+    try
     {
-        return 0;
-    }
+        if( !( GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Html.Dom.Traversal.INodeFilter ) )
+        {
+            return 0;
+        }
 
-    return 1;
+        return 1;
+    }
+    catch(PyInterruptContextException)
+    {
+        return -1;
+    }
+    catch(Exception ex)
+    {
+        ExchangeHost.ReportException(ex);
+        return -1;
+    }
 }
 
 public static unsafe int btp_TypeOf(void** argOut_0)

@@ -248,22 +248,30 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             }
         }
 
-        /// <summary>
-        /// There is no try/catch here, so an exception from a null variant reaches the native
-        /// caller unhandled.
-        /// </summary>
         [UnmanagedCallersOnly(
             EntryPoint =
                 "XPath_IXPathEvaluator_IsAssignableTo_DERIVED_TYPE_672880A8")]
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            if (!(GenericMarshaler.ToVarNotNullInstance(pvar_variant: arg_0) is
-                    ThisLib::Dom.XPath.IXPathEvaluator))
+            try
             {
-                return 0;
-            }
+                if (!(GenericMarshaler.ToVarNotNullInstance(pvar_variant: arg_0) is
+                        ThisLib::Dom.XPath.IXPathEvaluator))
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e_)
+            {
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -137,22 +137,31 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             }
         }
 
-        /// <summary>
-        /// There is no exception handling, so the variant must not be null.
-        /// </summary>
         [UnmanagedCallersOnly(
             EntryPoint =
                 "XPath_IXPathNSResolver_IsAssignableTo_DERIVED_TYPE_6F461655")
         ]
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            if (!(GenericMarshaler.ToVarNotNullInstance(pvar_variant: arg_0) is
-                    ThisLib::Dom.XPath.IXPathNSResolver))
+            try
             {
-                return 0;
-            }
+                if (!(GenericMarshaler.ToVarNotNullInstance(pvar_variant: arg_0) is
+                        ThisLib::Dom.XPath.IXPathNSResolver))
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e_)
+            {
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
+                return -1;
+            }
         }
 
         /// <summary>

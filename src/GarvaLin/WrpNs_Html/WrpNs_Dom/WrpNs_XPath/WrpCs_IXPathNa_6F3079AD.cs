@@ -126,23 +126,31 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_XPath
             }
         }
 
-        /// <summary>
-        /// There is no try/catch here, so an exception from the marshaler goes straight to the
-        /// native caller.
-        /// </summary>
         [UnmanagedCallersOnly(
             EntryPoint =
                 "XPath_IXPathNamespace_IsAssignableTo_DERIVED_TYPE_6F3079AD")
         ]
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            if (!(GenericMarshaler.ToVarNotNullInstance(pvar_variant: arg_0) is
-                    ThisLib::Dom.XPath.IXPathNamespace))
+            try
             {
-                return 0;
-            }
+                if (!(GenericMarshaler.ToVarNotNullInstance(pvar_variant: arg_0) is
+                        ThisLib::Dom.XPath.IXPathNamespace))
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e_)
+            {
+                ExchangeHost.ReportException(CSharpExceptionInfo: e_);
+                return -1;
+            }
         }
 
         /// <summary>

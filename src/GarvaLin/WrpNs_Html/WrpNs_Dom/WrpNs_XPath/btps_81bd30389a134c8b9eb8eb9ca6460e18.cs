@@ -66,12 +66,24 @@ public static unsafe int btp_CastAs(IntPtr arg_0, int* argOut_1)
 
 public static int btp_IsAssignable(IntPtr arg_0)
 {
-    if( !( GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Dom.XPath.XPathResultType ) )
+    try
     {
-        return 0;
-    }
+        if( !( GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Dom.XPath.XPathResultType ) )
+        {
+            return 0;
+        }
 
-    return 1;
+        return 1;
+    }
+    catch(PyInterruptContextException)
+    {
+        return -1;
+    }
+    catch(Exception ex)
+    {
+        ExchangeHost.ReportException(ex);
+        return -1;
+    }
 }
 
 public static unsafe int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1)
@@ -241,12 +253,24 @@ public static unsafe int btp_CastAs(VariantArg* arg_0, void** argOut_1)
 
 public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 {
-    if( !( GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Html.Dom.Views.IAbstractView ) )
+    try
     {
-        return 0;
-    }
+        if( !( GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Html.Dom.Views.IAbstractView ) )
+        {
+            return 0;
+        }
 
-    return 1;
+        return 1;
+    }
+    catch(PyInterruptContextException)
+    {
+        return -1;
+    }
+    catch(Exception ex)
+    {
+        ExchangeHost.ReportException(ex);
+        return -1;
+    }
 }
 
 public static unsafe int btp_TypeOf(void** argOut_0)
@@ -359,12 +383,24 @@ public static unsafe int btp_CastAs(VariantArg* arg_0, void** argOut_1)
 
 public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 {
-    if( !( GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Html.Dom.Views.IDocumentView ) )
+    try
     {
-        return 0;
-    }
+        if( !( GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Html.Dom.Views.IDocumentView ) )
+        {
+            return 0;
+        }
 
-    return 1;
+        return 1;
+    }
+    catch(PyInterruptContextException)
+    {
+        return -1;
+    }
+    catch(Exception ex)
+    {
+        ExchangeHost.ReportException(ex);
+        return -1;
+    }
 }
 
 public static unsafe int btp_TypeOf(void** argOut_0)

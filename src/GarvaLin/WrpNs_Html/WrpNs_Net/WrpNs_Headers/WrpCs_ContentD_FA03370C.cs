@@ -224,17 +224,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Net.WrpNs_Headers
 			}
 		}
 
-		/// <summary>
-		/// Not wrapped in try, so marshaling exceptions go to the caller.
-		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Net.Headers.ContentDispositionHeaderValue))
+			try
 			{
-				return 0;
-			}
+				if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Net.Headers.ContentDispositionHeaderValue))
+				{
+					return 0;
+				}
 
-			return 1;
+				return 1;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -148,17 +148,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Net.WrpNs_Headers
 			}
 		}
 
-		/// <summary>
-		/// No try block, so exceptions are not reported here.
-		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Net.Headers.ContentTypeHeaderValue))
+			try
 			{
-				return 0;
-			}
+				if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Net.Headers.ContentTypeHeaderValue))
+				{
+					return 0;
+				}
 
-			return 1;
+				return 1;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 
 		/// <summary>

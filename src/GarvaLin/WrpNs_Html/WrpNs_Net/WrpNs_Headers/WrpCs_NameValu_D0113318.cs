@@ -144,13 +144,22 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Net.WrpNs_Headers
             }
         }
         
-        /// <summary>
-        /// Has no try block, so an exception from the conversion leaves this method unhandled.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            object objRef = GenericMarshaler.ToNotNullInstance(arg_0);
-            return (objRef is Aspose.Html.Net.Headers.NameValueHeaderValue) ? 1 : 0;
+            try
+            {
+                object objRef = GenericMarshaler.ToNotNullInstance(arg_0);
+                return (objRef is Aspose.Html.Net.Headers.NameValueHeaderValue) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
         
         /// <summary>

@@ -102,17 +102,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Net.WrpNs_MessageHandlers
                 return -1;
             }
         }
-        /// <summary>
-        /// Unguarded: marshaler exceptions escape to the caller.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            
-            if(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Net.MessageHandlers.FileProtocolMessageHandler)
+            try
             {
-                return 1;
+            
+                if(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Net.MessageHandlers.FileProtocolMessageHandler)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException ex) 
+            {
+                return -1;
+            }
+            catch (Exception ex) 
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// The hard cast means a mismatched handle yields 0 after the exception is reported.

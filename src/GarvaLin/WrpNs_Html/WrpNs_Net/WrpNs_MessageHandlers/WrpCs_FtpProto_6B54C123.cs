@@ -108,17 +108,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Net.WrpNs_MessageHandlers
 			}
 		}
 
-		/// <summary>
-		/// This has no try block, so an exception from ToNotNullInstance is not caught here.
-		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Net.MessageHandlers.FtpProtocolMessageHandler))
+			try
 			{
-				return 0;
-			}
+				if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Net.MessageHandlers.FtpProtocolMessageHandler))
+				{
+					return 0;
+				}
 
-			return 1;
+				return 1;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 
 		/// <summary>

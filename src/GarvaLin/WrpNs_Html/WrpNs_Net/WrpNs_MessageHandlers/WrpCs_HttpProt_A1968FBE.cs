@@ -104,17 +104,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Net.WrpNs_MessageHandlers
 			}
 		}
 
-		/// <summary>
-		/// This is not wrapped in try, so any marshaling exception leaves this function.
-		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Net.MessageHandlers.HttpProtocolMessageHandler))
+			try
 			{
-				return 0;
-			}
+				if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Net.MessageHandlers.HttpProtocolMessageHandler))
+				{
+					return 0;
+				}
 
-			return 1;
+				return 1;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -206,18 +206,29 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering.WrpNs_Doc
             }
         }
         /// <summary>
-        /// This method has no try block, so an exception from ToNotNullInstance propagates to the
-        /// caller instead of being reported. The `|| false` does not change the result.
+        /// The `|| false` does not change the result.
         /// </summary>
         public static Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            if ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)) is global::Aspose.Html.Rendering.Doc.DocRenderingOptions  || false)
+            try
             {
-                return 1;
+                if ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)) is global::Aspose.Html.Rendering.Doc.DocRenderingOptions  || false)
+                {
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
             }
-            else
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return 0;
+                return -1;
+            }
+            catch (global::System.Exception ____exp)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(____exp);
+                return -1;
             }
         }
         /// <summary>
@@ -333,14 +344,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering.WrpNs_Doc
         }
         public static Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            // No try block, so exceptions from ToNotNullInstance escape to the caller.
-            if ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)) is global::Aspose.Html.Rendering.Doc.DocumentFormat)
+            try
             {
-                return 1;
+                if ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)) is global::Aspose.Html.Rendering.Doc.DocumentFormat)
+                {
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
             }
-            else
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return 0;
+                return -1;
+            }
+            catch (global::System.Exception ____exp)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(____exp);
+                return -1;
             }
         }
         public unsafe static Int32 btp_ReInterpretObj(IntPtr arg_0, Int32* argOut_1)
@@ -485,15 +507,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering.WrpNs_Doc
         }
         public static Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            // No try block, so exceptions from ToNotNullInstance are not reported and propagate
-            // out.
-            if ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)) is global::Aspose.Html.Rendering.Doc.FontEmbeddingRule)
+            try
             {
-                return 1;
+                if ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)) is global::Aspose.Html.Rendering.Doc.FontEmbeddingRule)
+                {
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
             }
-            else
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return 0;
+                return -1;
+            }
+            catch (global::System.Exception ____exp)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(____exp);
+                return -1;
             }
         }
         public unsafe static Int32 btp_ReInterpretObj(IntPtr arg_0, Int32* argOut_1)

@@ -530,11 +530,21 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering.WrpNs_Doc
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // This method has no try block, so anything ToNotNullInstance throws crosses the
-            // boundary instead of being reported to the host.
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Rendering.Doc.DocDevice))
-                return 0;
-            return 1;
+            try
+            {
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Rendering.Doc.DocDevice))
+                    return 0;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
@@ -707,11 +717,21 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering.WrpNs_Doc
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // No try block here either, so exceptions from the conversion are not reported to the
-            // host.
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Rendering.Doc.DocDevice.DocGraphicContext))
-                return 0;
-            return 1;
+            try
+            {
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Rendering.Doc.DocDevice.DocGraphicContext))
+                    return 0;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

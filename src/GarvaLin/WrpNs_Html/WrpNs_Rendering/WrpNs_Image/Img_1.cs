@@ -143,12 +143,19 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering.WrpNs_Image
         public static int btp_IsAssignable(
             IntPtr arg_0)
         {
-            // This method has no try block, so any exception from the conversion escapes to the
-            // caller instead of being reported and mapped to a return code.
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)
-                is Aspose.Html.Rendering.Image.ImageDevice.ImageGraphicContext
-                    ? 1
-                    : 0;
+            try {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)
+                    is Aspose.Html.Rendering.Image.ImageDevice.ImageGraphicContext
+                        ? 1
+                        : 0;
+            }
+            catch(Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            }
+            catch(Exception e) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -610,10 +617,19 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering.WrpNs_Image
         public static int btp_IsAssignable(
             IntPtr arg_0)
         {
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)
-                is Aspose.Html.Rendering.Image.ImageRenderingOptions
-                    ? 1
-                    : 0;
+            try {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)
+                    is Aspose.Html.Rendering.Image.ImageRenderingOptions
+                        ? 1
+                        : 0;
+            }
+            catch(Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            }
+            catch(Exception e) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -816,10 +832,19 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering.WrpNs_Image
         public static int btp_IsAssignable(
             IntPtr arg_0)
         {
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)
-                is Aspose.Html.Rendering.Image.TextOptions
-                    ? 1
-                    : 0;
+            try {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)
+                    is Aspose.Html.Rendering.Image.TextOptions
+                        ? 1
+                        : 0;
+            }
+            catch(Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            }
+            catch(Exception e) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

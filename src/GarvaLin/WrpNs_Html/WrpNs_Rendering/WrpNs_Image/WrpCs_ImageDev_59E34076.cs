@@ -677,13 +677,21 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering.WrpNs_Image
             }
         }
 
-        /// <summary>
-        /// Has no try/catch, so any exception thrown by the marshaler while resolving the handle
-        /// leaves this method.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Rendering.Image.ImageDevice ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Rendering.Image.ImageDevice ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -76,10 +76,19 @@ public static class WrpCs_FormFiel_9E24F884
 
 	public static int btp_IsAssignable(IntPtr arg_0)
 	{
-		if (!(GenericMarshaler.ToNotNullInstance(arg_0) is FormFieldBehaviour)) {
-			return 0;
+		try {
+			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is FormFieldBehaviour)) {
+				return 0;
+			}
+			return 1;
 		}
-		return 1;
+		catch (PyInterruptContextException) {
+			return -1;
+		}
+		catch (Exception x) {
+			ExchangeHost.ReportException(x);
+			return -1;
+		}
 	} //btp_IsAssignable
 
 	/// <summary>

@@ -14,7 +14,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering.WrpNs_Pdf
 {
     /// <summary>
     /// Entry points the host calls to create and drive a PdfDevice. Each method catches every
-    /// exception, so none leaves the method except from btp_IsAssignable, which has no try block.
+    /// exception, so none leaves the method.
     /// An interrupt exception returns the default value without calling ReportException. Any other
     /// exception is reported to the host and then the default value is returned.
     /// </summary>
@@ -601,20 +601,28 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering.WrpNs_Pdf
             }
         }
 
-        /// <summary>
-        /// This method has no try/catch. An exception from ToNotNullInstance reaches the caller
-        /// directly instead of being reported through ExchangeHost.
-        /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            System.Object typingNode = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-            int res;
-            // Returns 1 for a PdfDevice or any subclass of it, and 0 for every other type.
-            if (typingNode is Aspose.Html.Rendering.Pdf.PdfDevice)
-                res = 1;
-            else
-                res = 0;
-            return res;
+            try
+            {
+                System.Object typingNode = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+                int res;
+                // Returns 1 for a PdfDevice or any subclass of it, and 0 for every other type.
+                if (typingNode is Aspose.Html.Rendering.Pdf.PdfDevice)
+                    res = 1;
+                else
+                    res = 0;
+                return res;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -340,11 +340,21 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering.WrpNs_Pdf
 		}
 		public static new int btp_IsAssignable(nint arg_0)
 		{ 
-			// This check runs outside any try block, so an exception from ToNotNullInstance is not
-			// reported through ExchangeHost and escapes to the caller.
-			if(!(global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Rendering.Pdf.PdfDocumentInfo))
-				return 0; 
-			return 1; 
+			try
+			{
+				if(!(global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Rendering.Pdf.PdfDocumentInfo))
+					return 0; 
+				return 1; 
+			}
+			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+			{ 
+				return -1; 
+			}
+			catch (global::System.Exception ex)
+			{ 
+				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex); 
+				return -1; 
+			}
 		}
 		public static unsafe new int btp_ReInterpretObj(nint arg_0, void** argOut_1)
 		{ 
@@ -462,9 +472,21 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering.WrpNs_Pdf
 		}
 		public static new int btp_IsAssignable(nint arg_0)
 		{ 
-			if(!(global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Rendering.Pdf.PdfDevice.PdfGraphicContext))
-				return 0; 
-			return 1; 
+			try
+			{
+				if(!(global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Rendering.Pdf.PdfDevice.PdfGraphicContext))
+					return 0; 
+				return 1; 
+			}
+			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+			{ 
+				return -1; 
+			}
+			catch (global::System.Exception ex)
+			{ 
+				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex); 
+				return -1; 
+			}
 		}
 		/// <summary>
 		/// A wrong type throws on the hard cast and is reported, with 0 returned instead of -1.
@@ -734,9 +756,21 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering.WrpNs_Pdf
 		}
 		public static new int btp_IsAssignable(nint arg_0)
 		{ 
-			if(!(global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Rendering.Pdf.PdfRenderingOptions))
-				return 0; 
-			return 1; 
+			try
+			{
+				if(!(global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Rendering.Pdf.PdfRenderingOptions))
+					return 0; 
+				return 1; 
+			}
+			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+			{ 
+				return -1; 
+			}
+			catch (global::System.Exception ex)
+			{ 
+				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex); 
+				return -1; 
+			}
 		}
 		public static unsafe new int btp_ReInterpretObj(nint arg_0, void** argOut_1)
 		{ 
@@ -843,9 +877,21 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering.WrpNs_Pdf.WrpNs_Encryption
 		}
 		public static new int btp_IsAssignable(nint arg_0)
 		{ 
-			if(!(global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Rendering.Pdf.Encryption.PdfEncryptionAlgorithm))
-				return 0; 
-			return 1; 
+			try
+			{
+				if(!(global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Rendering.Pdf.Encryption.PdfEncryptionAlgorithm))
+					return 0; 
+				return 1; 
+			}
+			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+			{ 
+				return -1; 
+			}
+			catch (global::System.Exception ex)
+			{ 
+				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex); 
+				return -1; 
+			}
 		}
 		public static unsafe new int btp_ReInterpretObj(nint arg_0, int* argOut_1)
 		{ 

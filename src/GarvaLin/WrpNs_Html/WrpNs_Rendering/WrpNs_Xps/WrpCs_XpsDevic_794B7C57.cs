@@ -581,13 +581,21 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Rendering.WrpNs_Xps
             }
         }
         
-        /// <summary>
-        /// There is no try block here, so any exception thrown by ToNotNullInstance is not caught
-        /// in this method.
-        /// </summary>
         public static Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            return ((GenericMarshaler.ToNotNullInstance(arg_0) is XpsDevice) ? 1 : 0);
+            try
+            {
+                return ((GenericMarshaler.ToNotNullInstance(arg_0) is XpsDevice) ? 1 : 0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
         
         /// <summary>

@@ -96,16 +96,21 @@ public static class WrpCs_XpsRende_E3CF324F
 		}
 	} //btp_CastAs
 
-	/// <summary>
-	/// Has no try block, so an exception from the marshaler reaches the caller instead of being
-	/// reported.
-	/// </summary>
 	public static int btp_IsAssignable(IntPtr arg_0)
 	{
-		if (!(GenericMarshaler.ToNotNullInstance(arg_0) is XpsRenderingOptions)) {
-			return 0;
+		try {
+			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is XpsRenderingOptions)) {
+				return 0;
+			}
+			return 1;
 		}
-		return 1;
+		catch (PyInterruptContextException) {
+			return -1;
+		}
+		catch (Exception x) {
+			ExchangeHost.ReportException(x);
+			return -1;
+		}
 	} //btp_IsAssignable
 
 	/// <summary>

@@ -137,18 +137,27 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Saving.WrpNs_ResourceHandlers
             return -1;
         }
         
-        /// <summary>
-        /// Exceptions here are not caught.
-        /// </summary>
         public static Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            var __inst=GenericMarshaler.ToNotNullInstance(arg_0);
-            var __tInst = __inst as Aspose.Html.Saving.ResourceHandlers.FileSystemResourceHandler;
-            if (__tInst!=null)
+            try
             {
-                return 1;
+                var __inst=GenericMarshaler.ToNotNullInstance(arg_0);
+                var __tInst = __inst as Aspose.Html.Saving.ResourceHandlers.FileSystemResourceHandler;
+                if (__tInst!=null)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __x)
+            {
+                ExchangeHost.ReportException(__x);
+            }
+            return -1;
         }
         
         public static unsafe Int32 btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

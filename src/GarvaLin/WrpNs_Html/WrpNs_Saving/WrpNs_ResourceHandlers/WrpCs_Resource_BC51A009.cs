@@ -106,17 +106,22 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Saving.WrpNs_ResourceHandlers
             }
         }
         
-        /// <summary>
-        /// No try block here, so an exception thrown while resolving the handle reaches the caller
-        /// unhandled.
-        /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is ResourceHandler intTypedVal)
-            {
-                return 1;
+            try {
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is ResourceHandler intTypedVal)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException) {
+            return -1;
+            }
+            catch (System.Exception wrp_ex) {
+            ExchangeHost.ReportException(wrp_ex);
+                return -1;
+            }
         }
         
         /// <summary>

@@ -384,11 +384,23 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_DataTypes
 		[UnmanagedCallersOnly()]
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Dom.Svg.DataTypes.SVGTransformList))
+			try
 			{
-				return 0;
+				if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Dom.Svg.DataTypes.SVGTransformList))
+				{
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException ex2)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>
@@ -801,11 +813,23 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_DataTypes
 		[UnmanagedCallersOnly()]
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Dom.Svg.DataTypes.SVGTransform))
+			try
 			{
-				return 0;
+				if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Dom.Svg.DataTypes.SVGTransform))
+				{
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException ex2)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>
@@ -917,11 +941,23 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_DataTypes
 		[UnmanagedCallersOnly()]
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Dom.Svg.DataTypes.SVGValueType))
+			try
 			{
-				return 0;
+				if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Dom.Svg.DataTypes.SVGValueType))
+				{
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException ex2)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -310,13 +310,21 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_DataTypes
                 return -1;
             }
         }
-        /// <summary>
-        /// No try block, so any exception from ToNotNullInstance propagates straight to the native
-        /// caller instead of being reported.
-        /// </summary>
         public static int /* %METHOD_NAME% */btp_IsAssignable/*>*/(System.IntPtr /* %ARG_NAME% */arg_0/*>*/)
         {
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.DataTypes.SVGNumberList ? 1 : 0;
+            try
+            {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.DataTypes.SVGNumberList ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException __ex__)
+            {
+                return -1;
+            }
+            catch (System.Exception wrp_ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(wrp_ex);
+                return -1;
+            }
         }
         /// <summary>
         /// Uses a hard cast instead of "as". A wrong type raises InvalidCastException, which is

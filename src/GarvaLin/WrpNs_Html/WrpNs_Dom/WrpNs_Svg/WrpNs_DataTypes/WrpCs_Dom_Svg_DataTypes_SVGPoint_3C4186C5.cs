@@ -162,12 +162,21 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_DataTypes
                 return -1;
             }
         }
-        /// <summary>
-        /// Not wrapped in try, so exceptions reach the native caller unreported.
-        /// </summary>
         public static int /* %METHOD_NAME% */btp_IsAssignable/*>*/(System.IntPtr /* %ARG_NAME% */arg_0/*>*/)
         {
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.DataTypes.SVGPoint ? 1 : 0;
+            try
+            {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.DataTypes.SVGPoint ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException __ex__)
+            {
+                return -1;
+            }
+            catch (System.Exception wrp_ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(wrp_ex);
+                return -1;
+            }
         }
         /// <summary>
         /// A hard cast means a wrong type becomes a reported InvalidCastException and a result of

@@ -126,16 +126,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_DataTypes
             }
         }
 
-        /// <summary>
-        /// This method has no try block, so a failure in ToNotNullInstance propagates.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.DataTypes.SVGAnimatedNumber)
+            try
             {
-                return 1;
+                if(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.DataTypes.SVGAnimatedNumber)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

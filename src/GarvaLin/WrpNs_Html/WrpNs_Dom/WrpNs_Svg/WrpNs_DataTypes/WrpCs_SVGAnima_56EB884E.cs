@@ -145,13 +145,24 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_DataTypes
         // BTP IsAssignable method
         public static int btp_IsAssignable(nint arg_0)
         {
-            // Exceptions from this check are not caught and reach the caller.
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.DataTypes.SVGAnimatedEnumeration))
+            try
             {
-                return 0;
-            }
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.DataTypes.SVGAnimatedEnumeration))
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception issue)
+            {
+                ExchangeHost.ReportException(issue);
+                return -1;
+            }
         }
 
         // BTP ReInterpretObj method

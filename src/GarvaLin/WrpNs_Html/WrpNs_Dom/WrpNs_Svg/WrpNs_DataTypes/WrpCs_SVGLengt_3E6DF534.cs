@@ -283,12 +283,20 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_DataTypes {
 
         /// <summary>Check, when a python object is not <c>null</c>, it it assignable to the current .NET type.</summary>
         public static int btp_IsAssignable(nint arg_0) {
-            // This check has no try block, so marshaler errors are not caught.
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is SVGLengthList) {
-                return 1;
+            try {
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is SVGLengthList) {
+                    return 1;
+                }
+                else {
+                    return 0;
+                }
             }
-            else {
-                return 0;
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
             }
         }
 

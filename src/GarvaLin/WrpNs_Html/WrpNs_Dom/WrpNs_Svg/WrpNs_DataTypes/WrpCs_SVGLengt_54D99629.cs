@@ -341,13 +341,14 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_DataTypes
             catch (Exception exc_) { ExchangeHost.ReportException(exc_); return -1; }
         }
 
-        /// <summary>
-        /// There is no try block here, so any exception from resolving the handle leaves this
-        /// method unhandled.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is T_) return 1; else return 0;
+            try
+            {
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is T_) return 1; else return 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception exc_) { ExchangeHost.ReportException(exc_); return -1; }
         }
 
         // btp_Dup: Failed:  Could not generate .Dup() methods

@@ -229,17 +229,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_DataTypes
             }
         }
 
-        /// <summary>
-        /// This method has no exception guard, so a failure in ToNotNullInstance reaches the caller
-        /// directly.
-        /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
+            try
             {
-                var fetchedObj = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (!(fetchedObj is SVGRect))
-                    return (0);
-                return (1);
+                {
+                    var fetchedObj = GenericMarshaler.ToNotNullInstance(arg_0);
+                    if (!(fetchedObj is SVGRect))
+                        return (0);
+                    return (1);
+                }
+            }
+            catch (PyInterruptContextException ex)
+            {
+                return (-1);
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return (-1);
             }
         }
 

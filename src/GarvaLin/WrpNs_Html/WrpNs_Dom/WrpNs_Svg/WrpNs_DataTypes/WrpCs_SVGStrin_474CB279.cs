@@ -400,16 +400,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_DataTypes
             }
         }
 
-        /// <summary>
-        /// No try/catch, so an exception from ToNotNullInstance is not turned into a return code.
-        /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
+            try
             {
-                var fetchedObj = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (!(fetchedObj is SVGStringList))
-                    return (0);
-                return (1);
+                {
+                    var fetchedObj = GenericMarshaler.ToNotNullInstance(arg_0);
+                    if (!(fetchedObj is SVGStringList))
+                        return (0);
+                    return (1);
+                }
+            }
+            catch (PyInterruptContextException ex)
+            {
+                return (-1);
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return (-1);
             }
         }
 

@@ -168,17 +168,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_Events
             }
         }
 
-        /// <summary>
-        /// Has no exception guard, so a bad handle throws straight to the caller.
-        /// </summary>
         public unsafe static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            var o = GenericMarshaler.ToNotNullInstance(arg_0);
+            try
             {
-                if (!(o is Aspose.Html.Dom.Svg.Events.SVGZoomEvent))
-                    return 0;
+                var o = GenericMarshaler.ToNotNullInstance(arg_0);
+                {
+                    if (!(o is Aspose.Html.Dom.Svg.Events.SVGZoomEvent))
+                        return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex_)
+            {
+                ExchangeHost.ReportException(ex_);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -139,17 +139,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_Events
             }
         }
 
-        /// <summary>
-        /// Unguarded, so exceptions from unwrapping propagate unreported.
-        /// </summary>
         public unsafe static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            var o = GenericMarshaler.ToNotNullInstance(arg_0);
+            try
             {
-                if (!(o is Aspose.Html.Dom.Svg.Events.TimeEvent))
-                    return 0;
+                var o = GenericMarshaler.ToNotNullInstance(arg_0);
+                {
+                    if (!(o is Aspose.Html.Dom.Svg.Events.TimeEvent))
+                        return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex_)
+            {
+                ExchangeHost.ReportException(ex_);
+                return -1;
+            }
         }
 
         /// <summary>

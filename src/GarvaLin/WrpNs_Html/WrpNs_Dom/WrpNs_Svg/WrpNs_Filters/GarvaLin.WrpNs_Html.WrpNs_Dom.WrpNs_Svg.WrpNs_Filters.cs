@@ -7,8 +7,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_Filters
     /// <summary>
     /// Interop entry points for SVGFEFuncRElement: a cast that accepts null (btp_CastTo), a cast
     /// that does not (btp_CastAs), a type test, a forced reinterpretation and a type lookup. Every
-    /// method except btp_IsAssignable turns exceptions into return codes instead of letting them
-    /// cross to the host.
+    /// method turns exceptions into return codes instead of letting them cross to the host.
     /// </summary>
     public static class WrpCs_SVGFEFun_09529597
     {
@@ -70,7 +69,19 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_Filters
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is SVGFEFuncRElement ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is SVGFEFuncRElement ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -178,7 +189,19 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_Filters
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is SVGFEFuncAElement ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is SVGFEFuncAElement ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -284,7 +307,19 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_Filters
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is SVGFEFuncBElement ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is SVGFEFuncBElement ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -390,7 +425,19 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_Filters
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is SVGFEFuncGElement ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is SVGFEFuncGElement ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -439,8 +486,7 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_Filters
 {
     /// <summary>
     /// Interop entry points for SVGFEGaussianBlurElement: setting the blur strength, reading
-    /// attributes, and the shared cast and type helpers. No exception leaves these methods, except
-    /// through btp_IsAssignable.
+    /// attributes, and the shared cast and type helpers. No exception leaves these methods.
     /// </summary>
     public static class WrpCs_SVGFEGau_C9B061B2
     {
@@ -679,12 +725,23 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_Filters
         }
 
         /// <summary>
-        /// Returns 1 when the instance is a blur element and 0 otherwise. This body has no try
-        /// block, so an exception from ToNotNullInstance is not turned into a return code here.
+        /// Returns 1 when the instance is a blur element and 0 otherwise.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is SVGFEGaussianBlurElement ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is SVGFEGaussianBlurElement ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -918,11 +975,23 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_Filters
         }
 
         /// <summary>
-        /// Returns 1 or 0. This body has no try block, unlike the methods around it.
+        /// Returns 1 or 0, and -1 on failure.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is SVGFEImageElement ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is SVGFEImageElement ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

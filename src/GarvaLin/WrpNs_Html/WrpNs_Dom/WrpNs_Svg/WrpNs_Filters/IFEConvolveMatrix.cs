@@ -354,17 +354,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_Filters
  			}
  		}
 
-		/// <summary>
-		/// Has no try/catch, so an exception from ToNotNullInstance propagates to the caller
-		/// instead of being reported through ExchangeHost.
-		/// </summary>
 		public static Int32 btp_IsAssignable(IntPtr arg_0)
 		{
-			// Returns 1 only when the object is an SVGFEConvolveMatrixElement or derives from it;
-			// 0 otherwise.
-			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.Filters.SVGFEConvolveMatrixElement))
-				return 0;
-			return 1;
+			try
+			{
+				// Returns 1 only when the object is an SVGFEConvolveMatrixElement or derives from it;
+				// 0 otherwise.
+				if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.Filters.SVGFEConvolveMatrixElement))
+					return 0;
+				return 1;
+			}
+			catch (PyInterruptContextException)
+			{
+ 				return -1;
+			}
+			catch (Exception e)
+			{
+ 				ExchangeHost.ReportException(e);
+ 				return -1;
+ 			}
 		}
 
 		/// <summary>
@@ -598,14 +606,23 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_Filters
  			}
  		}
 
-		/// <summary>
-		/// Not guarded by try/catch; exceptions escape to the host.
-		/// </summary>
 		public static Int32 btp_IsAssignable(IntPtr arg_0)
 		{
-			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.Filters.SVGFEDiffuseLightingElement))
-				return 0;
-			return 1;
+			try
+			{
+				if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Dom.Svg.Filters.SVGFEDiffuseLightingElement))
+					return 0;
+				return 1;
+			}
+			catch (PyInterruptContextException)
+			{
+ 				return -1;
+			}
+			catch (Exception e)
+			{
+ 				ExchangeHost.ReportException(e);
+ 				return -1;
+ 			}
 		}
 
 		/// <summary>

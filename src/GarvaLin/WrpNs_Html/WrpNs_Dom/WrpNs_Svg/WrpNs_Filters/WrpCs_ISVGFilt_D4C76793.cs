@@ -172,21 +172,29 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_Filters
 			}
 		}
 
-		/// <summary>
-		/// Has no try/catch, so an exception while reading the variant propagates straight to the
-		/// caller.
-		/// </summary>
 		public unsafe static int btp_IsAssignable(__VariantArg* arg_0)
 		{
-			object varnotnullarg = default;
-			ISVGFilterPrimitiveStandardAttributes varret = default;
-			varnotnullarg = GenericMarshaler.ToVarNotNullInstance(arg_0);
-			varret = varnotnullarg as ISVGFilterPrimitiveStandardAttributes;
-			if (varret == null)
+			try
 			{
-				return 0;
+				object varnotnullarg = default;
+				ISVGFilterPrimitiveStandardAttributes varret = default;
+				varnotnullarg = GenericMarshaler.ToVarNotNullInstance(arg_0);
+				varret = varnotnullarg as ISVGFilterPrimitiveStandardAttributes;
+				if (varret == null)
+				{
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception x)
+			{
+				ExchangeHost.ReportException(x);
+				return -1;
+			}
 		}
 
 		/// <summary>

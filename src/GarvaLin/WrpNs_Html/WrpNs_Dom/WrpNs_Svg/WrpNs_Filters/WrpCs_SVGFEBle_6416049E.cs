@@ -546,20 +546,29 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_Filters
 			}
 		}
 
-		/// <summary>
-		/// Unguarded: errors from reading the argument are not passed to ReportException.
-		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			object objarg = default;
-			SVGFEBlendElement objret = default;
-			objarg = GenericMarshaler.ToNotNullInstance(arg_0);
-			objret = objarg as SVGFEBlendElement;
-			if (objret == null)
+			try
 			{
-				return 0;
+				object objarg = default;
+				SVGFEBlendElement objret = default;
+				objarg = GenericMarshaler.ToNotNullInstance(arg_0);
+				objret = objarg as SVGFEBlendElement;
+				if (objret == null)
+				{
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception x)
+			{
+				ExchangeHost.ReportException(x);
+				return -1;
+			}
 		}
 
 		/// <summary>

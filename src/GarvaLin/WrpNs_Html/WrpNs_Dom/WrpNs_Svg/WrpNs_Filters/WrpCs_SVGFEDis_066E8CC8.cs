@@ -269,18 +269,21 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_Filters
         }
 
         /// <summary>
-        /// This export has no try block, so an exception from ToNotNullInstance is not caught or
-        /// reported here and travels into the native caller. Returns 1 only when the object is this
-        /// element type or derived from it.
+        /// Returns 1 only when the object is this element type or derived from it.
         /// </summary>
         [DllExport]
         public static Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            if ((GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Html.Dom.Svg.Filters.SVGFEDisplacementMapElement) == null)
+            try
             {
-                return 0;
+                if ((GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Html.Dom.Svg.Filters.SVGFEDisplacementMapElement) == null)
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException) { return -1; }
+            catch (System.Exception ex__) { ExchangeHost.ReportException(ex__); return -1; }
         }
 
         /// <summary>

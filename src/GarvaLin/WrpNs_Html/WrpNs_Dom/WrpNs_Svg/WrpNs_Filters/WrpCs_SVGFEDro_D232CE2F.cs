@@ -205,17 +205,19 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_Filters
             finally { }
         }
 
-        /// <summary>
-        /// An unguarded export; a conversion exception is neither caught nor reported here.
-        /// </summary>
         [DllExport]
         public static Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            if ((GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Html.Dom.Svg.Filters.SVGFEDropShadowElement) == null)
+            try
             {
-                return 0;
+                if ((GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Html.Dom.Svg.Filters.SVGFEDropShadowElement) == null)
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException) { return -1; }
+            catch (System.Exception ex__) { ExchangeHost.ReportException(ex__); return -1; }
         }
 
         /// <summary>

@@ -125,17 +125,19 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_Filters
             finally { }
         }
 
-        /// <summary>
-        /// No try block, so exceptions from the conversion pass through to the caller unreported.
-        /// </summary>
         [DllExport]
         public static Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            if ((GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Html.Dom.Svg.Filters.SVGFEFloodElement) == null)
+            try
             {
-                return 0;
+                if ((GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Html.Dom.Svg.Filters.SVGFEFloodElement) == null)
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException) { return -1; }
+            catch (System.Exception ex__) { ExchangeHost.ReportException(ex__); return -1; }
         }
 
         /// <summary>

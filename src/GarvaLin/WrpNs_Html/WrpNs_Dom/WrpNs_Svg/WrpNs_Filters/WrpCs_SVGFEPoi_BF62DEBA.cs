@@ -129,13 +129,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_Filters
 		/// </summary>
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			var inst_t_0 = GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Html.Dom.Svg.Filters.SVGFEPointLightElement;
-
-			if (ReferenceEquals(inst_t_0, null))
+			try
 			{
-				return 0;
+				var inst_t_0 = GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Html.Dom.Svg.Filters.SVGFEPointLightElement;
+
+				if (ReferenceEquals(inst_t_0, null))
+				{
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -154,16 +154,23 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_Paths
         }
         
         
-        /// <summary>
-        /// This method has no try block. Any exception from the conversion, including one for a
-        /// null argument, leaves this method unhandled.
-        /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            var iobj = GenericMarshaler.ToVarNotNullInstance(arg_0);
-            if(((object)iobj) as Aspose.Html.Dom.Svg.Paths.ISVGAnimatedPathData == null)
-                return 0;
-            return 1;
+            try
+            {
+                var iobj = GenericMarshaler.ToVarNotNullInstance(arg_0);
+                if(((object)iobj) as Aspose.Html.Dom.Svg.Paths.ISVGAnimatedPathData == null)
+                    return 0;
+                return 1;
+            }
+            
+            catch(PyInterruptContextException ) { return -1; }
+
+            catch(System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         
         

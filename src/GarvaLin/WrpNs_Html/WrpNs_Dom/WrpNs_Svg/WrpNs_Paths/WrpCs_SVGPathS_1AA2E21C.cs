@@ -264,15 +264,23 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_Paths
         }
         
         
-        /// <summary>
-        /// This method has no try block. Exceptions from the conversion are not reported from here.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            var iobj = GenericMarshaler.ToNotNullInstance(arg_0);
-            if(((object)iobj) as Aspose.Html.Dom.Svg.Paths.SVGPathSegCurvetoQuadraticRel == null)
-                return 0;
-            return 1;
+            try
+            {
+                var iobj = GenericMarshaler.ToNotNullInstance(arg_0);
+                if(((object)iobj) as Aspose.Html.Dom.Svg.Paths.SVGPathSegCurvetoQuadraticRel == null)
+                    return 0;
+                return 1;
+            }
+            
+            catch(PyInterruptContextException ) { return -1; }
+
+            catch(System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         
         

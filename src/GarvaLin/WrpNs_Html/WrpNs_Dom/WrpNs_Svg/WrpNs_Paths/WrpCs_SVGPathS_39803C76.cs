@@ -529,16 +529,23 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_Paths
         }
         
         
-        /// <summary>
-        /// This method has no try block. A conversion failure propagates out of this method
-        /// unhandled.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            var iobj = GenericMarshaler.ToNotNullInstance(arg_0);
-            if(((object)iobj) as Aspose.Html.Dom.Svg.Paths.SVGPathSeg == null)
-                return 0;
-            return 1;
+            try
+            {
+                var iobj = GenericMarshaler.ToNotNullInstance(arg_0);
+                if(((object)iobj) as Aspose.Html.Dom.Svg.Paths.SVGPathSeg == null)
+                    return 0;
+                return 1;
+            }
+            
+            catch(PyInterruptContextException ) { return -1; }
+
+            catch(System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         
         

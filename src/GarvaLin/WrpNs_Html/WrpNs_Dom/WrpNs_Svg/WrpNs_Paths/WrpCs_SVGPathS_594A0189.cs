@@ -205,9 +205,20 @@ public unsafe static int btp_CastAs(IntPtr arg_0, void** argOut_1)
 
 public static int btp_IsAssignable(IntPtr arg_0)
 {
-    // Has no exception guard, unlike the rest of the class.
-    if(!(GenericMarshaler.ToNotNullInstance(arg_0) is SVGPathSegCurvetoCubicSmoothAbs)) { return 0; }
-    return 1;
+    try
+    {
+        if(!(GenericMarshaler.ToNotNullInstance(arg_0) is SVGPathSegCurvetoCubicSmoothAbs)) { return 0; }
+        return 1;
+    }
+    catch(PyInterruptContextException)
+    {
+        return -1;
+    }
+    catch(Exception ex)
+    {
+        ExchangeHost.ReportException(ex);
+        return -1;
+    }
 }
 
 public unsafe static int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

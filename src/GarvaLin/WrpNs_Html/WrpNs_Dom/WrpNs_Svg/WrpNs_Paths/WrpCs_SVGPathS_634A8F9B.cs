@@ -316,9 +316,20 @@ public unsafe static int btp_CastAs(IntPtr arg_0, void** argOut_1)
 
 public static int btp_IsAssignable(IntPtr arg_0)
 {
-    // Not wrapped in try/catch.
-    if(!(GenericMarshaler.ToNotNullInstance(arg_0) is SVGPathSegList)) { return 0; }
-    return 1;
+    try
+    {
+        if(!(GenericMarshaler.ToNotNullInstance(arg_0) is SVGPathSegList)) { return -1; }
+        return 1;
+    }
+    catch(PyInterruptContextException)
+    {
+        return -1;
+    }
+    catch(Exception ex)
+    {
+        ExchangeHost.ReportException(ex);
+        return -1;
+    }
 }
 
 public unsafe static int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

@@ -421,9 +421,19 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_Paths
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // Returns 1 or 0 only; there is no exception guard, so a failure in ToNotNullInstance
-            // propagates to the caller.
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is SVGPathSegArcRel) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is SVGPathSegArcRel) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -190,8 +190,19 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_Paths
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // There is no try/catch, unlike the other entry points.
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is SVGPathSegMovetoRel) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is SVGPathSegMovetoRel) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

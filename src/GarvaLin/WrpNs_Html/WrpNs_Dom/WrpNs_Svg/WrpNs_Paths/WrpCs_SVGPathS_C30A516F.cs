@@ -188,8 +188,19 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_Paths
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // Unguarded: any exception from the marshaler is not caught here.
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is SVGPathSegCurvetoQuadraticSmoothAbs) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is SVGPathSegCurvetoQuadraticSmoothAbs) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -142,15 +142,16 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_Paths
             catch (global::System.Exception exception) { ExchangeHost.ReportException(exception); return -1; }
         }
 
-        /// <summary>
-        /// This method has no try block, so any exception from ToNotNullInstance leaves this method
-        /// unhandled.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            global::System.Object inObj = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (!(inObj is SVGPathSegCurvetoCubicRel)) { return 0; }
-            return 1;
+            try
+            {
+                global::System.Object inObj = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (!(inObj is SVGPathSegCurvetoCubicRel)) { return 0; }
+                return 1;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (global::System.Exception exception) { ExchangeHost.ReportException(exception); return -1; }
         }
 
         /// <summary>

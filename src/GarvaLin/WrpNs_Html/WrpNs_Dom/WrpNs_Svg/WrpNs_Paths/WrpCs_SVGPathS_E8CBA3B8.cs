@@ -77,15 +77,16 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_Paths
             catch (global::System.Exception exception) { ExchangeHost.ReportException(exception); return -1; }
         }
 
-        /// <summary>
-        /// This method has no try block, so exceptions from marshaling are not reported through
-        /// ExchangeHost.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            global::System.Object inObj = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (!(inObj is SVGPathSegCurvetoQuadraticSmoothRel)) { return 0; }
-            return 1;
+            try
+            {
+                global::System.Object inObj = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (!(inObj is SVGPathSegCurvetoQuadraticSmoothRel)) { return 0; }
+                return 1;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (global::System.Exception exception) { ExchangeHost.ReportException(exception); return -1; }
         }
 
         /// <summary>

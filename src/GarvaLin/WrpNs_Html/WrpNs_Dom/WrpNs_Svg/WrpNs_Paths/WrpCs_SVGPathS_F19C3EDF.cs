@@ -108,14 +108,16 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_Paths
             catch (global::System.Exception exception) { ExchangeHost.ReportException(exception); return -1; }
         }
 
-        /// <summary>
-        /// Uncaught exceptions can escape this method because it has no try block.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            global::System.Object inObj = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (!(inObj is SVGPathSegCurvetoQuadraticAbs)) { return 0; }
-            return 1;
+            try
+            {
+                global::System.Object inObj = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (!(inObj is SVGPathSegCurvetoQuadraticAbs)) { return 0; }
+                return 1;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (global::System.Exception exception) { ExchangeHost.ReportException(exception); return -1; }
         }
 
         /// <summary>

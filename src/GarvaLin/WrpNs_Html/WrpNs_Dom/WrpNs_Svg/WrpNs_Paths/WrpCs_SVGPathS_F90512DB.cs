@@ -122,21 +122,29 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Svg.WrpNs_Paths
 			}
 		}
 
-		/// <summary>
-		/// Not wrapped in try/catch, so any failure while reading the argument escapes to the
-		/// caller instead of being reported.
-		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			object objarg = default;
-			SVGPathSegLinetoHorizontalRel objret = default;
-			objarg = GenericMarshaler.ToNotNullInstance(arg_0);
-			objret = objarg as SVGPathSegLinetoHorizontalRel;
-			if (objret == null)
+			try
 			{
-				return 0;
+				object objarg = default;
+				SVGPathSegLinetoHorizontalRel objret = default;
+				objarg = GenericMarshaler.ToNotNullInstance(arg_0);
+				objret = objarg as SVGPathSegLinetoHorizontalRel;
+				if (objret == null)
+				{
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception x)
+			{
+				ExchangeHost.ReportException(x);
+				return -1;
+			}
 		}
 
 		/// <summary>

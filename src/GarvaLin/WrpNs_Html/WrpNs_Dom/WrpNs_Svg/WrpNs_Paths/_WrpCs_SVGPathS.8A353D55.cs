@@ -52,14 +52,16 @@ public static class WrpCs_SVGPathS_8A353D55 {
         catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
     }
 
-    /// <summary>
-    /// Without a try block, a failure to resolve the handle escapes this entry unreported.
-    /// </summary>
     [UnmanagedCallersOnly]
     public static int btp_IsAssignable(nint arg_0) {
-        var from = GenericMarshaler.ToNotNullInstance(arg_0);
-        if (!(from is Ns1.SVGPathSegClosePath)) return 0;
-        return 1;
+        try
+        {
+            var from = GenericMarshaler.ToNotNullInstance(arg_0);
+            if (!(from is Ns1.SVGPathSegClosePath)) return 0;
+            return 1;
+        }
+        catch (PyInterruptContextException) { return -1; }
+        catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
     }
 
     /// <summary>

@@ -185,14 +185,16 @@ public static class WrpCs_SVGPathS_8BAE185B {
         catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
     }
 
-    /// <summary>
-    /// There is no try block, so a failure resolving the handle is not reported through the host.
-    /// </summary>
     [UnmanagedCallersOnly]
     public static int btp_IsAssignable(nint arg_0) {
-        var from = GenericMarshaler.ToNotNullInstance(arg_0);
-        if (!(from is Ns1.SVGPathSegCurvetoCubicAbs)) return 0;
-        return 1;
+        try
+        {
+            var from = GenericMarshaler.ToNotNullInstance(arg_0);
+            if (!(from is Ns1.SVGPathSegCurvetoCubicAbs)) return 0;
+            return 1;
+        }
+        catch (PyInterruptContextException) { return -1; }
+        catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
     }
 
     /// <summary>

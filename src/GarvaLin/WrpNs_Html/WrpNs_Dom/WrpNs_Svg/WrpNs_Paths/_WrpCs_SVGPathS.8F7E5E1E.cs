@@ -95,14 +95,16 @@ public static class WrpCs_SVGPathS_8F7E5E1E {
         catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
     }
 
-    /// <summary>
-    /// Without a try block, a failure resolving the handle is not caught or reported here.
-    /// </summary>
     [UnmanagedCallersOnly]
     public static int btp_IsAssignable(nint arg_0) {
-        var from = GenericMarshaler.ToNotNullInstance(arg_0);
-        if (!(from is Ns1.SVGPathSegLinetoRel)) return 0;
-        return 1;
+        try
+        {
+            var from = GenericMarshaler.ToNotNullInstance(arg_0);
+            if (!(from is Ns1.SVGPathSegLinetoRel)) return 0;
+            return 1;
+        }
+        catch (PyInterruptContextException) { return -1; }
+        catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
     }
 
     /// <summary>

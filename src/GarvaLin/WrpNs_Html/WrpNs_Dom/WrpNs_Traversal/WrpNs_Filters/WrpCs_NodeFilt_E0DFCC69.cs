@@ -400,16 +400,27 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Dom.WrpNs_Traversal.WrpNs_Filters
         }
 
         /// <summary>
-        /// Also takes a plain handle. It has no try/catch, so an error while reading the argument
-        /// is not reported.
+        /// Also takes a plain handle.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if(!(GenericMarshaler.ToNotNullInstance(arg_0) is AsposeNS.Dom.Traversal.Filters.NodeFilter))
+            try
             {
-                return 0;
+                if(!(GenericMarshaler.ToNotNullInstance(arg_0) is AsposeNS.Dom.Traversal.Filters.NodeFilter))
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(LangNS.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

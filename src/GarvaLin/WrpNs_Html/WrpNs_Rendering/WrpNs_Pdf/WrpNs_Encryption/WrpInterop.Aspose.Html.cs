@@ -159,15 +159,18 @@ public static class WrpCs_PdfEncry_F9FC77C3 {
             return -1;
         }
     }
-    /// <summary>
-    /// No try block here: anything thrown by ToNotNullInstance reaches the caller as it is, so
-    /// callers must pass a valid, non-null handle.
-    /// </summary>
     public static Int32 btp_IsAssignable(IntPtr arg_0) {
-        if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Rendering.Pdf.Encryption.PdfEncryptionInfo) {
-            return ((Int32)(1));
-        } else {
-            return ((Int32)(0));
+        try {
+            if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Rendering.Pdf.Encryption.PdfEncryptionInfo) {
+                return ((Int32)(1));
+            } else {
+                return ((Int32)(0));
+            }
+        } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+            return -1;
+        } catch (Exception e) {
+            Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+            return -1;
         }
     }
     /// <summary>
@@ -250,10 +253,17 @@ public static class WrpCs_PdfPermi_D049EE0F {
         }
     }
     public static Int32 btp_IsAssignable(IntPtr arg_0) {
-        if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Rendering.Pdf.Encryption.PdfPermissions) {
-            return ((Int32)(1));
-        } else {
-            return ((Int32)(0));
+        try {
+            if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Rendering.Pdf.Encryption.PdfPermissions) {
+                return ((Int32)(1));
+            } else {
+                return ((Int32)(0));
+            }
+        } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+            return -1;
+        } catch (Exception e) {
+            Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+            return -1;
         }
     }
     public static unsafe Int32 btp_ReInterpretObj(IntPtr arg_0, Int32* argOut_1) {
@@ -356,15 +366,18 @@ public static class WrpCs_Compress_C8BCC7A5 {
             return -1;
         }
     }
-    /// <summary>
-    /// Not wrapped in a try block, so a null or invalid handle throws straight to the caller
-    /// instead of returning 0.
-    /// </summary>
     public static Int32 btp_IsAssignable(IntPtr arg_0) {
-        if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Rendering.Image.Compression) {
-            return ((Int32)(1));
-        } else {
-            return ((Int32)(0));
+        try {
+            if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Rendering.Image.Compression) {
+                return ((Int32)(1));
+            } else {
+                return ((Int32)(0));
+            }
+        } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+            return -1;
+        } catch (Exception e) {
+            Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+            return -1;
         }
     }
     public static unsafe Int32 btp_ReInterpretObj(IntPtr arg_0, Int32* argOut_1) {

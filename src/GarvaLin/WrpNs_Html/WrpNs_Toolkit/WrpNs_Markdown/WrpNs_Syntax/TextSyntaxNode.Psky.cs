@@ -170,19 +170,27 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
             }
         }
 
-        /// <summary>
-        /// There is no try block here, so any exception from ToNotNullInstance leaves this method
-        /// unreported.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // The is test also accepts subclasses of TextSyntaxNode.
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Toolkit.Markdown.Syntax.TextSyntaxNode)
+            try
             {
-                return 1;
-            }
+                // The is test also accepts subclasses of TextSyntaxNode.
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Toolkit.Markdown.Syntax.TextSyntaxNode)
+                {
+                    return 1;
+                }
 
-            return 0;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

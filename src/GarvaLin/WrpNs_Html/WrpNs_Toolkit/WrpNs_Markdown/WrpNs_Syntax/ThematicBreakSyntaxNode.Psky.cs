@@ -105,18 +105,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
             }
         }
 
-        /// <summary>
-        /// Without a try block, an exception from unpacking the handle propagates to the caller
-        /// instead of being reported.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Toolkit.Markdown.Syntax.ThematicBreakSyntaxNode)
+            try
             {
-                return 1;
-            }
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Toolkit.Markdown.Syntax.ThematicBreakSyntaxNode)
+                {
+                    return 1;
+                }
 
-            return 0;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

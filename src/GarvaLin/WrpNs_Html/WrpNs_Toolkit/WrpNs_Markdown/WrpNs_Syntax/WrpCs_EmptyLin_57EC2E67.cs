@@ -70,16 +70,22 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
 			}
 		}
 
-		/// <summary>
-		/// Not guarded; a failure in the conversion is not reported to the host.
-		/// </summary>
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			object srcObj = GenericMarshaler.ToNotNullInstance(arg_0);
-			if (srcObj is global::Aspose.Html.Toolkit.Markdown.Syntax.EmptyLineSyntaxNode) {
-				return 1;
+			try {
+				object srcObj = GenericMarshaler.ToNotNullInstance(arg_0);
+				if (srcObj is global::Aspose.Html.Toolkit.Markdown.Syntax.EmptyLineSyntaxNode) {
+					return 1;
+				}
+				return 0;
 			}
-			return 0;
+			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
+				return -1;
+			}
+			catch (Exception e) {
+				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException (e);
+				return -1;
+			}
 		}
 
 		/// <summary>

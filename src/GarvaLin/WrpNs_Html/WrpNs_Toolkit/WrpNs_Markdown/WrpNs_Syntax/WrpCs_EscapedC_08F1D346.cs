@@ -90,15 +90,24 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
             }
         }
 
-        /// <summary>
-        /// Has no try block, so any exception from ToNotNullInstance leaves this method uncaught.
-        /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            var t = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Html.Toolkit.Markdown.Syntax.EscapedCharacterSyntaxNode;
-            if(t != null)
-                return 1;
-            return 0;
+            try
+            {
+                var t = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Html.Toolkit.Markdown.Syntax.EscapedCharacterSyntaxNode;
+                if(t != null)
+                    return 1;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

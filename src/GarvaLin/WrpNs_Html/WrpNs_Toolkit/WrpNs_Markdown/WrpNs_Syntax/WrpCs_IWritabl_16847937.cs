@@ -55,14 +55,22 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
                 return -1;
             }
         }
-        /// <summary>
-        /// Uses the variant non-null reader; there is no try/catch, so exceptions are not routed to
-        /// the host.
-        /// </summary>
         public unsafe static int btp_IsAssignable(VariantArg* arg_0)
         {
-            if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Html.Toolkit.Markdown.Syntax.IWritable)) return 0;
-            return 1;
+            try
+            {
+                if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Html.Toolkit.Markdown.Syntax.IWritable)) return 0;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception _exc)
+            {
+                ExchangeHost.ReportException(_exc);
+                return -1;
+            }
         }
         public unsafe static int btp_TypeOf(void** argOut_0)
         {

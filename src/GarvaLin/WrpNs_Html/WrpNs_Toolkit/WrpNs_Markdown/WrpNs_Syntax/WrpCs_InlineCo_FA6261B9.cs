@@ -86,15 +86,24 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
             }
         }
 
-        /// <summary>
-        /// There is no exception handling, so errors reach the caller directly.
-        /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            var t = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Html.Toolkit.Markdown.Syntax.InlineContainerSyntaxNode;
-            if(t != null)
-                return 1;
-            return 0;
+            try
+            {
+                var t = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Html.Toolkit.Markdown.Syntax.InlineContainerSyntaxNode;
+                if(t != null)
+                    return 1;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -129,14 +129,22 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
                 return -1;
             }
         }
-        /// <summary>
-        /// No try/catch here, so an exception from ToNotNullInstance is not reported through
-        /// ExchangeHost the way the other entry points do.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Toolkit.Markdown.Syntax.InlineImageSyntaxNode)) return 0;
-            return 1;
+            try
+            {
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Toolkit.Markdown.Syntax.InlineImageSyntaxNode)) return 0;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception _exc)
+            {
+                ExchangeHost.ReportException(_exc);
+                return -1;
+            }
         }
         /// <summary>
         /// Returns 1 on success and 0 on any failure, including a handle that is not this type,

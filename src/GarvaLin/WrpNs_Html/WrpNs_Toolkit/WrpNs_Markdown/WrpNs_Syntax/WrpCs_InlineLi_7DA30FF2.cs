@@ -106,14 +106,22 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
                 return -1;
             }
         }
-        /// <summary>
-        /// Unguarded by try/catch, so a failure from the marshaler is not routed through
-        /// ExchangeHost.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Toolkit.Markdown.Syntax.InlineLinkSyntaxNode)) return 0;
-            return 1;
+            try
+            {
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Toolkit.Markdown.Syntax.InlineLinkSyntaxNode)) return 0;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception _exc)
+            {
+                ExchangeHost.ReportException(_exc);
+                return -1;
+            }
         }
         /// <summary>
         /// Hard cast: a mismatched type throws, is reported, and yields 0, with argOut_1 left

@@ -107,14 +107,22 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
                 return -1;
             }
         }
-        /// <summary>
-        /// Returns 1 only when the non-null object is an InlineProxy; there is no exception
-        /// handling.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Toolkit.Markdown.Syntax.InlineProxy)) return 0;
-            return 1;
+            try
+            {
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Toolkit.Markdown.Syntax.InlineProxy)) return 0;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception _exc)
+            {
+                ExchangeHost.ReportException(_exc);
+                return -1;
+            }
         }
         /// <summary>
         /// Returns 0 both for a type mismatch and for an interrupt, so 0 alone does not tell the

@@ -72,13 +72,22 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
                 return -1;
             }
         }
-        /// <summary>
-        /// Matches derived types too; this check is not wrapped in exception handling.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Toolkit.Markdown.Syntax.InlineSyntaxNode)) return 0;
-            return 1;
+            try
+            {
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Toolkit.Markdown.Syntax.InlineSyntaxNode)) return 0;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception _exc)
+            {
+                ExchangeHost.ReportException(_exc);
+                return -1;
+            }
         }
         public unsafe static int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
         {

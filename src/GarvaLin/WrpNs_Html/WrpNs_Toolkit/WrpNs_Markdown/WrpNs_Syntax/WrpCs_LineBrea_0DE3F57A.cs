@@ -89,17 +89,18 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
             catch (PyInterruptContextException) { return -1; }
             catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
-        /// <summary>
-        /// There is no try block here, so an exception from the conversion is not caught in this
-        /// method and is not reported to the host.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Toolkit.Markdown.Syntax.LineBreakSyntaxNode))
+            try
             {
-                return 0;
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Toolkit.Markdown.Syntax.LineBreakSyntaxNode))
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
         /// <summary>
         /// Reinterpretation uses a hard cast, so a wrong type throws and returns 0 after reporting,

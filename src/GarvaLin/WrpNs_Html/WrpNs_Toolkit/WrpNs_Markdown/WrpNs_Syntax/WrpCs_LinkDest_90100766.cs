@@ -70,16 +70,18 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
             catch (PyInterruptContextException) { return -1; }
             catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
-        /// <summary>
-        /// 1 means assignable and 0 means not; nothing here catches an exception.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Toolkit.Markdown.Syntax.LinkDestinationSyntaxNode))
+            try
             {
-                return 0;
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Toolkit.Markdown.Syntax.LinkDestinationSyntaxNode))
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
         /// <summary>
         /// The hard cast throws on a wrong type, which turns into a reported exception and a return

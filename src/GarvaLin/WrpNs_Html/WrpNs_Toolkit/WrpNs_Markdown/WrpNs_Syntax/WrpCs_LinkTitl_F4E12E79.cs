@@ -67,16 +67,18 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
             catch (PyInterruptContextException) { return -1; }
             catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
-        /// <summary>
-        /// Not wrapped in a try block, so an exception from the conversion is not caught here.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Toolkit.Markdown.Syntax.LinkTitleSyntaxNode))
+            try
             {
-                return 0;
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Html.Toolkit.Markdown.Syntax.LinkTitleSyntaxNode))
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
         /// <summary>
         /// A hard cast; a wrong type is reported and gives 0.

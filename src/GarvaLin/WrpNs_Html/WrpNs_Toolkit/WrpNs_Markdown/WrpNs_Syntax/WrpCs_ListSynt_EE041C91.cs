@@ -133,16 +133,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            // No try block here, so a failure in ToNotNullInstance propagates straight to the
-            // native caller.
-            var target = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+            try
+            {
+                var target = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
 
-            bool castResult = target is Aspose.Html.Toolkit.Markdown.Syntax.ListSyntaxNode;
+                bool castResult = target is Aspose.Html.Toolkit.Markdown.Syntax.ListSyntaxNode;
 
-            if (!castResult)
-                return 0;
+                if (!castResult)
+                    return 0;
 
-            return 1;
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException __interop_exc_ctx)
+            {
+                return -1;
+            }
+            catch (System.Exception __interop_exc)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(__interop_exc);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -97,13 +97,24 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // With no try/catch, a failure in ToNotNullInstance propagates out of this method.
-            var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (obj is global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownException)
+            try
             {
-                return 1;
+                var obj = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (obj is global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownException)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException __ex)
+            {
+                return -1;
+            }
+            catch (Exception __ex)
+            {
+                ExchangeHost.ReportException(__ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

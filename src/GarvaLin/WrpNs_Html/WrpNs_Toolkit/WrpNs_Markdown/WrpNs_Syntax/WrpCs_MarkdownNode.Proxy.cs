@@ -410,14 +410,24 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // No try/catch here: anything ToNotNullInstance throws is not turned into a host error
-            // by this method.
-            var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (obj is global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxNode)
+            try
             {
-                return 1;
+                var obj = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (obj is global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxNode)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException __ex)
+            {
+                return -1;
+            }
+            catch (Exception __ex)
+            {
+                ExchangeHost.ReportException(__ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

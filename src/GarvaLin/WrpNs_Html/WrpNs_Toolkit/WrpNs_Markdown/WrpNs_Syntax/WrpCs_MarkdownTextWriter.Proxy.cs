@@ -141,13 +141,24 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // Requires a non-null handle and has no catch of its own.
-            var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (obj is global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownTextWriter)
+            try
             {
-                return 1;
+                var obj = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (obj is global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownTextWriter)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException __ex)
+            {
+                return -1;
+            }
+            catch (Exception __ex)
+            {
+                ExchangeHost.ReportException(__ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

@@ -167,14 +167,24 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // The object must be non-null; there is no catch here to turn a failure into a host
-            // error.
-            var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (obj is global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxToken)
+            try
             {
-                return 1;
+                var obj = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (obj is global::Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxToken)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException __ex)
+            {
+                return -1;
+            }
+            catch (Exception __ex)
+            {
+                ExchangeHost.ReportException(__ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

@@ -811,18 +811,28 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            // This is outside any try block. A failure in ToNotNullInstance escapes to the native
-            // caller, and no 0 is returned.
-            var target = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+            try
+            {
+                var target = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
 
-            // "is" also matches subclasses of MarkdownSyntaxVisitor, so a derived visitor counts
-            // as assignable.
-            bool castResult = target is Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxVisitor;
+                // "is" also matches subclasses of MarkdownSyntaxVisitor, so a derived visitor counts
+                // as assignable.
+                bool castResult = target is Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxVisitor;
 
-            if (!castResult)
-                return 0;
+                if (!castResult)
+                    return 0;
 
-            return 1;
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException __interop_exc_ctx)
+            {
+                return -1;
+            }
+            catch (System.Exception __interop_exc)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(__interop_exc);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -174,18 +174,26 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
             }
         }
 
-        /// <summary>
-        /// Nothing here catches exceptions, so a failure inside ToNotNullInstance is not reported
-        /// through ExchangeHost.
-        /// </summary>
         public static unsafe System.Int32 btp_IsAssignable(System.IntPtr arg_0)
         {
-            if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxNodeFilter))
+            try
             {
-                return 0;
-            }
+                if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxNodeFilter))
+                {
+                    return 0;
+                }
 
-            return 1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

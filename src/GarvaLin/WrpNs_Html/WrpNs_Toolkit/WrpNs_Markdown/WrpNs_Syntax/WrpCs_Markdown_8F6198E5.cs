@@ -1242,10 +1242,17 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // The result is 1 only when the instance is a MarkdownSyntaxFactory or derives from
-            // it. The is test is false for null, so a null instance gives 0.
-            if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxFactory)) return 0;
-            return 1;
+            try {
+                // The result is 1 only when the instance is a MarkdownSyntaxFactory or derives from
+                // it. The is test is false for null, so a null instance gives 0.
+                if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxFactory)) return 0;
+                return 1;
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            } catch (Exception e) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

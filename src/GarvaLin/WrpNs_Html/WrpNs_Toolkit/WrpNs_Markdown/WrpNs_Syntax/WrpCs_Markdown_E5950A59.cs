@@ -310,14 +310,22 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
 			}
 		}
 
-		/// <summary>
-		/// This check has no try block, so any exception from the handle conversion is not caught
-		/// here.
-		/// </summary>
 		public static int btp_IsAssignable( IntPtr arg_0)
 		{
-			if (GenericMarshaler.ToNotNullInstance( input: arg_0) is Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxTree) return 1;
-			return 0;
+			try
+			{
+				if (GenericMarshaler.ToNotNullInstance( input: arg_0) is Aspose.Html.Toolkit.Markdown.Syntax.MarkdownSyntaxTree) return 1;
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(CSharpExceptionInfo: ex);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -67,14 +67,22 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
 			}
 		}
 
-		/// <summary>
-		/// This has no try block, so a failure while converting the handle escapes to the caller
-		/// unhandled.
-		/// </summary>
 		public static int btp_IsAssignable( IntPtr arg_0)
 		{
-			if (GenericMarshaler.ToNotNullInstance( input: arg_0) is Aspose.Html.Toolkit.Markdown.Syntax.MultiLineContainerBlockSyntaxNode) return 1;
-			return 0;
+			try
+			{
+				if (GenericMarshaler.ToNotNullInstance( input: arg_0) is Aspose.Html.Toolkit.Markdown.Syntax.MultiLineContainerBlockSyntaxNode) return 1;
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(CSharpExceptionInfo: ex);
+				return -1;
+			}
 		}
 
 		/// <summary>

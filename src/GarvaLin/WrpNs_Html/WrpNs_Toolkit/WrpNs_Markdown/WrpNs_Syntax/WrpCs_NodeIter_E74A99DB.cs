@@ -165,9 +165,20 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
 
 		public static int btp_IsAssignable( IntPtr arg_0)
 		{
-			// This has no try block, unlike the other btp helpers.
-			if (GenericMarshaler.ToNotNullInstance( input: arg_0) is Aspose.Html.Toolkit.Markdown.Syntax.NodeIterator) return 1;
-			return 0;
+			try
+			{
+				if (GenericMarshaler.ToNotNullInstance( input: arg_0) is Aspose.Html.Toolkit.Markdown.Syntax.NodeIterator) return 1;
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(CSharpExceptionInfo: ex);
+				return -1;
+			}
 		}
 
 		/// <summary>

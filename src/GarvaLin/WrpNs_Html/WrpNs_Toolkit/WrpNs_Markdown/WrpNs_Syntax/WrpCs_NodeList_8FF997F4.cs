@@ -109,9 +109,20 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
 
 		public static int btp_IsAssignable( IntPtr arg_0)
 		{
-			// This has no try block, so a conversion failure is not caught here.
-			if (GenericMarshaler.ToNotNullInstance( input: arg_0) is Aspose.Html.Toolkit.Markdown.Syntax.NodeList) return 1;
-			return 0;
+			try
+			{
+				if (GenericMarshaler.ToNotNullInstance( input: arg_0) is Aspose.Html.Toolkit.Markdown.Syntax.NodeList) return 1;
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(CSharpExceptionInfo: ex);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -126,9 +126,20 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
 
 		public static int btp_IsAssignable( IntPtr arg_0)
 		{
-			// This has no try block, so any exception from the handle conversion is left uncaught.
-			if (GenericMarshaler.ToNotNullInstance( input: arg_0) is Aspose.Html.Toolkit.Markdown.Syntax.OrderedListSyntaxNode) return 1;
-			return 0;
+			try
+			{
+				if (GenericMarshaler.ToNotNullInstance( input: arg_0) is Aspose.Html.Toolkit.Markdown.Syntax.OrderedListSyntaxNode) return 1;
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(CSharpExceptionInfo: ex);
+				return -1;
+			}
 		}
 
 		/// <summary>

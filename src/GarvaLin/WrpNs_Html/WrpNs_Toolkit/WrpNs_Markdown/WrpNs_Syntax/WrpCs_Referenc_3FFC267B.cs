@@ -120,14 +120,19 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
 		//[P0003] unsigned __stdcall btp_IsAssignable(::System::Object^, btp_header*);
 		static public int btp_IsAssignable(IntPtr arg_0)
 		{
+					try {
 			
-					// This check has no try block, so an exception from resolving the handle
-					// escapes this method.
-					var asCase = (GenericMarshaler.ToNotNullInstance(arg_0)) as WrpCls_ReferenceLinkSyntaxNode;
-					if (asCase == null)
-						return 0;
-					return 1;
+						var asCase = (GenericMarshaler.ToNotNullInstance(arg_0)) as WrpCls_ReferenceLinkSyntaxNode;
+						if (asCase == null)
+							return 0;
+						return 1;
 				
+					} catch (PyInterruptContextException) {
+						return -1;
+					} catch (Exception ex) {
+						ExchangeHost.ReportException(ex);
+						return -1;
+					}
 		}
 
 		//[P0004] unsigned __stdcall btp_ReInterpretObj(::System::Object^, btp_header*, btp_object*);

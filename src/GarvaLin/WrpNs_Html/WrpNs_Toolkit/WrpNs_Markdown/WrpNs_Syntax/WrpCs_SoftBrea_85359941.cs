@@ -83,13 +83,19 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
 		//[P0003] unsigned __stdcall btp_IsAssignable(::System::Object^, btp_header*);
 		static public int btp_IsAssignable(IntPtr arg_0)
 		{
+					try {
 			
-					// Exceptions from resolving the handle are not caught within this method.
-					var asCase = (GenericMarshaler.ToNotNullInstance(arg_0)) as WrpCls_SoftBreakSyntaxNode;
-					if (asCase == null)
-						return 0;
-					return 1;
+						var asCase = (GenericMarshaler.ToNotNullInstance(arg_0)) as WrpCls_SoftBreakSyntaxNode;
+						if (asCase == null)
+							return 0;
+						return 1;
 				
+					} catch (PyInterruptContextException) {
+						return -1;
+					} catch (Exception ex) {
+						ExchangeHost.ReportException(ex);
+						return -1;
+					}
 		}
 
 		//[P0004] unsigned __stdcall btp_ReInterpretObj(::System::Object^, btp_header*, btp_object*);

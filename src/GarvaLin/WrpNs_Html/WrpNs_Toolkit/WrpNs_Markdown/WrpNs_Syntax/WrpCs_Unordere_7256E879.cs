@@ -103,16 +103,21 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
             }
         }
 
-        /// <summary>
-        /// No try block here, so any exception from ToNotNullInstance propagates to the native
-        /// caller; the result is 1 only when the object is an UnorderedListSyntaxNode.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if(!(GenericMarshaler.ToNotNullInstance(arg_0) is UnorderedListSyntaxNode))
-                return 0;
+            try
+            {
+                if(!(GenericMarshaler.ToNotNullInstance(arg_0) is UnorderedListSyntaxNode))
+                    return 0;
 
-            return 1;
+                return 1;
+            }
+            catch(PyInterruptContextException) { return -1; }
+            catch(Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

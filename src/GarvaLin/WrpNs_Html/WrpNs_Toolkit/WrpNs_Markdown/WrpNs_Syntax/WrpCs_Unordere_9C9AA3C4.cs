@@ -69,10 +69,19 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if(!(GenericMarshaler.ToNotNullInstance(arg_0) is UnorderedListItemMarker))
-                return 0;
+            try
+            {
+                if(!(GenericMarshaler.ToNotNullInstance(arg_0) is UnorderedListItemMarker))
+                    return 0;
 
-            return 1;
+                return 1;
+            }
+            catch(PyInterruptContextException) { return -1; }
+            catch(Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -81,11 +81,19 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // Not guarded by try, so marshaling errors are not turned into a status code here.
-            if(!(GenericMarshaler.ToNotNullInstance(arg_0) is WhitespaceSyntaxNode))
-                return 0;
+            try
+            {
+                if(!(GenericMarshaler.ToNotNullInstance(arg_0) is WhitespaceSyntaxNode))
+                    return 0;
 
-            return 1;
+                return 1;
+            }
+            catch(PyInterruptContextException) { return -1; }
+            catch(Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

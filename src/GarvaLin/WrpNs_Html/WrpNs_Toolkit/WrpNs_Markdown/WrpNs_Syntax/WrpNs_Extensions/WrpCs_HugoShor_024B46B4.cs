@@ -150,10 +150,21 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax.WrpNs_Ex
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // No exception handling around the unmarshal.
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is HugoShortCodeSyntaxNode))
-                return 0;
-            return 1;
+            try
+            {
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is HugoShortCodeSyntaxNode))
+                    return 0;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __error)
+            {
+                ExchangeHost.ReportException(__error);
+                return -1;
+            }
         }
 
         //WrpBtpi_ReInterpretObj

@@ -116,16 +116,24 @@ public static class WrpCs_HugoSynt_8CD743D5
       }
     }
 
-    /// <summary>
-    /// Has no try block, so an exception from ToNotNullInstance is not turned into a return code
-    /// here.
-    /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        object instObj = GenericMarshaler.ToNotNullInstance(arg_0);
-        if (instObj is global::Aspose.Html.Toolkit.Markdown.Syntax.Extensions.HugoSyntaxExtension)
-            return 1;
-        return 0;
+        try
+        {
+          object instObj = GenericMarshaler.ToNotNullInstance(arg_0);
+          if (instObj is global::Aspose.Html.Toolkit.Markdown.Syntax.Extensions.HugoSyntaxExtension)
+              return 1;
+          return 0;
+        }
+        catch (PyInterruptContextException) 
+        {
+          return -1;
+        }
+        catch (Exception exc)
+        {
+          ExchangeHost.ReportException(exc);
+          return -1;
+        }
     }
 
     /// <summary>

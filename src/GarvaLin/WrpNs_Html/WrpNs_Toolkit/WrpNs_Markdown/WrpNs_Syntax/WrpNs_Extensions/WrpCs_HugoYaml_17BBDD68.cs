@@ -96,15 +96,24 @@ public static class WrpCs_HugoYaml_17BBDD68
       }
     }
 
-    /// <summary>
-    /// No exception handling here; a failure while resolving the handle propagates to the caller.
-    /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        object instObj = GenericMarshaler.ToNotNullInstance(arg_0);
-        if (instObj is global::Aspose.Html.Toolkit.Markdown.Syntax.Extensions.HugoYamlBasedFrontMatterSyntaxNode)
-            return 1;
-        return 0;
+        try
+        {
+          object instObj = GenericMarshaler.ToNotNullInstance(arg_0);
+          if (instObj is global::Aspose.Html.Toolkit.Markdown.Syntax.Extensions.HugoYamlBasedFrontMatterSyntaxNode)
+              return 1;
+          return 0;
+        }
+        catch (PyInterruptContextException) 
+        {
+          return -1;
+        }
+        catch (Exception exc)
+        {
+          ExchangeHost.ReportException(exc);
+          return -1;
+        }
     }
 
     /// <summary>

@@ -146,15 +146,24 @@ public static class WrpCs_ShortCod_4E5FDE1C
       }
     }
 
-    /// <summary>
-    /// No try block, so an exception is not turned into a return code here.
-    /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        object instObj = GenericMarshaler.ToNotNullInstance(arg_0);
-        if (instObj is global::Aspose.Html.Toolkit.Markdown.Syntax.Extensions.ShortCodeParameterSyntaxNode)
-            return 1;
-        return 0;
+        try
+        {
+          object instObj = GenericMarshaler.ToNotNullInstance(arg_0);
+          if (instObj is global::Aspose.Html.Toolkit.Markdown.Syntax.Extensions.ShortCodeParameterSyntaxNode)
+              return 1;
+          return 0;
+        }
+        catch (PyInterruptContextException) 
+        {
+          return -1;
+        }
+        catch (Exception exc)
+        {
+          ExchangeHost.ReportException(exc);
+          return -1;
+        }
     }
 
     /// <summary>

@@ -143,15 +143,24 @@ public static class WrpCs_YamlMapp_9D285749
       }
     }
 
-    /// <summary>
-    /// No try block; exceptions are not turned into return codes.
-    /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        object instObj = GenericMarshaler.ToNotNullInstance(arg_0);
-        if (instObj is global::Aspose.Html.Toolkit.Markdown.Syntax.Extensions.YamlMappingSyntaxNode)
-            return 1;
-        return 0;
+        try
+        {
+          object instObj = GenericMarshaler.ToNotNullInstance(arg_0);
+          if (instObj is global::Aspose.Html.Toolkit.Markdown.Syntax.Extensions.YamlMappingSyntaxNode)
+              return 1;
+          return 0;
+        }
+        catch (PyInterruptContextException) 
+        {
+          return -1;
+        }
+        catch (Exception exc)
+        {
+          ExchangeHost.ReportException(exc);
+          return -1;
+        }
     }
 
     /// <summary>

@@ -111,15 +111,24 @@ public static class WrpCs_YamlScal_9FB36C9C
       }
     }
 
-    /// <summary>
-    /// Unguarded: an exception from resolving the handle is not turned into a return code.
-    /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        object instObj = GenericMarshaler.ToNotNullInstance(arg_0);
-        if (instObj is global::Aspose.Html.Toolkit.Markdown.Syntax.Extensions.YamlScalarSyntaxNode)
-            return 1;
-        return 0;
+        try
+        {
+          object instObj = GenericMarshaler.ToNotNullInstance(arg_0);
+          if (instObj is global::Aspose.Html.Toolkit.Markdown.Syntax.Extensions.YamlScalarSyntaxNode)
+              return 1;
+          return 0;
+        }
+        catch (PyInterruptContextException) 
+        {
+          return -1;
+        }
+        catch (Exception exc)
+        {
+          ExchangeHost.ReportException(exc);
+          return -1;
+        }
     }
 
     /// <summary>

@@ -178,14 +178,23 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax.WrpNs_Pa
 				return -1;
 			}
 		}
-		/// <summary>
-		/// This has no try block, so anything thrown by the conversion is not reported to the host.
-		/// </summary>
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
-			if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Html.Toolkit.Markdown.Syntax.Parser.IInlinePostProcessingContext))
-				return 0;
-			return 1;
+			try
+			{
+				if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Html.Toolkit.Markdown.Syntax.Parser.IInlinePostProcessingContext))
+					return 0;
+				return 1;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception __ex__)
+			{
+				ExchangeHost.ReportException(__ex__);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// Returns 1 on success and 0 on failure; unlike the casts, there is no -1 code.

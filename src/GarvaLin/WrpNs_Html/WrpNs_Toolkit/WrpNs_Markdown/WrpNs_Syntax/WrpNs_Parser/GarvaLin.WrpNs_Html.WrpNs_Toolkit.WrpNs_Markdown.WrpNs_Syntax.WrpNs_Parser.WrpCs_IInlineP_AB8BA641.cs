@@ -167,14 +167,23 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax.WrpNs_Pa
 				return -1;
 			}
 		}
-		/// <summary>
-		/// Exceptions from the conversion are not caught here, unlike the other helpers.
-		/// </summary>
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
-			if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Html.Toolkit.Markdown.Syntax.Parser.IInlineParsingContext))
-				return 0;
-			return 1;
+			try
+			{
+				if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Html.Toolkit.Markdown.Syntax.Parser.IInlineParsingContext))
+					return 0;
+				return 1;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception __ex__)
+			{
+				ExchangeHost.ReportException(__ex__);
+				return -1;
+			}
 		}
 		public static unsafe int btp_TypeOf(void** argOut_0)
 		{

@@ -65,9 +65,21 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax.WrpNs_Pa
 		}
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
-			if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Html.Toolkit.Markdown.Syntax.Parser.IMarkdownParserBuilder))
-				return 0;
-			return 1;
+			try
+			{
+				if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Html.Toolkit.Markdown.Syntax.Parser.IMarkdownParserBuilder))
+					return 0;
+				return 1;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception __ex__)
+			{
+				ExchangeHost.ReportException(__ex__);
+				return -1;
+			}
 		}
 		public static unsafe int btp_TypeOf(void** argOut_0)
 		{

@@ -53,15 +53,17 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax.WrpNs_Pa
             catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
-        /// <summary>
-        /// No exception handler is present, so marshaler failures are not reported to the host.
-        /// </summary>
         public static Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            if (!((GenericMarshaler.ToNotNullInstance(arg_0)) is Aspose.Html.Toolkit.Markdown.Syntax.Parser.BlockClosingReason))
-                return 0;
-            else
-                return 1;
+            try
+            {
+                if (!((GenericMarshaler.ToNotNullInstance(arg_0)) is Aspose.Html.Toolkit.Markdown.Syntax.Parser.BlockClosingReason))
+                    return 0;
+                else
+                    return 1;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
         /// <summary>

@@ -154,15 +154,17 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax.WrpNs_Pa
             catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
-        /// <summary>
-        /// No exception handler is present, so failures propagate to the native caller.
-        /// </summary>
         public static Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            if (!((GenericMarshaler.ToNotNullInstance(arg_0)) is Aspose.Html.Toolkit.Markdown.Syntax.Parser.BlockSyntaxDescriptor))
-                return 0;
-            else
-                return 1;
+            try
+            {
+                if (!((GenericMarshaler.ToNotNullInstance(arg_0)) is Aspose.Html.Toolkit.Markdown.Syntax.Parser.BlockSyntaxDescriptor))
+                    return 0;
+                else
+                    return 1;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
         /// <summary>

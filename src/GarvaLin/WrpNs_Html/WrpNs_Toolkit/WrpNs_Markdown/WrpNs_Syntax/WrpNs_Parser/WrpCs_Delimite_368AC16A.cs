@@ -225,16 +225,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax.WrpNs_Pa
 				return -1;
 			}
 		}
-		/// <summary>
-		/// No try block here, so an exception from the lookup is not reported to the host.
-		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Toolkit.Markdown.Syntax.Parser.DelimiterRun)) {
+			try
+			{
+				if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Html.Toolkit.Markdown.Syntax.Parser.DelimiterRun)) {
 				
-				return 0;
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (PyInterruptContextException ex_)
+			{
+				return -1;
+			}
+			catch (Exception ex_)
+			{
+				ExchangeHost.ReportException(ex_);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// The cast is unchecked, so a wrong type ends up in the catch and gives 0 with a reported

@@ -299,16 +299,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax.WrpNs_Pa
 				return -1;
 			}
 		}
-		/// <summary>
-		/// Nothing is caught, so failures from the marshaler go straight to the caller.
-		/// </summary>
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
-			if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Html.Toolkit.Markdown.Syntax.Parser.IBlockParsingContext)) {
+			try
+			{
+				if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Html.Toolkit.Markdown.Syntax.Parser.IBlockParsingContext)) {
 				
-				return 0;
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (PyInterruptContextException ex_)
+			{
+				return -1;
+			}
+			catch (Exception ex_)
+			{
+				ExchangeHost.ReportException(ex_);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// Writes out the managed Type of the interface so the host can compare types; the return

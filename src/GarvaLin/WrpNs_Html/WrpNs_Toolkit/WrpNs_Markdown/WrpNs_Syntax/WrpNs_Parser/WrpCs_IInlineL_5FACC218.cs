@@ -73,17 +73,25 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax.WrpNs_Pa
 				return -1;
 			}
 		}
-		/// <summary>
-		/// There is no try block, so an exception from unwrapping the variant is not reported to
-		/// the host.
-		/// </summary>
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
-			if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Html.Toolkit.Markdown.Syntax.Parser.IInlineLinkPostProcessing)) {
+			try
+			{
+				if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Html.Toolkit.Markdown.Syntax.Parser.IInlineLinkPostProcessing)) {
 				
-				return 0;
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (PyInterruptContextException ex_)
+			{
+				return -1;
+			}
+			catch (Exception ex_)
+			{
+				ExchangeHost.ReportException(ex_);
+				return -1;
+			}
 		}
 		public static unsafe int btp_TypeOf(void** argOut_0)
 		{

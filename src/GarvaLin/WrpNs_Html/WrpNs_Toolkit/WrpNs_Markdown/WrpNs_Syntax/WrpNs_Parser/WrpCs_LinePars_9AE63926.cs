@@ -188,9 +188,13 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax.WrpNs_Pa
         // python: trait LineParsingInstruction._WrpLineParsingInstruction_BtpAux
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            // This has no try block, so a failure in the conversion is not caught here.
-            if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is LineParsingInstruction)) { return 0; }
-            return 1;
+            try
+            {
+                if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is LineParsingInstruction)) { return 0; }
+                return 1;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
 
         // python: trait LineParsingInstruction._WrpLineParsingInstruction_BtpAux

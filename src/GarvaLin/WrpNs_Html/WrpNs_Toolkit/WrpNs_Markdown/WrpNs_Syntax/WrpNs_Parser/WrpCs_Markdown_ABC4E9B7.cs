@@ -54,9 +54,13 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax.WrpNs_Pa
         // python: trait MarkdownSyntaxExtension._WrpMarkdownSyntaxExtension_BtpAux
         public static int btp_IsAssignable(nint arg_0)
         {
-            // This has no try block, so a conversion failure is not caught here.
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is MarkdownSyntaxExtension)) { return 0; }
-            return 1;
+            try
+            {
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is MarkdownSyntaxExtension)) { return 0; }
+                return 1;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
 
         // python: trait MarkdownSyntaxExtension._WrpMarkdownSyntaxExtension_BtpAux

@@ -138,10 +138,21 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax.WrpNs_Pa
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // No try block here, so any exception from unmarshalling reaches the caller unhandled.
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is MarkdownInlineSyntaxParser))
-                return 0;
-            return 1;
+            try
+            {
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is MarkdownInlineSyntaxParser))
+                    return 0;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __error)
+            {
+                ExchangeHost.ReportException(__error);
+                return -1;
+            }
         }
 
         //WrpBtpi_ReInterpretObj

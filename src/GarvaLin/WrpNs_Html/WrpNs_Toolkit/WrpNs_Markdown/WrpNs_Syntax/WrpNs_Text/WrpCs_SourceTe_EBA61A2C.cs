@@ -118,13 +118,14 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax.WrpNs_Te
             catch(Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
-        /// <summary>
-        /// This has no try block, so an exception from ToNotNullInstance is not caught here and is
-        /// not reported.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if(GenericMarshaler.ToNotNullInstance(arg_0) is AspDt.SourceTextReader) return 1; else return 0;
+            try
+            {
+                if(GenericMarshaler.ToNotNullInstance(arg_0) is AspDt.SourceTextReader) return 1; else return 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch(Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
         public static unsafe int btp_ReInterpretObj (IntPtr arg_0, void** argOut_1)

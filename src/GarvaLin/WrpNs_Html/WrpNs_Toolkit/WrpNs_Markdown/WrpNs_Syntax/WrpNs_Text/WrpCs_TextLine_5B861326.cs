@@ -53,8 +53,12 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax.WrpNs_Te
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // Exceptions are not caught here, unlike the other entry points.
-            if(GenericMarshaler.ToNotNullInstance(arg_0) is AspDt.TextLineCollection) return 1; else return 0;
+            try
+            {
+                if(GenericMarshaler.ToNotNullInstance(arg_0) is AspDt.TextLineCollection) return 1; else return 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch(Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
         public static unsafe int btp_ReInterpretObj (IntPtr arg_0, void** argOut_1)

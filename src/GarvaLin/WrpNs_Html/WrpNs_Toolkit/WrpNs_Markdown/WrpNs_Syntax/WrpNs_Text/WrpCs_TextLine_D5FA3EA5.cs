@@ -75,8 +75,12 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax.WrpNs_Te
 
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            // Not wrapped in try/catch, so a failure in marshalling reaches the caller unreported.
-            if(GenericMarshaler.ToVarNotNullInstance(arg_0) is AspDt.TextLine) return 1; else return 0;
+            try
+            {
+                if(GenericMarshaler.ToVarNotNullInstance(arg_0) is AspDt.TextLine) return 1; else return 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
         public static unsafe int btp_ReInterpretObj (IntPtr arg_0, void** argOut_1)

@@ -221,16 +221,17 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax.WrpNs_Te
             catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
-        /// <summary>
-        /// No try/catch wraps this method, so an exception from the marshaler would propagate to
-        /// the native caller.
-        /// </summary>
         public unsafe static Int32 btp_IsAssignable(VariantArg* arg_0)
         {
-            if (!((GenericMarshaler.ToVarNotNullInstance(arg_0)) is Aspose.Html.Toolkit.Markdown.Syntax.Text.TextSpan))
-                return 0;
-            else
-                return 1;
+            try
+            {
+                if (!((GenericMarshaler.ToVarNotNullInstance(arg_0)) is Aspose.Html.Toolkit.Markdown.Syntax.Text.TextSpan))
+                    return 0;
+                else
+                    return 1;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
         /// <summary>

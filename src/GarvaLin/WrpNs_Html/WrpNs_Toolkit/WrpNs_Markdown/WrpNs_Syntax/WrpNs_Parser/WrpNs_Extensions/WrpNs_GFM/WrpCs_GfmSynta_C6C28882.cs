@@ -124,10 +124,21 @@ namespace GarvaLin.WrpNs_Html.WrpNs_Toolkit.WrpNs_Markdown.WrpNs_Syntax.WrpNs_Pa
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // No try block; a bad handle throws straight to the caller.
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is GfmSyntaxExtension))
-                return 0;
-            return 1;
+            try
+            {
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is GfmSyntaxExtension))
+                    return 0;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __error)
+            {
+                ExchangeHost.ReportException(__error);
+                return -1;
+            }
         }
 
         //WrpBtpi_ReInterpretObj
