@@ -185,6 +185,8 @@ public unsafe class DocsTests
         Assert.Equal((1, 0, 1), (WrpCs_HTMLElem_5855EDA3.btp_IsAssignable(ById("m")), WrpCs_HTMLUnkn_8894F45A.btp_IsAssignable(ById("m")),
             WrpCs_HTMLUnkn_8894F45A.btp_IsAssignable(ById("b"))));
         Assert.Null(Host.TakeError());
+        Assert.Equal(-1, WrpCs_HTMLElem_5855EDA3.btp_IsAssignable(0));
+        Assert.NotNull(Host.TakeError());
     }
 
     [Fact]
