@@ -1,4 +1,4 @@
-// Issue 8: accessibility validation (J6) and forms (J7), driven through the entry points as the host does.
+// Accessibility validation and forms, driven through the entry points as the host does.
 using System.Runtime.InteropServices;
 using Aspose.Html.Net;
 using HttpMethod = Aspose.Html.Net.HttpMethod;
@@ -60,7 +60,7 @@ public unsafe class AccessTests
     }
 
     [Fact]
-    public void J6_AnImageWithoutAltFails111AndOneWithAltPasses()
+    public void AnImageWithoutAltFails111AndOneWithAltPasses()
     {
         var wa = WrpCs_WebAcces_2519E6F2.ctor_000_WebAccessibility();
         var principle = WrpCs_Accessib_08C205CA.call_000_GetPrinciple(WrpCs_WebAcces_2519E6F2.get_Rules(wa), Host.S("1"));
@@ -140,7 +140,7 @@ public unsafe class AccessTests
     }
 
     [Fact]
-    public void J7_AValueSetThroughTheEditorIsInTheDocumentAndTheHostsHandlerAnswersTheSubmission()
+    public void AValueSetThroughTheEditorIsInTheDocumentAndTheHostsHandlerAnswersTheSubmission()
     {
         var (config, handler) = Network();
         var editor = WrpCs_FormEdit_BF5150B3.call_001_Create(Doc("<form action='http://localhost/x'><input name=q></form>", config), 0);

@@ -1,4 +1,4 @@
-// Issue 4: conversions, saving and loading, driven through the entry points as the host does.
+// Conversions, saving and loading, driven through the entry points as the host does.
 using GarvaLin.WrpNs_Html;
 using GarvaLin.WrpNs_Html.WrpNs_Converters;
 using GarvaLin.WrpNs_Html.WrpNs_Dom;

@@ -1,4 +1,4 @@
-// Issue 5: inline styles, style sheets, rules and values, driven through the entry points as the host does.
+// Inline styles, style sheets, rules and values, driven through the entry points as the host does.
 using Aspose.Html.Dom;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;

@@ -1,4 +1,4 @@
-// Issue 3: documents and the DOM (load, query, edit, save), casts, errors, window, URL and licence,
+// Documents and the DOM (load, query, edit, save), casts, errors, window, URL and licence,
 // driven through the entry points as the host does.
 using System.Runtime.InteropServices;
 using Aspose.Html.Dom;
@@ -40,7 +40,7 @@ public unsafe class DocsTests
     static string Outer(nint element) => Host.Str(WrpCs_Element_7D4074C3.get_OuterHTML(element));
 
     [Fact]
-    public void J2_LoadEditAndSaveADocument()
+    public void LoadEditAndSaveADocument()
     {
         nint doc = Doc("<p id=a>Hi</p>");
         nint b = WrpCs_Document_54DAD3F8.call_000_CreateElement(doc, Host.S("b"));
@@ -58,7 +58,7 @@ public unsafe class DocsTests
     }
 
     [Fact]
-    public void J2_QuerySelectorAllAndClassListAddOfAHostSequence()
+    public void QuerySelectorAllAndClassListAddOfAHostSequence()
     {
         nint all = WrpCs_Document_54DAD3F8.call_000_QuerySelectorAll(Doc("<p>1</p><p>2</p>"), Host.S("p"));
         Assert.Equal(2, WrpCs_NodeList_2AC7BA18.get_Length(all));
@@ -70,7 +70,7 @@ public unsafe class DocsTests
     }
 
     [Fact]
-    public void J20_ParsedElementsCastToTheirTagsClassOnly()
+    public void ParsedElementsCastToTheirTagsClassOnly()
     {
         nint input = WrpCs_Document_54DAD3F8.call_000_QuerySelector(Doc("<input value=v>"), Host.S("input"));
         Assert.Equal(1, WrpCs_HTMLInpu_C6A8B955.btp_IsAssignable(input));
@@ -85,7 +85,7 @@ public unsafe class DocsTests
     }
 
     [Fact]
-    public void J21_AnInvalidNameLeavesAPendingDomExceptionWithCodeAndName()
+    public void AnInvalidNameLeavesAPendingDomExceptionWithCodeAndName()
     {
         Assert.Equal(0, WrpCs_Document_54DAD3F8.call_000_CreateElement(Doc(""), Host.S("1bad")));
         nint ex = Host.Handle(Host.TakeError());
@@ -98,7 +98,7 @@ public unsafe class DocsTests
     }
 
     [Fact]
-    public void J17_UrlWindowAndRefusedLicence()
+    public void UrlWindowAndRefusedLicence()
     {
         nint url = WrpCs_Url_D8D8F927.ctor_001_Url(Host.S("../a.png"), Host.S("http://example.com/dir/"));
         Assert.Equal("http://example.com/a.png", Host.Str(WrpCs_Url_D8D8F927.get_Href(url)));

@@ -1,4 +1,4 @@
-// Issue 11: units, lengths, colours, page and margins, driven through the entry points as the host does.
+// Units, lengths, colours, page and margins, driven through the entry points as the host does.
 using Aspose.Html.Drawing;
 using Aspose.WrpGen.Interop;
 using GarvaLin.WrpNs_Html.WrpNs_Drawing;

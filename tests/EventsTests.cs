@@ -1,4 +1,4 @@
-// Issue 12: DOM events, XPath, traversal, mutation records, canvas and typed arrays, driven through the
+// DOM events, XPath, traversal, mutation records, canvas and typed arrays, driven through the
 // entry points as the host does. Listeners, filters and observers are .NET objects behind handles, which a
 // host hands in the same way.
 using System.Runtime.InteropServices;
@@ -57,7 +57,7 @@ public unsafe class EventsTests
         WrpCs_IEventTa_7E922D48.call_001_AddEventListener(target, Host.S(type), Host.V(l), capture);
 
     [Fact]
-    public void J12_ClickOnAParagraphBubblesToTheBodyWhoseListenerPreventsTheDefault()
+    public void ClickOnAParagraphBubblesToTheBodyWhoseListenerPreventsTheDefault()
     {
         nint doc = Doc("<p>t</p>"), p = Q(doc, "p"), body = Q(doc, "body");
         nint ev = WrpCs_Event_46CEBB70.ctor_000_Event(Host.S("click"));
@@ -107,7 +107,7 @@ public unsafe class EventsTests
     }
 
     [Fact]
-    public void J13_CountOfTheItemsIsThreeAndTheirOrderedSnapshotReadsABC()
+    public void CountOfTheItemsIsThreeAndTheirOrderedSnapshotReadsABC()
     {
         nint doc = Doc("<ul><li>a<li>b<li>c</ul>");
         Assert.Equal(3.0, ((delegate* unmanaged<nint, double>)&WrpCs_IXPathRe_D58297E8.get_NumberValue)(Evaluate(doc, "count(//li)", 1)));
@@ -146,7 +146,7 @@ public unsafe class EventsTests
     const string Tree = "<div><p>x</p><span></span></div><em></em>";
 
     [Fact]
-    public void J14_AnIteratorWalksTheBodysElementsInDocumentOrderAndAWalkerGoesBackUp()
+    public void AnIteratorWalksTheBodysElementsInDocumentOrderAndAWalkerGoesBackUp()
     {
         nint doc = Doc(Tree), body = Q(doc, "body");
         long elements = WrpCs_NodeFilt_E0DFCC69.getsa_SHOW_ELEMENT();
@@ -206,7 +206,7 @@ public unsafe class EventsTests
     }
 
     [Fact]
-    public void J15_AnObserverOfTheBodysChildListRecordsTheAppendedNode()
+    public void AnObserverOfTheBodysChildListRecordsTheAppendedNode()
     {
         nint doc = Doc("<p>t</p>"), body = Q(doc, "body"), obs = Observer();
         nint init = WrpCs_Mutation_B4E80199.ctor_000_MutationObserverInit();
@@ -270,7 +270,7 @@ public unsafe class EventsTests
     }
 
     [Fact]
-    public void J16_ARedFillReadsBackAsRedAndTypedArraysFromTheHostHoldTheirItems()
+    public void ARedFillReadsBackAsRedAndTypedArraysFromTheHostHoldTheirItems()
     {
         nint ctx = Context("<canvas id=c width=4 height=4></canvas>");
         WrpCs_ICanvasR_07C3859E.set_FillStyle(ctx, Host.V("red"));

@@ -1,4 +1,4 @@
-// Issue 2: the collection bridges between host sequences and .NET collections, driven as the host does.
+// The collection bridges between host sequences and .NET collections, driven as the host does.
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using GarvaLin.WrpNs_Html;

@@ -1,4 +1,4 @@
-// Issue 7: the Markdown syntax-tree toolkit (parse, build, visit, write), driven through the entry
+// The Markdown syntax-tree toolkit (parse, build, visit, write), driven through the entry
 // points as the host does.
 using System.Runtime.InteropServices;
 using Aspose.Html.Toolkit.Markdown.Syntax;
@@ -227,7 +227,7 @@ public unsafe class MarkdownTests
     [UnmanagedCallersOnly]
     static int SeqItem(nint list, int index, void** item, PyStringArg* value) { *item = null; *value = *Host.S((string)Host.Obj<List<object>>(list)[index]); return 0; }
 
-    // Issue 19: a Hugo front matter reads its YAML into mapping, sequence and scalar nodes; a changed
+    // A Hugo front matter reads its YAML into mapping, sequence and scalar nodes; a changed
     // scalar is written back with the tree.
     [Fact]
     public void FrontMatterFindsKeysAndWritesAChangedScalar()
@@ -260,7 +260,7 @@ public unsafe class MarkdownTests
         Assert.Null(Host.TakeError());
     }
 
-    // Issue 27: reference links and images keep their labels; a table's cells and body rows are lists
+    // Reference links and images keep their labels; a table's cells and body rows are lists
     // the host counts and walks, and its alignments are one a column; character references and an ATX
     // heading's tags are placed in the document. HTML saved as Markdown keeps images, code, code
     // blocks, quotes and breaks, and a page saved with SerializeInputValue writes an input's DOM value.

@@ -1,4 +1,4 @@
-// Issue 10: URL resolution, messages, contents, headers and message handlers, driven through the entry points as the host does.
+// URL resolution, messages, contents, headers and message handlers, driven through the entry points as the host does.
 using Aspose.Html.Net;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;

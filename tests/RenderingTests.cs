@@ -1,4 +1,4 @@
-// Issue 9: renderers, devices, rendering options and PDF encryption, driven through the entry points as the host does.
+// Renderers, devices, rendering options and PDF encryption, driven through the entry points as the host does.
 using System.Runtime.InteropServices;
 using GarvaLin.WrpNs_Html;
 using GarvaLin.WrpNs_Html.WrpNs_IO;

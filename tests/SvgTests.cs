@@ -1,4 +1,4 @@
-// Issue 6: SVG documents, elements, data types and the optimizer, driven through the entry points
+// SVG documents, elements, data types and the optimizer, driven through the entry points
 // as the host does (UnmanagedCallersOnly ones through function pointers).
 using Aspose.Html.Dom.Svg.DataTypes;
 using GarvaLin.WrpNs_Html;
