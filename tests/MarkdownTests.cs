@@ -1,4 +1,4 @@
-// Issue 7: the Markdown syntax-tree toolkit (parse, build, visit, write), driven through the entry
+// The Markdown syntax-tree toolkit (parse, build, visit, write), driven through the entry
 // points as the host does.
 using System.Runtime.InteropServices;
 using Aspose.Html.Toolkit.Markdown.Syntax;
@@ -227,7 +227,7 @@ public unsafe class MarkdownTests
     [UnmanagedCallersOnly]
     static int SeqItem(nint list, int index, void** item, PyStringArg* value) { *item = null; *value = *Host.S((string)Host.Obj<List<object>>(list)[index]); return 0; }
 
-    // Issue 19: a Hugo front matter reads its YAML into mapping, sequence and scalar nodes; a changed
+    // A Hugo front matter reads its YAML into mapping, sequence and scalar nodes; a changed
     // scalar is written back with the tree.
     [Fact]
     public void FrontMatterFindsKeysAndWritesAChangedScalar()
@@ -260,7 +260,7 @@ public unsafe class MarkdownTests
         Assert.Null(Host.TakeError());
     }
 
-    // Issue 27: reference links and images keep their labels; a table's cells and body rows are lists
+    // Reference links and images keep their labels; a table's cells and body rows are lists
     // the host counts and walks, and its alignments are one a column; character references and an ATX
     // heading's tags are placed in the document. HTML saved as Markdown keeps images, code, code
     // blocks, quotes and breaks, and a page saved with SerializeInputValue writes an input's DOM value.
@@ -271,7 +271,7 @@ public unsafe class MarkdownTests
         var labels = new List<string>();
         for (nint n = First(links); n != 0; n = Next(n))
             if (WrpCs_Referenc_C03AD714.btp_IsAssignable(n) == 1) labels.Add("!" + Host.Str(WrpCs_Referenc_C03AD714.call_000_GetLabel(n)));
-            else if (WrpCs_Referenc_3FFC267B.btp_IsAssignable(n) == 1) labels.Add(Host.Obj<object>(WrpCs_Referenc_3FFC267B.call_000_GetLabel(n)).ToString());
+            else if (WrpCs_Referenc_3FFC267B.btp_IsAssignable(n) == 1) labels.Add(Host.Str(WrpCs_Referenc_3FFC267B.call_000_GetLabel(n)));
         Assert.Equal(new[] { "lab", "lab", "lab", "!img" }, labels);
 
         nint table = First(Parse("| a | b |\n|---|:-:|\n| 1 | 2 |\n"));
