@@ -96,7 +96,7 @@ public partial class MarkdownSyntaxFactory
     public ReferenceImageSyntaxNode ReferenceImage(MarkdownSyntaxToken opening, MarkdownSyntaxToken closing, MarkdownSyntaxToken labelOpening, InlineContainerSyntaxNode label, MarkdownSyntaxToken labelClosing)
         => Make(new ReferenceImageSyntaxNode { Label = label?.ToString() }, S(opening), S(closing) + S(labelOpening) + label + S(labelClosing));
     public ReferenceLinkSyntaxNode ReferenceLink(MarkdownSyntaxToken opening, InlineContainerSyntaxNode content, MarkdownSyntaxToken closing, MarkdownSyntaxToken labelOpening, InlineContainerSyntaxNode label, MarkdownSyntaxToken labelClosing)
-        => With(Make(new ReferenceLinkSyntaxNode { Label = label }, S(opening), S(closing) + S(labelOpening) + label + S(labelClosing)), content);
+        => With(Make(new ReferenceLinkSyntaxNode { Label = label?.ToString() }, S(opening), S(closing) + S(labelOpening) + label + S(labelClosing)), content);
     public SetextHeadingSyntaxNode SetextHeading(MarkdownSyntaxToken underline) => Make(new SetextHeadingSyntaxNode { Level = S(underline).StartsWith('=') ? 1 : 2 }, "", "\n" + S(underline) + "\n");
     public SoftBreakSyntaxNode SoftBreak(SourceText source, TextSpan span) => Make(new SoftBreakSyntaxNode { Source = source, Span = span, Value = source.ToString(span) }, source.ToString(span));
     public TableSyntaxNode Table() => new();

@@ -167,9 +167,7 @@ public partial class MarkdownParser
                     var content = Wrap(new InlineContainerSyntaxNode(), link);
                     var (opening, closing) = (content.Opening, content.Closing);
                     content.Opening = content.Closing = "";
-                    var label = new InlineContainerSyntaxNode();
-                    label.AppendChild(new TextSyntaxNode(SourceText.From(link.Label ?? ""), new TextSpan(0, (link.Label ?? "").Length)));
-                    return new ReferenceLinkSyntaxNode { Opening = opening, Closing = closing, Label = label }.AppendChild(content).Parent;
+                    return new ReferenceLinkSyntaxNode { Opening = opening, Closing = closing, Label = link.Label ?? "" }.AppendChild(content).Parent;
                 // A break's span is its line end; a hard break's tag (a backslash, or spaces) comes before it.
                 case LineBreakInline lineBreak:
                     var end = new TextSpan(lineBreak.Span.End, 1);
