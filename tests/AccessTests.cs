@@ -128,7 +128,7 @@ public unsafe class AccessTests
         }
     }
 
-    static (nint config, Answer handler) Network()
+    static (nint config, Answer handler, nint handlers) Network()
     {
         var config = WrpCs_Configur_23FE0774.ctor_000_Configuration();
         void* type;
@@ -136,13 +136,17 @@ public unsafe class AccessTests
         var handlers = WrpCs_INetwork_F16AC8A6.get_MessageHandlers(WrpCs_Configur_23FE0774.call_000_GetService(config, (nint)type));
         var handler = new Answer();
         SiApiCntList_01D28D09.Insert(handlers, 0, Host.Handle(handler));
-        return (config, handler);
+        return (config, handler, handlers);
     }
 
     [Fact]
     public void AValueSetThroughTheEditorIsInTheDocumentAndTheHostsHandlerAnswersTheSubmission()
     {
-        var (config, handler) = Network();
+        var (config, handler, handlers) = Network();
+        // del handlers[1::2]: the file and ftp handlers go, the host's and the http one stay.
+        SiApiCntList_01D28D09.MpRemoveItems(handlers, 1, 2, 2);
+        Assert.Equal(2, SiApiCntCollection_01D28D09.SqLength(handlers));
+        Assert.IsType<Aspose.Html.Net.MessageHandlers.HttpProtocolMessageHandler>(Host.Obj<object>(SiApiCntList_01D28D09.SqGetItemNoCheck(handlers, 1)));
         var editor = WrpCs_FormEdit_BF5150B3.call_001_Create(Doc("<form action='http://localhost/x'><input name=q></form>", config), 0);
         var input = Item(editor, 0, &WrpCs_FormEdit_BF5150B3.btp_SqGetItem);
         WrpCs_FormElem_B856C06D.set_Value(input, Host.S("hello"));
@@ -158,7 +162,7 @@ public unsafe class AccessTests
     [Fact]
     public void APostSendsOnlyNamedEnabledCheckedControlsEncodedToTheResolvedAction()
     {
-        var (config, handler) = Network();
+        var (config, handler, _) = Network();
         var submitter = WrpCs_FormSubm_2957E6E5.ctor_001_FormSubmitter(Doc("<form action=/x method=post><input name=q value='a b&c'>"
             + "<input type=checkbox name=off><input type=checkbox name=on checked><input name=dis disabled value=z><input value=noname>"
             + "<select name=s multiple><option selected>1<option>2<option selected value=3>three</select><textarea name=t>hi</textarea>"

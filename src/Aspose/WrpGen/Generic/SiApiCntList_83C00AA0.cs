@@ -347,12 +347,11 @@ namespace Aspose.WrpGen.Generic
         IList<RuleValidationResult> target = (IList<RuleValidationResult>) GCHandle.FromIntPtr(listPtr).Target;
         int index1 = 0;
         int index2 = start;
-        // Each RemoveAt shifts later elements down, so every index here is taken on the list as it
-        // stands after the previous removals.
+        // Each RemoveAt shifts later elements down, so a positive step advances by one less.
         for (; index1 < length; ++index1)
         {
           target.RemoveAt(index2);
-          index2 += step;
+          index2 += step > 0 ? step - 1 : step;
         }
       }
       catch (PyInterruptContextException ex)

@@ -354,14 +354,13 @@ namespace Aspose.WrpGen.Generic
                 GCHandle instHandle =  GCHandle.FromIntPtr ( listPtr);
                 var instance = (IList<GlyphInfo>) instHandle.Target;
                 {
-                    // Each RemoveAt shifts later items left, so the index advances by step from
-                    // the already-shifted list; length and step must describe positions valid in
-                    // that shifting sequence or an exception is reported.
+                    // Each RemoveAt shifts later items left, so a positive step advances by one
+                    // less.
                     int i = 0, index = start;
                     for ( ; i < length; i++ )
                     {
                         instance.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }

@@ -339,7 +339,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var _list = (System.Collections.Generic.IList<Aspose.Html.Dom.Mutations.MutationRecord>)GCHandle.FromIntPtr(listPtr).Target;
-                for (int i = 0, idx = start; i < length; ++i, idx += step)
+                for (int i = 0, idx = start; i < length; ++i, idx += step > 0 ? step - 1 : step)
                 {
                     _list.RemoveAt(idx);
                 }

@@ -406,13 +406,12 @@ namespace Aspose.WrpGen.Generic
             {
                 var list = (IList<Aspose.Html.Toolkit.Markdown.Syntax.WhitespaceSyntaxNode>)GCHandle.FromIntPtr(listPtr).Target;
 
-                // Each RemoveAt shifts later items down by one, so the step is applied to the
-                // shifted positions. The caller's start and step must already account for this
-                // shifting.
+                // Each RemoveAt shifts later items down by one, so a positive step advances by one
+                // less.
                 for (int i = 0, index = start; i < length; i++)
                 {
                     list.RemoveAt(index);
-                    index += step;
+                    index += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)

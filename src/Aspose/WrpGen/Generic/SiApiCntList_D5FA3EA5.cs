@@ -445,12 +445,12 @@ public static class SiApiCntList_D5FA3EA5
             GCHandle handle = GCHandle.FromIntPtr(listPtr);
             var list = (global::System.Collections.Generic.IList<global::Aspose.Html.Toolkit.Markdown.Syntax.Text.TextLine>)handle.Target;
 
-            // Each removal shifts the later items down by one, so the host has to pass a step
-            // already adjusted for that shift; removing a contiguous run uses step 0.
+            // Each removal shifts the later items down by one, so a positive step advances by one
+            // less.
             for (var i = 0; i < length; i++)
             {
                 list.RemoveAt(start);
-                start += step;
+                start += step > 0 ? step - 1 : step;
             }
         }
         catch (PyInterruptContextException)

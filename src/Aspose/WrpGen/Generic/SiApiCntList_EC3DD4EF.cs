@@ -286,12 +286,11 @@ namespace Aspose.WrpGen.Generic
 			try {
 				IList<global::Aspose.Html.Accessibility.IRule> list = (IList<global::Aspose.Html.Accessibility.IRule>)GCHandle.FromIntPtr(listPtr).Target;
 				
-				// `j` is not adjusted for the shifts caused by earlier removals. With step 2,
-				// removing index 0 moves the old item 2 to index 1, so the next removal at 2 takes
-				// the old item 3.
+				// Each removal shifts the later items down by one, so a positive step advances by
+				// one less: with step 2, removing index 0 moves the old item 2 to index 1.
 				for (int i = 0, j = start; i < length; ++i) {
 					list.RemoveAt(j);
-					j += step;
+					j += step > 0 ? step - 1 : step;
 				}
 			}
 			catch (PyInterruptContextException) {}

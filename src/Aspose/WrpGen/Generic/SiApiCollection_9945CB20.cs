@@ -502,8 +502,8 @@ namespace Aspose.WrpGen.Generic
             }
         }
         /// <summary>
-        /// Removes items one at a time. Each RemoveAt shifts later items down, so the caller's step
-        /// must already allow for that shift; a raw Python step of 2 would skip items.
+        /// Removes items one at a time. Each RemoveAt shifts later items down, so a positive step
+        /// advances by one less.
         /// </summary>
         public static void MpRemoveItems(nint listPtr, int start, int length, int step)
         {
@@ -516,7 +516,7 @@ namespace Aspose.WrpGen.Generic
                 for (; repeat > 0; repeat--)
                 {
                     list.RemoveAt(curr);
-                    curr += step;
+                    curr += step > 0 ? step - 1 : step;
                 }
             }
             // passthrough

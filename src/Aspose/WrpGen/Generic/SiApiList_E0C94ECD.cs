@@ -573,10 +573,10 @@ namespace Aspose.WrpGen.Generic
                     for (
                     ;i<length;i++)
                     {
-                        // Each RemoveAt shifts later elements down by one. The next index is
-                        // computed from the shifted list.
+                        // Each RemoveAt shifts later elements down by one, so a positive step
+                        // advances by one less.
                         target.RemoveAt(index_0);
-                        index_0+=step;
+                        index_0+=step>0?step-1:step;
                     }
                 }
             }

@@ -526,12 +526,12 @@ namespace Aspose.WrpGen.Generic
                     var list = (IList<ITechniqueResult>)pinObj;
                     var i = 0;
                     var j = start;
-                    // Removes length items, starting at start and advancing by step after each
-                    // removal. Each RemoveAt shifts the later items down by one.
+                    // Removes length items, starting at start. Each RemoveAt shifts the later items
+                    // down by one, so a positive step advances by one less.
                     while (i < length)
                     {
                         list.RemoveAt(j);
-                        j += step;
+                        j += step > 0 ? step - 1 : step;
                         ++i;
                     }
                 }

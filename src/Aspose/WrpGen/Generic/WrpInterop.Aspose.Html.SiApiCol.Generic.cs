@@ -220,12 +220,12 @@ public static class SiApiCntList_01D28D09 /*List[MessageHandler]*/ {
         try {
             var nsiPtr = GCHandle.FromIntPtr(listPtr);
             var list = (IList<MessageHandler>)(nsiPtr.Target);
-            // Each RemoveAt shifts later items left by one, and step is applied to the shifted
-            // list. For example, start 0, step 2, length 3 removes the original items at indexes
-            // 0, 3 and 6.
+            // Each RemoveAt shifts later items left by one, so a positive step advances by one less.
+            // For example, start 0, step 2, length 3 removes the original items at indexes
+            // 0, 2 and 4.
             for(int i = 0, pos = start; i < length; i++) {
                 list.RemoveAt(pos);
-                pos += step;
+                pos += step > 0 ? step - 1 : step;
             }
         } catch(PyInterruptContextException) {
         } catch(System.Exception e) {

@@ -596,12 +596,11 @@ namespace Aspose.WrpGen.Generic
                 else
                 {
                     // Items are removed one at a time, and each removal shifts the later items
-                    // down by one, so pos must already take that shift into account; the step is
-                    // applied to the shifted list.
+                    // down by one, so a positive step advances by one less.
                     for (int i = 0, pos = start; i < length; i++)
                     {
                         list.RemoveAt(pos);
-                        pos += step;
+                        pos += step > 0 ? step - 1 : step;
                     }
                 }
             }
