@@ -4,6 +4,7 @@ using GarvaLin.WrpNs_Html.WrpNs_Converters;
 using GarvaLin.WrpNs_Html.WrpNs_Dom;
 using GarvaLin.WrpNs_Html.WrpNs_IO;
 using GarvaLin.WrpNs_Html.WrpNs_Loading;
+using GarvaLin.WrpNs_Html.WrpNs_Rendering;
 using GarvaLin.WrpNs_Html.WrpNs_Saving;
 using GarvaLin.WrpNs_Html.WrpNs_Saving.WrpNs_ResourceHandlers;
 using Xunit;
@@ -98,6 +99,11 @@ public unsafe class ConvTests
         Assert.StartsWith("MIME-Version: 1.0\r\nContent-Type: multipart/related;", mht);
         Assert.Contains("Content-Type: text/html", mht);
         Assert.Matches(@"Content-Location: file:///\S*dot\.png\r\n", mht);
+        Aspose.WrpGen.Interop.PyCollectionArg parts;
+        using (var stream = File.OpenRead(Out("trip.mht"))) WrpCs_MhtmlAtt_1D2DE03D.call_000_GetAttachmentInfo(Host.V(stream), &parts);
+        // del parts[1::-1], the backward run from the png to the stylesheet.
+        Aspose.WrpGen.Generic.SiApiList_E0C94ECD.MpRemoveItems(parts.Value, 1, 2, -1);
+        Assert.Equal(0, Aspose.WrpGen.Generic.SiApiList_E0C94ECD.SqLength(parts.Value));
 
         WrpCs_HTMLDocu_8993BE45.call_009_Save(doc, Host.S(Out("trip.md")), WrpCs_Markdown_D74DBCC8.ctor_000_MarkdownSaveOptions());
         Assert.Equal("# Trip\n\n![](dot.png)\n\n3. tent\n4. stove\n\n![](missing.png)\n", File.ReadAllText(Out("trip.md")));

@@ -564,7 +564,7 @@ namespace Aspose.WrpGen.Generic
                 List<Aspose.Html.Rendering.MhtmlAttachmentInfo>target=(List<Aspose.Html.Rendering.MhtmlAttachmentInfo>)(GCHandle.FromIntPtr(listPtr).Target);
                 if (step==-1)
                 {
-                    target.RemoveRange(start,length);
+                    target.RemoveRange(start-length+1,length);
                 }
                 else
                 {

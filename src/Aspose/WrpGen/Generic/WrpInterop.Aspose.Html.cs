@@ -590,9 +590,9 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle hList = GCHandle.FromIntPtr(listPtr);
                 T list = (T)hList.Target;
-                // A step of -1 is treated as one contiguous block starting at start and removed in
+                // A step of -1 is treated as one contiguous block ending at start and removed in
                 // a single RemoveRange call.
-                if (step == -1) { list.RemoveRange(start, length); }
+                if (step == -1) { list.RemoveRange(start - length + 1, length); }
                 else
                 {
                     // Items are removed one at a time, and each removal shifts the later items
